@@ -1,0 +1,14 @@
+using LanviRix.Business.ADO;
+
+namespace LanviRix
+{
+    /// <summary>
+    /// Holds no state and does nothing when constructed.
+    /// </summary>
+    public class GlobalsADO
+    {
+        public GlobalsADO()
+        {
+        }
+    }
+}
