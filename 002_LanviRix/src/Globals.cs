@@ -12,7 +12,6 @@ using System.Printing;
 using System.Resources;
 using System.Threading;
 using System.Windows.Forms;
-using LanviRix.Models.Services;
 using Tai;
 using Tai.Core.Domain.Carts;
 using Tai.Core.Domain.Categories;

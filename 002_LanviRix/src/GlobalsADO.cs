@@ -1,4 +1,3 @@
-using LanviRix.Business.ADO;
 
 namespace LanviRix
 {

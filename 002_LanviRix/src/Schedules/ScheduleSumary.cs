@@ -26,19 +26,19 @@ namespace LanviRix.Schedules
         /// <summary>
         /// The services are resolved from _Di when the instance is created.
         /// </summary>
-        private readonly IProductService _productService = _Di.ProductService;
-        private readonly ICategoryService _categoryService = _Di.CategoryService;
-        private readonly IEmployeeService _employeeService = _Di.EmployeeService;
-        private readonly IOrderDetailService _orderDetailService = _Di.OrderDetailService;
-        private readonly IOrderPaymentService _orderPaymentService = _Di.OrderPaymentService;
-        private readonly IOrderService _orderService = _Di.OrderService;
-        private readonly IRefundService _refundService = _Di.RefundService;
-        private readonly IRefundDetailService _refundDetailService = _Di.RefundDetailService;
-        private readonly IRefundPaymentService _refundPaymentService = _Di.RefundPaymentService;
-        private readonly IMessageService _messageService = _Di.MessageService;
-        private readonly ISendMailService _sendMailService = _Di.SendMailService;
-        private readonly IConfigService _configService = _Di.ConfigService;
-        private readonly IReportSumaryRealService _reportSumaryRealService = _Di.ReportSumaryRealService;
+        private readonly IProductService _productService = _Di._productService;
+        private readonly ICategoryService _categoryService = _Di._categoryService;
+        private readonly IEmployeeService _employeeService = _Di._employeeService;
+        private readonly IOrderDetailService _orderDetailService = _Di._orderDetailService;
+        private readonly IOrderPaymentService _orderPaymentService = _Di._orderPaymentService;
+        private readonly IOrderService _orderService = _Di._orderService;
+        private readonly IRefundService _refundService = _Di._refundService;
+        private readonly IRefundDetailService _refundDetailService = _Di._refundDetailService;
+        private readonly IRefundPaymentService _refundPaymentService = _Di._refundPaymentService;
+        private readonly IMessageService _messageService = _Di._messageService;
+        private readonly ISendMailService _sendMailService = _Di._sendMailService;
+        private readonly IConfigService _configService = _Di._configService;
+        private readonly IReportSumaryRealService _reportSumaryRealService = _Di._reportSumaryRealService;
 
         private DateTime _dateFrom;
         private DateTime _dateTo;

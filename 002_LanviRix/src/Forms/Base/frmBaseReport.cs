@@ -1,4 +1,3 @@
-using LanviRix.Config;
 using LanviRix.Forms.Tools;
 using LanviRix.Helpers;
 using LanviRix.Localization;

@@ -15,11 +15,9 @@ using LanviRix.Helpers;
 using Tai.Services;
 using Tai.Repositories.AutoRepo;
 using Tai.Core.Domain.Employees;
-using LanviRix.Extendsions.GridControls;
 using Tai.Core.Domain.Customers;
 using Tai.Core.Domain.Expense;
 using Tai.Core.Domain.Orders;
-using LanviRix.Models.Reports;
 using Tai.Helpers.Logic;
 using System.Diagnostics;
 

@@ -23,14 +23,10 @@ using Tai.Core.Domain.Appointments;
 using Tai.Core.Domain.Employees;
 using Tai.Core.Domain.Deposits;
 using Tai.Core.Domain.Products;
-using LanviRix.Events;
-using LanviRix.Utilities;
 using Tai.Data.Dapper;
 using Tai.Core.Utilities.Common;
 using Tai.Services;
-using LanviRix.Forms.Employees;
 using LanviRix.Forms.Tools;
-using LanviRix.Attributes;
 using Tai.Core.Domain.Printers;
 using POSLink;
 

@@ -9,7 +9,6 @@ using Tai.Services;
 using DevExpress.XtraGrid.Columns;
 using LanviRix.Models.Entity;
 using LanviRix.Forms.Base;
-using LanviRix.Models.Entity.Report;
 using LanviRix.Forms.Modules.Employees;
 using Tai.Core.Domain.Sales;
 using System.Diagnostics;

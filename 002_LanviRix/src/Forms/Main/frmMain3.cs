@@ -13,7 +13,6 @@ using LanviRix.Forms.Modules.SalesItem;
 using LanviRix.Forms.Modules.Tracker;
 using LanviRix.Forms.Tools;
 using LanviRix.Localization;
-using LanviRix.Models.DTO;
 using LanviRix.Models.Entity;
 using LanviRix.Properties;
 using DevExpress.Utils;

@@ -126,9 +126,9 @@ namespace LanviRix.Forms.Main
                 DateTime date = DateTime.Today;
                 // This holds today's check-in records as employee id and check-in time pairs. An
                 // employee may appear more than once.
-                Tuple<List<z<int, DateTime>>> resultSalary = new Tuple<List<z<int, DateTime>>>
+                Tuple<List<(int Id, DateTime Time)>> resultSalary = new Tuple<List<(int Id, DateTime Time)>>
                     (_Di._salaryService.GetList($@" WHERE [CheckIn] IS NOT NULL  AND {date.DateSQL("CheckIn")} ", "")
-                            .Select(i => new z<int, DateTime>(i.EmployeeID.Value, i.CheckIn.Value))
+                            .Select(i => (i.EmployeeID.Value, i.CheckIn.Value))
                             .ToList());
                 List<int> arrayIDs = resultSalary.Item1.Select(a => a.Id).Distinct().ToList();
 

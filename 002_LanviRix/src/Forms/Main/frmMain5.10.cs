@@ -1,15 +1,11 @@
 #region Using
 
-using LanviRix.Controllers;
 using LanviRix.Forms.Base;
 using LanviRix.Forms.Modules.Employees;
 using LanviRix.Forms.Modules.Orders;
-using LanviRix.Forms.Modules.Tickets;
-using LanviRix.Forms.Orders;
 using LanviRix.Helpers;
 using LanviRix.Localization;
 using LanviRix.Models.Entity;
-using LanviRix.Models.Enum;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;

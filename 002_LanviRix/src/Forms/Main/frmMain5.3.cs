@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using LanviRix.Forms.Base;
 using LanviRix.Localization;
 using LanviRix.Models.Entity;
-using LanviRix.Utility;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraScheduler;
@@ -32,35 +31,16 @@ using Tai.Services.Transactions;
 using LanviRix.Forms.Modules.Appointments;
 using LanviRix.Forms.Modules.Customers;
 using Tai.Core;
-using LanviRix.Forms.Modules.Photos;
-using LanviRix.DesignPattern.Chain;
-using LanviRix.Forms.Modules.Blacklist;
-using LanviRix.Forms.Modules.TurnRecords;
 using LanviRix.Forms.Modules.Employees;
 using Tai.Services.Api;
 using DevExpress.XtraScheduler.Drawing;
-using LanviRix.DesignPattern.Command;
-using LanviRix.Forms.Modules.Discounts;
 using DevExpress.Utils;
 using DevExpress.XtraScheduler.Commands;
-using LanviRix.Forms.Modules.SalaryTron;
-using LanviRix.Forms.Modules.Results;
-using LanviRix.Forms.Modules.UpdateAppointment;
-using LanviRix.Forms.Modules.Filter;
 
 namespace LanviRix.Forms.Main
 {
     public partial class frmMain5 : frmBase
     {
-        #region Declaration
-
-        private SchedulerControl schedulerControlV7;
-        List<EmployeeWorkTime> _employeeWorkTimes;
-        private bool autoReload;
-        private bool _actionRemove;
-        List<TurnUndoView> _turnUndoList;
-        #endregion
-
         /// <summary>
         /// Replaces the scheduler's built-in appointment form. Every path sets e.Handled, so the
         /// default editor never opens. Abort tells the scheduler to drop a booking that was being

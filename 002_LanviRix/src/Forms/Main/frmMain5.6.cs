@@ -1,4 +1,3 @@
-using LanviRix.Localization.English;
 using LanviRix.Models.Entity;
 using Dapper;
 using DevExpress.XtraEditors;

@@ -31,7 +31,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using LanviRix.Forms.Sales;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -54,16 +53,12 @@ using Tai.Repositories.Pictures;
 using Tai.Repositories.Sales;
 using Tai.Repositories.Tools;
 using Tai.Repositories.ViewModels;
-using LanviRix.Forms.StatusMessages;
 using LanviRix.Localization;
-using LanviRix.Models.Appointments;
 using DevExpress.XtraScheduler.Backgrounds;
 using POSLink.SemiIntegration;
-using LanviRix.Helpers.Check;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Localization;
 using DevExpress.XtraBars.Alerter;
-using LanviRix.Models.Timekeepings;
 using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraLayout.Customization.Controls;
 
@@ -179,7 +174,7 @@ namespace LanviRix.Forms.Main {
                     }
                     // Raises the appointment change flag together with this machine's id, so the
                     // change can be told apart from others.
-                    _Di._configService.SetChangeDB("data_change_appointment", Globals.GuidCpuValue);
+                    _Di._configService.SetChangeDB("data_change_appointment", Tai.Services.Globals.GuidCpuValue);
                     // View
                     Appointment Bapp = _Di._appointmentService.Find(appNew.Id);
                     List<AppointmentDetail> listDetail = _Di._appointmentDetailService.GetList($" WHERE [AppointID] = {Bapp.Id} ").ToList();

@@ -9,20 +9,16 @@ using System.Linq;
 using System.Windows.Forms;
 using Tai.Services;
 using LanviRix.Localization;
-using LanviRix.Services.Keyboards;
 using DevExpress.Utils;
 using Tai;
 using DevExpress.XtraReports.UI;
 using System.Drawing.Printing;
 using Tai.Data;
-using LanviRix.Forms.CustomControls;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Drawing;
 using DevExpress.XtraGrid.Columns;
-using LanviRix.Models.DataAccess;
 using LanviRix.Models.Entity.Sync;
-using LanviRix.Service.Local;
 using Newtonsoft.Json;
 using System.Net.Http.Headers;
 using System.Net.Http.Formatting;
@@ -274,7 +270,7 @@ namespace LanviRix.Forms.Main
           {
               try
               {
-                  Text = $"{Globals.GuidCpuValue} - {DateTime.Now:HH:mm:ss} - {Globals.RefreshAppointment}";
+                  Text = $"{Tai.Services.Globals.GuidCpuValue} - {DateTime.Now:HH:mm:ss} - {Globals.RefreshAppointment}";
 
                   // The local counter is updated before the reload, so a later tick does not
                   // reload again for the same change.
@@ -344,23 +340,6 @@ namespace LanviRix.Forms.Main
 
           private void Sync()
           {
-          }
-          private async void backgroundWorkerCheck_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
-          {
-
-              // Fills listSync for the sync dialog. The button then shows the pending count in
-              // red, or its plain black label when there are none.
-              listSync = await _Di.BackendApi().GetListAsync<AppointmentSync>("GetListAppointmentSyncOnline");
-              if (listSync.Count > 0)
-              {
-                  sbtnSync.Text = string.Format(Lang.appointment_online_sync, " (" + listSync.Count + ") *");
-                  sbtnSync.Appearance.ForeColor = Color.Red;
-              }
-              else
-              {
-                  sbtnSync.Appearance.ForeColor = Color.Black;
-                  sbtnSync.Text = string.Format(Lang.appointment_online_sync, "");
-              }
           }
 
           private void timerAutoSync_Tick(object sender, EventArgs e)

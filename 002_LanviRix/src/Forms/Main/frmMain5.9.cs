@@ -1,18 +1,11 @@
 using Dapper;
-using LanviRix._Form;
-using LanviRix.DevExpressHelper;
 using LanviRix.Forms.Base;
 using LanviRix.Forms.Modules.Appointments;
 using LanviRix.Forms.Modules.Customers;
 using LanviRix.Forms.Modules.Employees;
-using LanviRix.Forms.Modules.Export;
 using LanviRix.Forms.Modules.Orders;
-using LanviRix.Forms.Modules.SignIn;
-using LanviRix.Forms.Set;
 using LanviRix.Helpers;
 using LanviRix.Models.Entity;
-using LanviRix.Repositories;
-using LanviRix.Services;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
@@ -222,7 +215,7 @@ namespace LanviRix.Forms.Main
                         appt.AllDay = false;
                         appt.HasReminder = false;
                         appt.PercentComplete = 0;
-                        appt.TimeZoneId = Helpers.Globals.TimeZoneID;
+                        appt.TimeZoneId = Globals.TimeZoneID;
 
                         CustomAppointmentForm form = new CustomAppointmentForm(appt, signIn.CustomerID ?? 0);
                         form._signIn = signIn;
@@ -381,10 +374,10 @@ namespace LanviRix.Forms.Main
                     // No appointment today: QuickSignInNoService signs the customer in without
                     // services. A technician is asked for unless QuickSignInNoEmployee is set, and
                     // -1 from the picker cancels the whole sign-in.
-                    if (Helpers.Globals.QuickSignInNoService)
+                    if (Globals.QuickSignInNoService)
                     {
                         int employeeID = 0;
-                        if (Helpers.Globals.QuickSignInNoEmployee == false)
+                        if (Globals.QuickSignInNoEmployee == false)
                         {
                             frmTechnicianAnyOne frm = new frmTechnicianAnyOne { _sID = "" };
                             frm.ShowDialog();

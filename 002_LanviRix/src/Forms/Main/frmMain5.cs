@@ -1,7 +1,6 @@
 using LanviRix.Localization;
 using LanviRix.Models.Entity;
 using LanviRix.Models.Entity.Sync;
-using LanviRix.Controller;
 using DevExpress.XtraScheduler;
 using System;
 using System.Collections.Generic;

@@ -30,5 +30,9 @@ namespace LanviRix.Models.Entity
         public string Complete { get; set; }
 
         public string Phone { get; set; }
+
+        public string Name { get; set; }
+
+        public string Status { get; set; }
     }
 }

@@ -10,7 +10,6 @@ using Tai.Core.Domain.Products;
 using Tai.Core.Domain.Customers;
 using System.Windows.Forms;
 using Tai.Models.Globals;
-using LanviRix.Models.Globals;
 using Tai.Core.Domain.Employees;
 using Tai;
 using LanviRix.Forms.Modules.Customers;

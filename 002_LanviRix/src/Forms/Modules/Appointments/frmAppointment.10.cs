@@ -28,7 +28,7 @@ namespace LanviRix.Forms.Modules.Appointments
         /// calls, Globals.Customers and HTTP calls run on the calling thread. As async void, an
         /// exception escaping the outer try cannot be awaited or caught by the caller.
         /// </summary>
-        private async void backgroundWorkerCheck_DoWork()
+        private async void backgroundWorkerCheck_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             // Skips the whole sync, leaving the button and timer untouched, when offline or when
             // the API base URL is empty or not a web URL.

@@ -14,7 +14,6 @@ using System.Net.Http.Formatting;
 using System.Text;
 using System.Net.Http;
 using Tai.Core.Domain.Employees;
-using LanviRix.Tools;
 using Tai;
 using Tai.Core.Domain.Appointments;
 using Tai.Core.Domain.WorkHistories;

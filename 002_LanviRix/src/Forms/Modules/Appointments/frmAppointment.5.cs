@@ -1,5 +1,3 @@
-using LanviRix.Base;
-using LanviRix.Base.Common;
 using LanviRix.Forms.Base;
 using LanviRix.Localization;
 using LanviRix.Models.Entity;

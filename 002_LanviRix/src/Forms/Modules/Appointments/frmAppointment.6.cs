@@ -10,11 +10,8 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraSplashScreen;
 using LanviRix.Forms.Base;
-using LanviRix.Forms.Modules.Appointments.Services;
 using LanviRix.Localization;
 using LanviRix.Helpers;
-using LanviRix.Reports;
-using LanviRix.Reports.Reports.Appointments;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -32,19 +29,12 @@ using Tai.Core.Domain.Employees;
 using Tai.Core.Domain.Products;
 using Tai.Services;
 using System.Management;
-using LanviRix.POS;
 using Appointment = DevExpress.XtraScheduler.Appointment;
 
 namespace LanviRix.Forms.Modules.Appointments
 {
     public partial class frmAppointment : frmBase
     {
-        public KeyValuePair<string, DateTime> _viewMode;
-        private bool _actionRemove = false, _dateChange = false;
-        private int _appointmentIDCopy = 0, _resourceIDHover = 0;
-        private DateTime _dateTimeHover;
-        private int _turnSelected = 0;
-
         #region Right Click Context Menu Control /
         public void PasteHandler(object sender, EventArgs e)
         {
@@ -150,7 +140,7 @@ namespace LanviRix.Forms.Modules.Appointments
 
                     // This flags the appointment data as changed, tagged with this machine's
                     // value, after both the header and its details are written.
-                    _Di._configService.SetChangeDB("data_change_appointment", Globals.GuidCpuValue);
+                    _Di._configService.SetChangeDB("data_change_appointment", Tai.Services.Globals.GuidCpuValue);
                     //render new Appoinment To Calendar 
                     var entityResult = _Di._appointmentService.Find(entity.Id);
                     var detailResult = _Di._appointmentDetailService.GetList(string.Format(" WHERE [AppointID] = {0} ", entityResult.Id)).ToList();

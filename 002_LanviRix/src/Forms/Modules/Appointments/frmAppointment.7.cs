@@ -1,14 +1,8 @@
-using LanviRix.Caching;
-using LanviRix.Components.Commands;
-using LanviRix.Drawings;
 using LanviRix.Forms.Base;
 using LanviRix.Forms.Modules.Customers;
 using LanviRix.Helpers;
-using LanviRix.Menus;
 using LanviRix.Models.Entity;
 using LanviRix.Models.Entity.Sync;
-using LanviRix.Printers;
-using LanviRix.Printers.TAIPSettingPrinter;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
@@ -40,28 +34,6 @@ namespace LanviRix.Forms.Modules.Appointments
 {
     public partial class frmAppointment : frmBase
     {
-        public KeyValuePair<string, DateTime> _viewMode = new KeyValuePair<string, DateTime>(SchedulerViewType.Week.ToString(), DateTime.Today);
-        private BackgroundWorker bWorker;
-        private DevExpress.XtraScheduler.SchedulerStorage schedulerStorage;
-        private DevExpress.XtraScheduler.SchedulerControl schedulerControlV7;
-        private bool autoReload = false;
-        private SimpleButton sbtnSync;
-        private Timer timerAutoSync;
-        private MyGridControl gcWaitingList;
-        private MyGridView myGridView1;
-        private int _resourceIDHover;
-        private DateTime _dateTimeHover;
-        private SimpleButton sbtnUndo;
-        private SimpleButton sbtnWaitingLog;
-        private LayoutControlItem layoutControlItem4;
-        private ToolTipController toolTipControllerAppoint;
-        private List<AppointmentSync> listSync = new List<AppointmentSync>();
-
-        private int _signinIDLast = 0;
-        private int _checkSignInID = 0;
-        private int _checkedSignInRowIndex = 0;
-        public List<SignInUndoView> _signInUndoList = new List<SignInUndoView>();
-
         public void ReLoadAppointmentSync()
         {
             autoReload = false;
@@ -443,10 +415,6 @@ namespace LanviRix.Forms.Modules.Appointments
             }
             catch { }
         }
-
-        private int _refreshAppointment = 0;
-        private int _refreshEmployee = 0;
-        private int _refreshSignIn = 0;
 
         private void LoadWaitingList()
         {

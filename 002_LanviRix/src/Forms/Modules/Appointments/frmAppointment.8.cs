@@ -29,10 +29,8 @@ using Tai.Core.Domain.Employees;
 using LanviRix.Forms.Base;
 using LanviRix.Forms.Modules.Customers;
 using LanviRix.Forms.Modules.Employees;
-using LanviRix.Forms.Modules.SignIn;
 using Tai.Core.Domain.Customers;
 using Tai.Core.Domain.Messages;
-using LanviRix.Api;
 
 namespace LanviRix.Forms.Modules.Appointments
 {

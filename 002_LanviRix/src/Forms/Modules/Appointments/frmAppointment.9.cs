@@ -1,13 +1,10 @@
 using LanviRix.Forms.Base;
 using LanviRix.Forms.Modules.Customers;
 using LanviRix.Forms.Modules.Employees;
-using LanviRix.Forms.Modules.Giftcard;
 using LanviRix.Forms.Modules.Orders;
 using LanviRix.Forms.Reports;
 using LanviRix.Localization;
 using LanviRix.Models.Entity;
-using LanviRix.Utilities;
-using LanviRix.Utilities.SalesHelper;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Calendar;
 using DevExpress.XtraEditors.Controls;

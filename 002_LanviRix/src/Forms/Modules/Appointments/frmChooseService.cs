@@ -16,10 +16,8 @@ using Tai.Repositories.Products;
 using System.Text;
 using Tai.Core.Domain.Categories;
 using Tai.Core.Domain.Customers;
-using LanviRix.Models.Enum;
 using System.Printing;
 using System.Threading;
-using LanviRix.Forms.Modules.Communication;
 using LanviRix.Forms.Base;
 using LanviRix.Forms.Tools;
 using System.IO;
@@ -27,7 +25,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using Tai.Core.Domain.Employees;
 using LanviRix.Localization;
-using LanviRix.Forms.Modules.Receipts;
 
 namespace LanviRix.Forms.Modules.Appointments
 {

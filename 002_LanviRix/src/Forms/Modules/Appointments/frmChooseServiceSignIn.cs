@@ -1,7 +1,6 @@
 #region NameSpace
 
 using LanviRix.Forms.Base;
-using LanviRix.Forms.Controls.Tables;
 using LanviRix.Forms.Modules.Orders;
 using LanviRix.Forms.Tools;
 using LanviRix.Localization;

@@ -16,17 +16,17 @@ using Tai.Models;
 using DevExpress.XtraGrid;
 namespace LanviRix.Forms.Modules.Appointments {
     public partial class frmListEmployeeTest : frmBaseSmall {
-        private readonly Tai.Services.Products.IProductService _productService = _Di.ProductService;
+        private readonly Tai.Services.Products.IProductService _productService = _Di._productService;
 
-        private readonly Tai.Services.Configs.IConfigService _configService = _Di.ConfigService;
+        private readonly Tai.Services.Configs.IConfigService _configService = _Di._configService;
 
 
-        private readonly Tai.Services.Employees.IEmployeeService _employeeService = _Di.EmployeeService;
-        private readonly Tai.Services.Employees.IEmployeeHistoryService _employeeHistoryService = _Di.EmployeeHistoryService;
-        private readonly Tai.Services.Customers.ICustomerService _customerService = _Di.CustomerService;
-        private readonly Tai.Services.Orders.IOrderDetailService _orderDetailService = _Di.OrderDetailService;
-        private readonly Tai.Services.Appointments.IAppointmentService _appointmentService = _Di.AppointmentService;
-        private readonly Tai.Services.Appointments.IAppointmentDetailService _appointmentDetailService = _Di.AppointmentDetailService;
+        private readonly Tai.Services.Employees.IEmployeeService _employeeService = _Di._employeeService;
+        private readonly Tai.Services.Employees.IEmployeeHistoryService _employeeHistoryService = _Di._employeeHistoryService;
+        private readonly Tai.Services.Customers.ICustomerService _customerService = _Di._customerService;
+        private readonly Tai.Services.Orders.IOrderDetailService _orderDetailService = _Di._orderDetailService;
+        private readonly Tai.Services.Appointments.IAppointmentService _appointmentService = _Di._appointmentService;
+        private readonly Tai.Services.Appointments.IAppointmentDetailService _appointmentDetailService = _Di._appointmentDetailService;
         private IEnumerable<Employee> _employeeList;
         private DevExpress.XtraScheduler.SchedulerStorage schedulerStorage;
         /// <summary>

@@ -18,7 +18,6 @@ using System.Data.SqlClient;
 using Dapper;
 using System.Windows.Forms.VisualStyles;
 using Tai.SqlProvider;
-using LanviRix.Forms.Modules.Systems;
 using Tai.Core.Extensions;
 using Tai.Core.StaticVariable;
 
@@ -27,7 +26,6 @@ using Tai.Core.Utilities.ExportExcels;
 using Tai.Core.Utilities.PreviewReports;
 using Tai.Core;
 using Tai.Core.Utilities.Calendars;
-using LanviRix.Forms.Modules.Sites;
 
 namespace LanviRix.Forms.Modules.Employees
 {

@@ -1,4 +1,3 @@
-using LanviRix.Core;
 using LanviRix.Forms.Base;
 using LanviRix.Forms.Tools;
 using LanviRix.Helpers;

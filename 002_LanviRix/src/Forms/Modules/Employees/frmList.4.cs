@@ -1,5 +1,4 @@
 using LanviRix.Forms.Base;
-using LanviRix.Forms.Common;
 using LanviRix.Localization;
 using ClosedXML.Excel;
 using DevExpress.XtraSplashScreen;

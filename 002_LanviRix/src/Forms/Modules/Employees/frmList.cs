@@ -1,7 +1,5 @@
 #region using
 
-using LanviRix.Models.Constants;
-using LanviRix.Models.Input;
 using Ninject;
 using System;
 using System.Collections.Generic;
@@ -22,9 +20,6 @@ using Tai.Core.Utilities;
 using DevExpress.XtraPrinting;
 using System.IO;
 using LanviRix.Forms.Base;
-using LanviRix.Models.Commons;
-using LanviRix.Forms.Modules.Products;
-using LanviRix.Connectors.Extensions;
 using Tai.Core.Domain.Categories;
 using LanviRix.Localization;
 using ClosedXML.Excel;

@@ -9,7 +9,6 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using LanviRix.Forms.Base;
-using LanviRix.Forms.Passwords;
 using LanviRix.Models.Entity;
 using DevExpress.XtraEditors;
 using Tai;

@@ -29,18 +29,10 @@ using Tai.Core.Domain.Services;
 using Tai.Core.Domain.Taxs;
 using Tai.Core.Domain.Users;
 using Tai.Core.Domain.Worktime;
-using LanviRix.Core;
 using LanviRix.Forms.Base;
 using LanviRix.Forms.Modules.Orders;
-using LanviRix.InterfacesAndEnums;
 using LanviRix.Localization;
 using LanviRix.Models.Entity;
-using LanviRix.Reports.DataSource;
-using LanviRix.Reports.ReportCatalogs;
-using LanviRix.Reports.ReportOrderProceeds;
-using LanviRix.Reports.ReportOrders;
-using LanviRix.Reports.ReportProceeds;
-using LanviRix.Reports.ReportRegisters;
 
 namespace LanviRix.Forms.Modules.Expense
 {

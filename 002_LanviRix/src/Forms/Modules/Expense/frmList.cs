@@ -1,12 +1,7 @@
 using LanviRix.Forms.Base;
-using LanviRix.Forms.Modules.Category;
-using LanviRix.Forms.Modules.Product;
-using LanviRix.Globalization;
 using LanviRix.Helpers;
 using LanviRix.Models.Entity;
-using LanviRix.Msg;
 using LanviRix.UControl;
-using LanviRix.Utilities;
 using DevExpress.XtraEditors;
 using Ninject;
 using System;
@@ -22,12 +17,10 @@ using Tai.Core;
 using Tai.Models.Entity;
 using Tai.Services;
 using Text = DevExpress.XtraEditors.TextEdit;
-using LanviRix.DomainEntity;
 using Tai.Core.Domain.Categories;
 using Tai.Core.Domain.Products;
 using Newtonsoft.Json;
 using System.Text;
-using LanviRix.Forms.Base.OpenForm;
 using Tai.Core.Domain.Skills;
 
 namespace LanviRix.Forms.Modules.Expense

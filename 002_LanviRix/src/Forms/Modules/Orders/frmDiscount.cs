@@ -1,4 +1,3 @@
-using GMP;
 using System;
 using System.Linq;
 using System.Windows.Forms;

@@ -1,5 +1,4 @@
 using LanviRix.Localization;
-using LanviRix.UI.Controls;
 using Tai;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;

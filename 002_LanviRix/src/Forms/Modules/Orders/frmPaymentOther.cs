@@ -89,7 +89,7 @@ namespace LanviRix.Forms.Modules.Orders
                 menu_row = 3;
             }
 
-            IList<Category> lstPaymentType = _Di.CategoryService.GetList(" WHERE [Type] = 'paymenttype' AND [Status] = 1 ", " ORDER BY [Order] ", "").ToList();
+            IList<Category> lstPaymentType = _Di._categoryService.GetList(" WHERE [Type] = 'paymenttype' AND [Status] = 1 ", " ORDER BY [Order] ", "").ToList();
 
             foreach (Category c in lstPaymentType)
             {

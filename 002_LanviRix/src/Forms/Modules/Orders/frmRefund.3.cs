@@ -13,11 +13,9 @@ using Tai.Core.Domain.Materials;
 using Tai.Core.Domain.Orders;
 using Tai.Core.Domain.Services;
 using DevExpress.Utils;
-using LanviRix.Tools;
 using LanviRix.Forms.Base;
 using LanviRix.Forms.Controls.RefundItem;
 using LanviRix.Forms.Modules.Customers;
-using LanviRix.Forms.Modules.CustomerTickets;
 using LanviRix.Localization;
 using LanviRix.Models.Entity;
 

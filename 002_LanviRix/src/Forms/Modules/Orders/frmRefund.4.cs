@@ -1,4 +1,3 @@
-using LanviRix.Settings;
 using Dapper;
 using Microsoft.SqlServer.Management.Smo;
 using System;
@@ -6,30 +5,17 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Tai.Repositories;
-using LanviRix.Utils;
 using Tai.Core.Domain.Customers;
 using Tai.Core.Domain.Orders;
 using Tai.Core.Domain.Products;
 using System.Drawing.Printing;
 using System.Net.Http;
 using Newtonsoft.Json;
-using LanviRix.Forms.EmailModules.Jobs;
 using Tai.EmailServices;
 using Tai.Core.Domain.Emails;
-using LanviRix.Forms.Customers;
-using LanviRix.Forms.Templates;
 using Tai.Core.Domain.Employees;
-using LanviRix.Forms.CommonForm;
-using LanviRix.Configurations;
 using LanviRix.Models.Entity;
 using LanviRix.Localization;
-using static LanviRix.Utils.GraphicsHelper;
-using static LanviRix.Settings.AppSettings;
-using LanviRix.MyPrintPage;
-using LanviRix.SaleServices;
-using LanviRix.ProductServices;
-using LanviRix.ZohoServices;
-using static LanviRix.Utils.CommonFormatHelper;
 
 namespace LanviRix.Forms.Modules.Orders
 {

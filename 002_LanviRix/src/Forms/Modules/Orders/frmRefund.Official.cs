@@ -11,8 +11,6 @@ using Tai.Core.Domain.Employees;
 using LanviRix.Forms.Controls.ReceiptItem;
 using LanviRix.Forms.Tools;
 using DevExpress.XtraLayout.Filtering;
-using LanviRix.Models.Mapping;
-using LanviRix.Models.Unmapped;
 using Tai.Core.Discriminators;
 using Tai.Core.Domain.Giftcards;
 using Tai.Core.Domain.Locations;

@@ -1,6 +1,5 @@
 #region using...
 
-using LanviRix.Forms.Products;
 using Tai;
 using System;
 using System.Collections.Generic;
@@ -9,9 +8,6 @@ using System.Windows.Forms;
 using LanviRix.Models.Entity;
 using LanviRix.Forms.Base;
 using System.Threading;
-using LanviRix.Forms.Settings;
-using LanviRix.Forms.Users;
-using LanviRix.Forms.Tuyen.Orders;
 
 #endregion
 

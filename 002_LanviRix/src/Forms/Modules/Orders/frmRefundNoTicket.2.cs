@@ -1,12 +1,7 @@
 #region Using
 
-using LanviRix.Forms.Controls.Order;
-using LanviRix.Forms.Controls.PayBill;
-using LanviRix.Forms.Controls.Setting;
-using LanviRix.Forms.Controls.UserControls;
 using LanviRix.Localization;
 using LanviRix.Models.Entity;
-using LanviRix.Utilities;
 using LanviRix.Forms.Controls.ReceiptItem;
 using LanviRix.Forms.Modules.Appointments;
 using DevExpress.Utils;

@@ -1,13 +1,7 @@
 using LanviRix.Forms.Base;
-using LanviRix.Forms.Cores;
-using LanviRix.Forms.Invoice;
-using LanviRix.Forms.Menu;
 using LanviRix.Forms.Modules.POSLinks;
 using LanviRix.Forms.Tools;
 using LanviRix.Models.Entity;
-using LanviRix.Models.ModelBinding;
-using LanviRix.Models.View;
-using LanviRix.Utilities;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using POSLink;

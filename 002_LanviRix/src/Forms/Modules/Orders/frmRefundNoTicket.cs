@@ -4,9 +4,7 @@ using System.Linq;
 using Tai;
 using LanviRix.Localization;
 using LanviRix.Models.Entity;
-using LanviRix.Forms.Controls.ReceiptView;
 using LanviRix.Forms.Modules.Employees;
-using LanviRix.Services;
 using Tai.Core.Domain.Orders;
 using Tai.Core.Domain.Employees;
 using LanviRix.UControl;
@@ -153,8 +151,8 @@ namespace LanviRix.Forms.Modules.Orders
         {
             // When refunds are tied to the owner, the system ID is used directly and the employee
             // picker is never shown.
-            if (LanviRix.Global.Globals.RefundOnOwner)
-                _employeeID = LanviRix.Global.Globals.SystemID;
+            if (LanviRix.Globals.RefundOnOwner)
+                _employeeID = LanviRix.Globals.SystemID;
             else
                 ChooseEmployee();
             // ChooseEmployee closes the form when nothing is picked, so a zero ID here means the
@@ -174,14 +172,14 @@ namespace LanviRix.Forms.Modules.Orders
                     {
                         // When tickets sell products, the product-items button handler runs
                         // instead of loading service categories.
-                        if (LanviRix.Global.Globals.TicketSellProduct)
+                        if (LanviRix.Globals.TicketSellProduct)
                             sbtnServiceItems_Click(sender, e);
                         else LoadCategory();
                     })); 
                 });
                 initThread.IsBackground = true;
                 initThread.Start();
-                LanviRix.Global.Globals.FlagEditService = false;
+                LanviRix.Globals.FlagEditService = false;
                 this.ResumeTN(0);    
             }
             
@@ -195,23 +193,23 @@ namespace LanviRix.Forms.Modules.Orders
             tableLayoutService.ColumnStyles.Clear();
             // Page sizes come from the configured grid shape. For example, 5 columns by 6 rows
             // gives 30 items per page.
-            _pageSize = LanviRix.Global.Globals.Grid_SaleItem_Column * LanviRix.Global.Globals.Grid_SaleItem_Row;
-            _pageSizeCat = LanviRix.Global.Globals.Grid_Category_Column * LanviRix.Global.Globals.Grid_Category_Row;
+            _pageSize = LanviRix.Globals.Grid_SaleItem_Column * LanviRix.Globals.Grid_SaleItem_Row;
+            _pageSizeCat = LanviRix.Globals.Grid_Category_Column * LanviRix.Globals.Grid_Category_Row;
 
-            tableLayoutService.ColumnCount = LanviRix.Global.Globals.Grid_SaleItem_Column;
-            tableLayoutService.RowCount = LanviRix.Global.Globals.Grid_SaleItem_Row;
+            tableLayoutService.ColumnCount = LanviRix.Globals.Grid_SaleItem_Column;
+            tableLayoutService.RowCount = LanviRix.Globals.Grid_SaleItem_Row;
             float hMain=100;
             float wMain=100;
             // Each cell gets an equal percent share. For example, 4 columns gives 25% each and 3
             // rows gives about 33.3% each.
-            float colSatySize = wMain / LanviRix.Global.Globals.Grid_SaleItem_Column;
-            float rowSatySize = hMain / LanviRix.Global.Globals.Grid_SaleItem_Row;
+            float colSatySize = wMain / LanviRix.Globals.Grid_SaleItem_Column;
+            float rowSatySize = hMain / LanviRix.Globals.Grid_SaleItem_Row;
 
-            for (int i = 0; i < LanviRix.Global.Globals.Grid_SaleItem_Row; i++)
+            for (int i = 0; i < LanviRix.Globals.Grid_SaleItem_Row; i++)
             {
                 tableLayoutService.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, rowSatySize));
             }
-            for (int i = 0; i < LanviRix.Global.Globals.Grid_SaleItem_Column; i++)
+            for (int i = 0; i < LanviRix.Globals.Grid_SaleItem_Column; i++)
             {
                 tableLayoutService.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, colSatySize));
             }
@@ -220,15 +218,15 @@ namespace LanviRix.Forms.Modules.Orders
             this.SuspendTN(tableLayoutCategory);
             tableLayoutCategory.ColumnStyles.Clear();
             tableLayoutCategory.RowStyles.Clear();
-            tableLayoutCategory.ColumnCount = LanviRix.Global.Globals.Grid_Category_Column;
-            tableLayoutCategory.RowCount = LanviRix.Global.Globals.Grid_Category_Row;
-            colSatySize = wMain / LanviRix.Global.Globals.Grid_Category_Column;
-            rowSatySize = hMain / LanviRix.Global.Globals.Grid_Category_Row;
-            for (int i = 0; i < LanviRix.Global.Globals.Grid_Category_Row; i++)
+            tableLayoutCategory.ColumnCount = LanviRix.Globals.Grid_Category_Column;
+            tableLayoutCategory.RowCount = LanviRix.Globals.Grid_Category_Row;
+            colSatySize = wMain / LanviRix.Globals.Grid_Category_Column;
+            rowSatySize = hMain / LanviRix.Globals.Grid_Category_Row;
+            for (int i = 0; i < LanviRix.Globals.Grid_Category_Row; i++)
             {
                 tableLayoutCategory.RowStyles.Add(new RowStyle(SizeType.Percent, rowSatySize));
             }
-            for (int i = 0; i < LanviRix.Global.Globals.Grid_Category_Column; i++)
+            for (int i = 0; i < LanviRix.Globals.Grid_Category_Column; i++)
             {
                 tableLayoutCategory.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, colSatySize));
             }
@@ -408,8 +406,8 @@ namespace LanviRix.Forms.Modules.Orders
                 #region Add cell to tableLayoutPanel
                 // The cell comes from the Order's offset within the page. For example, page 2, 12
                 // per page and 4 columns puts Order 17 at offset 4, which is column 0, row 1.
-                column = (item.Order-1 - ((_pageCatCurrent-1) * _pageSizeCat)) % LanviRix.Global.Globals.Grid_Category_Column;
-                row = (item.Order-1 - ((_pageCatCurrent - 1) * _pageSizeCat)) / LanviRix.Global.Globals.Grid_Category_Column;
+                column = (item.Order-1 - ((_pageCatCurrent-1) * _pageSizeCat)) % LanviRix.Globals.Grid_Category_Column;
+                row = (item.Order-1 - ((_pageCatCurrent - 1) * _pageSizeCat)) / LanviRix.Globals.Grid_Category_Column;
                 tableLayoutCategory.Controls.Add(uc, column, row);
                 uc.SetLocation();
                 // The first category placed on the page is selected automatically, which also

@@ -59,7 +59,7 @@ namespace LanviRix.Forms.Modules.Orders
             {
                 sbtnPayCheck.Text = "Check" + "\n" + string.Format("${0:#,##0.00}", i.Value);
             }
-            var payments = _Di.CategoryService.GetList(" WHERE [Type] = 'paymenttype' AND [Status] = 1 ", " ORDER BY [Order] ", "").ToList();
+            var payments = _Di._categoryService.GetList(" WHERE [Type] = 'paymenttype' AND [Status] = 1 ", " ORDER BY [Order] ", "").ToList();
             // Cell 0,0 holds the Check button, so payment types start at the second cell. Example:
             // c=2 gives column 1, row 0, and c=4 gives column 0, row 1. The grid has three columns
             // and six rows, and sbtnClose sits at 0,5.

@@ -18,8 +18,6 @@ using DevExpress.XtraGrid.Columns;
 using LanviRix.Forms.Base;
 using LanviRix.Localization;
 using LanviRix.Helpers;
-using LanviRix.Forms.Modules.Menu;
-using LanviRix.Forms.Modules.Customer;
 using System.Collections.Concurrent;
 using System.Net.Http;
 using System.Net.Http.Headers;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using LanviRix.Forms.Base;
-using LanviRix.Forms.Modules.Receipt;
 using LanviRix.Helpers;
 using LanviRix.Localization;
 using DevExpress.LookAndFeel;

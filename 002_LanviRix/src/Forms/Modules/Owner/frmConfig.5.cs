@@ -129,35 +129,6 @@ namespace LanviRix.Forms.Modules.Owner
             }
         }
 
-        /// <summary>
-        /// Sends the clock-in and clock-out records chosen by Globals.Microtime, together with
-        /// their linked Employee. The response is awaited but its status is never inspected.
-        /// </summary>
-        private async void SyncEmployeeTime()
-        {
-            using (var Client = new HttpClient())
-            {
-                var url = Globals.UrlAPI + "api/soft/employee/id7ime";
-                Client.BaseAddress = new Uri(url);
-
-                var lst = _Di._employeeTimeService.GetListInpQuery(Globals.Microtime);
-                var lstTime = lst.Select(i =>
-                   new
-                   {
-                       i.Id,
-                       i.StoreId,
-                       i.EmpId,
-                       i.CheckIn,
-                       i.CheckOut,
-                       i.Private,
-                       i.Description,
-                       i.CreatedAt,
-                       i.Employee
-                   }).ToList();
-                HttpResponseMessage response = await Client.PostAsJsonAsync(url, lstTime);
-            }
-        }
-
         private void SyncCategory()
         {
             try

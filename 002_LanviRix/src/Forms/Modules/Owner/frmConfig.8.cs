@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using LanviRix.Forms.Base;
-using LanviRix.Reps.Modules;
 using Tai;
 using System.Collections.Generic;
 using System.Linq;

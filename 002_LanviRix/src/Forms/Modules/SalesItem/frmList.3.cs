@@ -3,7 +3,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using LanviRix.AppCode.Data;
 using LanviRix.Forms.Base;
 using LanviRix.Forms.Modules.Orders;
 using LanviRix.Localization;

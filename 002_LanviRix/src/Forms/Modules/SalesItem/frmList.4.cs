@@ -1,5 +1,4 @@
 using LanviRix.Forms.Base;
-using LanviRix.Forms.Models;
 using LanviRix.Localization;
 using LanviRix.Models;
 using LanviRix.Models.Entity;

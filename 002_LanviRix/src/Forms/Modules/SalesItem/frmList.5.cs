@@ -4,7 +4,6 @@ using LanviRix.Forms.Base;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using DorbeRia.Forms.Modules.Setting;
 using Tai;
 using Tai.Core.Domain.Categories;
 using Tai.Core.Domain.Products;

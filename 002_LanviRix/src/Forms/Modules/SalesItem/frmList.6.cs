@@ -18,7 +18,6 @@ using Tai.Core.Domain.Customers;
 using Tai.Services;
 
 using LanviRix.UControl;
-using LanviRix.Twips;
 using LanviRix.Models.Entity;
 using LanviRix.Helpers;
 using LanviRix.Localization;

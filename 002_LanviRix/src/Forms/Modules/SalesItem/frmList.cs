@@ -1,9 +1,7 @@
 using LanviRix.Forms.Base;
 using LanviRix.Forms.Reports;
 using LanviRix.Models.Entity;
-using LanviRix.Repositories;
 using LanviRix.UControl;
-using LanviRix.Utils.BarCode;
 using Tai;
 using Tai.Core;
 using Tai.Core.Domain.Products;

@@ -16,13 +16,7 @@ using Tai.Core.Utilities;
 using Tai.Utilities;
 
 using LanviRix.Models.Entity;
-using LanviRix.Helper;
-using LanviRix.Helper.DevExpress;
-using LanviRix.UControl.Form;
 using LanviRix.UControl;
-using LanviRix.Settings;
-using LanviRix.Models.Entity.MenuReportEntity;
-using LanviRix.Models.Constants.Constants;
 using System.IO;
 
 

@@ -1,8 +1,5 @@
 using LanviRix.Localization;
-using LanviRix.Models.Area;
 using LanviRix.Models.Entity;
-using LanviRix.Models.Settings;
-using LanviRix.Models.View;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
@@ -212,7 +209,7 @@ namespace LanviRix.Forms.Modules.SalesItem
             string catID = _categoryID;
             var entCat = _categoryPending.Where(i => i.Id.Equals(catID)).Take(1).SingleOrDefault();
             if (entCat == null) return;
-            WelviVel.frmYesNo frm = new WelviVel.frmYesNo(string.Format(Lang.category_copy, entCat.Name), "");
+            frmYesNo frm = new frmYesNo(string.Format(Lang.category_copy, entCat.Name), "");
             frm.ShowDialog();
             if (frm._IsOK)
             {
@@ -325,7 +322,7 @@ namespace LanviRix.Forms.Modules.SalesItem
         {
             if (!string.IsNullOrEmpty(_productID))
             {
-                WelviVel.frmYesNo frm = new WelviVel.frmYesNo(Lang.product_remove, "");
+                frmYesNo frm = new frmYesNo(Lang.product_remove, "");
                 frm.ShowDialog();
                 // Nothing is removed unless the user confirms.
                 if (!frm._IsOK) return;

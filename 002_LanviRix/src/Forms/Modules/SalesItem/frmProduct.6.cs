@@ -1,7 +1,4 @@
-using LanviRix.Enums;
 using LanviRix.Forms.Base;
-using LanviRix.Forms.Modules.ImportExport;
-using LanviRix.Forms.Modules.SubModules;
 using LanviRix.Helpers;
 using LanviRix.Localization;
 using LanviRix.Models.Entity;

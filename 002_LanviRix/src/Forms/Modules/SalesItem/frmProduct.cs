@@ -6,14 +6,10 @@ namespace LanviRix.Forms.Modules.SalesItem {
     using System.Linq;
     using System.Threading;
     using System.Windows.Forms;
-    using LanviRix.Bases;
     using LanviRix.Forms.Base;
     using LanviRix.Helpers;
     using LanviRix.Models.Entity;
-    using LanviRix.Models.InputModel;
-    using LanviRix.Subs.POS;
     using LanviRix.UControl;
-    using LanviRix.UI;
     using Tai.Core.Domain;
     using Tai.Core.Domain.Categories;
     using Tai.Core.Domain.Media;

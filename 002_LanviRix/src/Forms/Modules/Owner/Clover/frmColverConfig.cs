@@ -2,7 +2,6 @@ using LanviRix.Forms.Base;
 using LanviRix.Forms.Controls.Buttons;
 using LanviRix.Helpers;
 using LanviRix.Helpers.CloverApi;
-using LanviRix.Helpers.SpDisplay;
 using DevExpress.XtraEditors.Controls;
 using Newtonsoft.Json;
 using System;
@@ -18,7 +17,7 @@ namespace LanviRix.Forms.Modules.Owner.Clover
     public partial class frmColverConfig : frmBaseSmall
     {
         private com.clover.remotepay.sdk.ICloverConnector cloverConnector;
-        readonly IConfigService _configService = _Di.ConfigService;
+        readonly IConfigService _configService = _Di._configService;
 
         public frmColverConfig()
         {
