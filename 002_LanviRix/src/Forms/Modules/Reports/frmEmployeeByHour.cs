@@ -126,7 +126,7 @@ namespace LanviRix.Forms.Modules.Reports
 
                 // load all
                 var button = new SimpleButton();
-                button.Margin = new Padding(5, 5, 5, 5);
+                button.Margin = new System.Windows.Forms.Padding(5, 5, 5, 5);
                 // A tag of 0 stands for all technicians; OnSelectedEmployee copies it into
                 // _employeeID.
                 button.Tag = 0;
@@ -153,7 +153,7 @@ namespace LanviRix.Forms.Modules.Reports
                 foreach (var item in employeesTake)
                 {
                     button = new SimpleButton();
-                    button.Margin = new Padding(5, 5, 5, 5);
+                    button.Margin = new System.Windows.Forms.Padding(5, 5, 5, 5);
                     button.Tag = item.Id;
                     button.Text = this.DisplayName(item, true);
                     button.Width = width;

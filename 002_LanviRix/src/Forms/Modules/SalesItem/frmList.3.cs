@@ -59,7 +59,7 @@ namespace LanviRix.Forms.Modules.SalesItem
                 Tag = cat,
                 Dock = DockStyle.Fill,
                 Name = "Category_" + cat.Id,
-                Margin = new Padding(0),
+                Margin = new System.Windows.Forms.Padding(0),
                 btnItem =
                 {
                     BackColor = GetColor(cat.BackgroundColor),
@@ -197,7 +197,7 @@ namespace LanviRix.Forms.Modules.SalesItem
                 // removed.
                 item.Name = "SaleItem_" + item.Id;
                 item.Dock = DockStyle.Fill;
-                item.Margin = new Padding(0);
+                item.Margin = new System.Windows.Forms.Padding(0);
                 item.btnItem.BackColor = GetColor(saleItem.BackgroundColor);
                 item.btnItem.ForeColor = GetColor(saleItem.ForeColor, "fore");
                 if (saleItem.Path.HasValue())
