@@ -7,7 +7,7 @@ namespace LanviRix.Helpers
     /// <summary>
     /// Standalone horizontal bar that reuses the wide arrow buttons outside the grids.
     /// </summary>
-    public class CustomHScrollBar : HScrollBar
+    public class CustomHScrollBar : DevExpress.XtraEditors.HScrollBar
     {
         public CustomHScrollBar()
             : base()
