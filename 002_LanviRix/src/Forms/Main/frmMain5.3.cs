@@ -8,6 +8,7 @@ using LanviRix.Models.Entity;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraScheduler;
+using Appointment = DevExpress.XtraScheduler.Appointment;
 using Ninject;
 using Tai;
 using Tai.Core.Domain.Appointments;

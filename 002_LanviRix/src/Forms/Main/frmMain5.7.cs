@@ -26,6 +26,7 @@ using LanviRix.Forms.Base;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraScheduler;
+using Appointment = Tai.Core.Domain.Appointments.Appointment;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;

@@ -31,6 +31,7 @@ using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraScheduler;
+using Appointment = DevExpress.XtraScheduler.Appointment;
 using LanviRix.Forms.Base;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraSplashScreen;
