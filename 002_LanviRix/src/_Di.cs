@@ -60,7 +60,7 @@ namespace LanviRix
             _productService = GetInstance<IProductService>();//Products
             //Appointments
             _appointmentService = GetInstance<IAppointmentService>();//Appointments
-            // _appointmentHistoryService is not assigned in this method and stays null after it.
+            _appointmentHistoryService = GetInstance<IAppointmentHistoryService>();//Appointments
             _appointmentDetailService = GetInstance<IAppointmentDetailService>();//Appointments
             _appointmentOffService = GetInstance<IAppointmentOffService>();//Appointments
             //Employees
@@ -122,9 +122,6 @@ namespace LanviRix
         //Appointments
         public static IAppointmentService _appointmentService = null;//Appointments
         public static IAppointmentDetailService _appointmentDetailService = null;//Appointments
-        /// <summary>
-        /// Left null by initAllService; code reading it gets null unless something else assigns it.
-        /// </summary>
         public static IAppointmentHistoryService _appointmentHistoryService = null;//Appointments
         public static IAppointmentOffService _appointmentOffService = null;//Appointments
         //Employees

@@ -45,5 +45,5 @@ root -e "CREATE USER IF NOT EXISTS '$user'@'127.0.0.1' IDENTIFIED BY '$password'
 connection="Data Source=127.0.0.1;Initial Catalog=dbo;User ID=$user;Password=$password"
 [ "$port" = 3306 ] || connection="Data Source=127.0.0.1;Port=$port;Initial Catalog=dbo;User ID=$user;Password=$password"
 if [ -f "$bin/Tai.dll" ]; then
-  (cd "$bin" && csharp -r:Tai.dll -e "System.IO.File.WriteAllText(\"settings.txt\", Tai.StringExtensions.EncryptBase64(\"$connection\"));" >/dev/null 2>&1) || true
+  (cd "$bin" && csharp -r:Tai.dll -e "System.IO.File.WriteAllText(\"settings.txt\", Tai.EncryptionExtensions.EncryptBase64(\"$connection\"));" >/dev/null 2>&1) || true
 fi

@@ -609,7 +609,7 @@ namespace LanviRix.Forms.Main
             {
                 Globals.IsOwner = true;
                 Globals.IsEmployeeLogin = null;
-                this._Di._messageService.WriteLog("Owner", "Open Ticket");
+                _Di._messageService.WriteLog("Owner", "Open Ticket");
                 ShowFormOrder(0);
             }
         }
@@ -640,7 +640,7 @@ namespace LanviRix.Forms.Main
                 var roleIDs = employee.RoleIDs.GetString().SplitSafe(",").ToList();
                 if (roleIDs.Contains(keyRole))
                 {
-                    this._Di._messageService.WriteLog(employee.FullName + " (id:" + employee.Id + ")", check.Key);
+                    _Di._messageService.WriteLog(employee.FullName + " (id:" + employee.Id + ")", check.Key);
 
                     Globals.IsOwner = false;
                     Globals.IsEmployeeLogin = employee;

@@ -39,7 +39,7 @@ namespace LanviRix.Forms.Modules.Appointments {
             // The default-customer test uses _customerID, while the appointment's customer comes
             // from lblCustomer.Tag.
             if (this._customerID > 0) {
-                var cus = this._Di._customerService.Find(this._customerID);
+                var cus = _Di._customerService.Find(this._customerID);
                 if (cus != null && cus.IsDefault == true) {
                     isDefaultCus = true;
                 }
@@ -54,7 +54,7 @@ namespace LanviRix.Forms.Modules.Appointments {
                 var res = prefix.ToList();
                 var app = new Appointment();
                 if (_appID > 0) {
-                    app = this._Di._appointmentService.Find(_appID);
+                    app = _Di._appointmentService.Find(_appID);
                     // A group for a different employee gets a fresh appointment. isCreateNew is
                     // recorded in the undo entry below.
                     if (!app.EmployeeID.Equals(prefix.Key)) {
@@ -131,10 +131,10 @@ namespace LanviRix.Forms.Modules.Appointments {
                     if (isDefaultCus && app.Id == 0) {
                         app.NewCustomer = true;
                         app.Label = 1;
-                        var appDefaultCus = this._Di._customerService.Find(app.CustomerID.Value);
+                        var appDefaultCus = _Di._customerService.Find(app.CustomerID.Value);
                         if (appDefaultCus != null && appDefaultCus.IsDefault == true) {
                             appDefaultCus.IsDefault = false;
-                            this._Di._customerService.Update(appDefaultCus);
+                            _Di._customerService.Update(appDefaultCus);
                         }
                     }
                     else if (chkNewCus.Checked) {
@@ -164,12 +164,12 @@ namespace LanviRix.Forms.Modules.Appointments {
                
                 app.EmployeeID = prefix.Key.Value;
                 if (app.Id > 0) {
-                    this._Di._appointmentService.Update(app);
+                    _Di._appointmentService.Update(app);
                 } else {
                     // New appointments are inserted with Status 1. This replaces the 3 or 2 set
                     // above; Label still carries no-show or check-in.
                     app.Status = 1;
-                    this._Di._appointmentService.Insert(app);
+                    _Di._appointmentService.Insert(app);
                 }
                 var listAppDetailAdd = new List<AppointmentDetail>();
                 // Runs after the appointment is saved, so app.Id is used as the parent key.
@@ -189,15 +189,15 @@ namespace LanviRix.Forms.Modules.Appointments {
                     appDetail.Type = "S";
                     appDetail.Qualtity = 1;
                     if (appDetail.Id > 0) {
-                        this._Di._appointmentDetailService.Update(appDetail);
+                        _Di._appointmentDetailService.Update(appDetail);
                     } else {
-                        this._Di._appointmentDetailService.Insert(appDetail);
+                        _Di._appointmentDetailService.Insert(appDetail);
                     }
                     listAppDetailAdd.Add(appDetail);
                 }
 
                
-                this._Di._appointmentService.ClearCache();
+                _Di._appointmentService.ClearCache();
 
                 var listAppDetail = listAppDetailAdd;
 
@@ -248,7 +248,7 @@ namespace LanviRix.Forms.Modules.Appointments {
                             newApp.EndDate = app.EndDate.AddDays(n * repeatDays);
                             newApp.Label = app.Label;
                             newApp.Status = app.Status;
-                            this._Di._appointmentService.Insert(newApp);
+                            _Di._appointmentService.Insert(newApp);
 
                             var newListAppDetailAdd = new List<AppointmentDetail>();
                             foreach (var apDetail in res) {
@@ -263,7 +263,7 @@ namespace LanviRix.Forms.Modules.Appointments {
                                 appDetail.EndTime = apDetail.EndTime;
                                 appDetail.Type = "S";
                                 appDetail.Qualtity = 1;
-                                this._Di._appointmentDetailService.Insert(appDetail);
+                                _Di._appointmentDetailService.Insert(appDetail);
 
                                 newListAppDetailAdd.Add(appDetail);
                             }
@@ -288,7 +288,7 @@ namespace LanviRix.Forms.Modules.Appointments {
                     // Undo entry kept in memory; the reverse branch removes the newest matching
                     // one.
                     _turnUndoList.Add(addItemInfo);
-                    var employee = this._Di._employeeService.Find(prefix.Key.Value);
+                    var employee = _Di._employeeService.Find(prefix.Key.Value);
                     // Saves the employee's queue state before it is changed. The undo branch looks
                     // for this row by AppointID, EmployeeID, Module "turn" and today's
                     // CreatedDate.
@@ -308,7 +308,7 @@ namespace LanviRix.Forms.Modules.Appointments {
                     employeeHistory.AppointID = app.Id;
                     employeeHistory.EmployeeID = employee.Id;
                     employeeHistory.Module = "turn";
-                    this._Di._employeeHistoryService.Insert(employeeHistory);
+                    _Di._employeeHistoryService.Insert(employeeHistory);
 
                     // Requested services do not apply under "money" sorting. In Complex mode a
                     // pending request flag is cleared; otherwise it is set. TurnKeepTime saves the
@@ -332,12 +332,12 @@ namespace LanviRix.Forms.Modules.Appointments {
                     employee.TurnWorkTime = DateTime.Now;
                     employee.TurnOut = false;
                     employee.TurnOutTime = null;
-                    this._Di._employeeService.Update(employee);
+                    _Di._employeeService.Update(employee);
 
-                    this._Di._employeeService.ClearCache();
+                    _Di._employeeService.ClearCache();
                 } else if (isWorkig == true && chkWorking.Checked == false && _appID > 0) { // Undo 
 
-                    var EmployeeTurnView = this._Di._employeeService.Find(prefix.Key.Value);
+                    var EmployeeTurnView = _Di._employeeService.Find(prefix.Key.Value);
                     var checkFind = _turnUndoList.Where(i => i.AppointmentID.Equals(_appID) && i.EmployeeID.Equals(EmployeeTurnView.Id)).OrderByDescending(i=>i.CreatedDate).Take(1).SingleOrDefault();
                     if (checkFind != null) {
                         _turnUndoList.Remove(checkFind);
@@ -347,7 +347,7 @@ namespace LanviRix.Forms.Modules.Appointments {
                     // employee, restores the employee's queue fields from it, then deletes it so a
                     // second undo cannot apply it again. If there is no snapshot, the employee is
                     // left unchanged.
-                    var emHT = this._Di._employeeHistoryService.GetList($@" WHERE [AppointID] = {_appID} AND {now.DateSQL("CreatedDate")}
+                    var emHT = _Di._employeeHistoryService.GetList($@" WHERE [AppointID] = {_appID} AND {now.DateSQL("CreatedDate")}
                                                                     AND [EmployeeID] = {EmployeeTurnView.Id} AND [Module] = 'turn'", " ORDER BY [Id] DESC ", " TOP 1 ").Take(1).SingleOrDefault();
                     if (emHT != null) {
                         EmployeeTurnView.TurnIn = emHT.TurnIn;
@@ -358,18 +358,18 @@ namespace LanviRix.Forms.Modules.Appointments {
                         EmployeeTurnView.TurnRequest = emHT.TurnRequest;
                         EmployeeTurnView.TurnKeepTime = emHT.TurnKeepTime;
                         EmployeeTurnView.TurnAvailable = emHT.TurnAvailable;
-                        this._Di._employeeService.Update(EmployeeTurnView);
-                        this._Di._employeeService.ClearCache();
-                        this._Di._employeeHistoryService.Delete(emHT);
+                        _Di._employeeService.Update(EmployeeTurnView);
+                        _Di._employeeService.ClearCache();
+                        _Di._employeeHistoryService.Delete(emHT);
                     }
                     
                 }
                 // Đóng ngày
-                var countWorking = this._Di._appointmentService.GetList($@"
+                var countWorking = _Di._appointmentService.GetList($@"
                                        WHERE [EmployeeID] = {app.EmployeeID ?? 0} AND [Working] = 1 AND [Complete] = 0 
                                         AND {now.DateSQL("StartDate")} ", "").Count();
                 if (countWorking == 0) {
-                    var employee = this._Di._employeeService.Find(app.EmployeeID.Value);
+                    var employee = _Di._employeeService.Find(app.EmployeeID.Value);
                     // Only an employee who has a TurnIn and is currently working is closed out.
                     if (employee.TurnIn != null && employee.TurnWork) {
                         employee.TurnWork = false;
@@ -392,13 +392,13 @@ namespace LanviRix.Forms.Modules.Appointments {
                             }
                         
                         }
-                        this._Di._employeeService.Update(employee);
+                        _Di._employeeService.Update(employee);
                     }
                     
                 }
             }
             // Runs once after all groups, so one change notice covers every appointment written.
-            this._Di._appointmentService.SetChangeDB("data_change_appointment", Tai.Services.Globals.GuidCpuValue);
+            _Di._appointmentService.SetChangeDB("data_change_appointment", Tai.Services.Globals.GuidCpuValue);
             SplashScreenManager.CloseForm(false);
             this._isOK = true;
             return true;
@@ -429,11 +429,11 @@ namespace LanviRix.Forms.Modules.Appointments {
             // Nothing else is written.
             if (_isComplete) {
                 foreach (var ads in _appointmentDetail) {
-                    var ap = this._Di._appointmentDetailService.Find(ads.DID);
+                    var ap = _Di._appointmentDetailService.Find(ads.DID);
                     if (ap != null) {
                         ap.Request = ads.Request.Equals("True");
 
-                        this._Di._appointmentDetailService.Update(ap);
+                        _Di._appointmentDetailService.Update(ap);
                     }
                 }
                 DialogResult = DialogResult.OK;

@@ -210,7 +210,7 @@ namespace LanviRix.Forms.Modules.Appointments
 
             if (this._appID > 0)
             {
-                item = this._Di._appointmentService.Find(this._appID);
+                item = _Di._appointmentService.Find(this._appID);
 
                 // A stored id that no longer resolves falls back to the slot times with Id 0, so
                 // the booking is then handled as new, including the after-hours prompt.
@@ -227,7 +227,7 @@ namespace LanviRix.Forms.Modules.Appointments
             }
 
             // Queried even when _appID is 0, but the rows are only used for stored bookings.
-            var serviceList = this._Di._appointmentDetailService.GetList(String.Format(" WHERE [AppointID] = {0} ", this._appID)).ToList();
+            var serviceList = _Di._appointmentDetailService.GetList(String.Format(" WHERE [AppointID] = {0} ", this._appID)).ToList();
 
             _isComplete = item.Complete;
             this._StartDate = item.StartDate;
@@ -350,7 +350,7 @@ namespace LanviRix.Forms.Modules.Appointments
                 // Existing bookings use the cached lookup, while new ones below use Find.
                 if (item.CustomerID != null)
                 {
-                    var customer = this._Di._customerService.CustomerFromCache(item.CustomerID);
+                    var customer = _Di._customerService.CustomerFromCache(item.CustomerID);
                     _customerID = item.CustomerID ?? 0;
                     lblCustomer.Text = item.CustomerID != null ? customer.FullName + " - " + customer.Cell.DecryptPhone() : "";
                     lblCustomer.Tag = (item.CustomerID ?? 0).GetString();
@@ -384,7 +384,7 @@ namespace LanviRix.Forms.Modules.Appointments
                 if (!pIds.Any())
                     pIds.Add(0);
 
-                var services = this._Di._productService.GetList(String.Format(" WHERE [Id] IN ( {0} ) ", string.Join(",", pIds))).ToList();
+                var services = _Di._productService.GetList(String.Format(" WHERE [Id] IN ( {0} ) ", string.Join(",", pIds))).ToList();
                 // PID is wrapped in commas so the Contains test matches whole ids only. ",12,"
                 // contains ",12," but not ",2,". Each load gives every row a new Guid, while DID
                 // keeps the stored detail row id.
@@ -423,7 +423,7 @@ namespace LanviRix.Forms.Modules.Appointments
                 if (!serviceIds.Any())
                     serviceIds.Add(0);
 
-                var services = this._Di._productService.GetList(String.Format(" WHERE [Id] IN ( {0} ) ", string.Join(",", serviceIds))).ToList();
+                var services = _Di._productService.GetList(String.Format(" WHERE [Id] IN ( {0} ) ", string.Join(",", serviceIds))).ToList();
                 string name = string.Join(", ", services.Select(i => i.Name));
                 // Prices follow the order in which the product query returns the rows, and the
                 // names are joined in the same order.
@@ -481,7 +481,7 @@ namespace LanviRix.Forms.Modules.Appointments
             // A new booking takes the customer passed to the constructor, if one exists.
             if (item.Id == 0)
             {
-                var customer = this._Di._customerService.Find(this._customerID);
+                var customer = _Di._customerService.Find(this._customerID);
                 if (customer != null)
                 {
                     lblCustomer.Text = customer.FullName + " - " + customer.Cell.DecryptPhone();

@@ -86,12 +86,12 @@ namespace LanviRix.Forms.Modules.SalesItem
                     // Remove Online
                     if (_productID.IsNumeric() && _productID.ToInt() > 0)
                     {
-                        var p = this._Di._productService.Find(_productID.ToInt());
+                        var p = _Di._productService.Find(_productID.ToInt());
                         if (p != null)
                         {
                             Globals.Products.Remove(p);
                             p.IsDelete = true;
-                            this._Di._productService.Delete(p);
+                            _Di._productService.Delete(p);
                             // Products are cached per site and language. Clearing this key makes
                             // the next load read the service again instead of a stale list.
                             new Tai.Core.Caching.InMemoryCache().Clear("Products_" + Globals.Site + "_" + Globals.Lang);
@@ -142,11 +142,11 @@ namespace LanviRix.Forms.Modules.SalesItem
                     // step.
                     if (id.IsNumeric() && id.ToInt() > 0 && frm._catID > 0)
                     {
-                        var model = this._Di._productService.Find(id.ToInt());
+                        var model = _Di._productService.Find(id.ToInt());
                         if (model != null)
                         {
                             model.cID = frm._catID;
-                            this._Di._productService.Update(model);
+                            _Di._productService.Update(model);
                             view.CatID = frm._catID.GetString();
                         }
                     }
@@ -191,11 +191,11 @@ namespace LanviRix.Forms.Modules.SalesItem
                     _categoryID = frm._catID.GetString();
                     if (id.IsNumeric() && id.ToInt() > 0 && frm._catID > 0)
                     {
-                        var model = this._Di._productService.Find(id.ToInt());
+                        var model = _Di._productService.Find(id.ToInt());
                         if (model != null)
                         {
                             model.cID = frm._catID;
-                            this._Di._productService.Update(model);
+                            _Di._productService.Update(model);
                             view.CatID = frm._catID.GetString();
                         }
                     }
@@ -235,7 +235,7 @@ namespace LanviRix.Forms.Modules.SalesItem
                     // was chosen. Otherwise it stays pending.
                     if (id.IsNumeric() && id.ToInt() > 0 && frm._catID > 0)
                     {
-                        var oo = this._Di._productService.Find(id.ToInt());
+                        var oo = _Di._productService.Find(id.ToInt());
                         if (oo != null)
                         {
                             // A new stored record is built field by field, and the source record
@@ -290,7 +290,7 @@ namespace LanviRix.Forms.Modules.SalesItem
                                 CreatedByID = Globals.UserID,
                                 CreatedDate = DateTime.Now
                             };
-                            this._Di._productService.Insert(model);
+                            _Di._productService.Insert(model);
                         }
                     }
                     else
@@ -367,7 +367,7 @@ namespace LanviRix.Forms.Modules.SalesItem
                     var id = view.Id.ToInt();
 
                     // Get data from id
-                    var oo = this._Di._categoryService.Find(id);
+                    var oo = _Di._categoryService.Find(id);
 
                     // Insert Category
                     var model = new Tai.Core.Domain.Categories.Category()
@@ -388,7 +388,7 @@ namespace LanviRix.Forms.Modules.SalesItem
                     };
                     // The product loop below uses model.Id as cID, so Insert has to assign the new
                     // key before the loop runs.
-                    this._Di._categoryService.Insert(model);
+                    _Di._categoryService.Insert(model);
 
                     // Insert Item                                        
                     foreach (var pp in oo.Products)
@@ -439,7 +439,7 @@ namespace LanviRix.Forms.Modules.SalesItem
                             CreatedByID = Globals.UserID,
                             CreatedDate = DateTime.Now
                         };
-                        this._Di._productService.Insert(ii);
+                        _Di._productService.Insert(ii);
                     }
                     // Leaves the editor on the new copy rather than the source category.
                     _categoryID = model.Id.GetString();
@@ -480,11 +480,11 @@ namespace LanviRix.Forms.Modules.SalesItem
                 // Remove Online                                
                 if (id.IsNumeric() && id.ToInt() > 0)
                 {
-                    var oo = this._Di._productService.Find(id.ToInt());
+                    var oo = _Di._productService.Find(id.ToInt());
                     if (oo != null)
                     {
                         oo.IsDelete = true;
-                        this._Di._productService.Delete(oo);
+                        _Di._productService.Delete(oo);
                         new Tai.Core.Caching.InMemoryCache().Clear("Products_" + Globals.Site + "_" + Globals.Lang);
                     }
                 }

@@ -669,13 +669,13 @@ namespace LanviRix.Forms.Modules.SalesItem {
             int i = 1;
             foreach (Category cat in Globals.ProductCats) {
                 cat.Order = i++;
-                this._Di._categoryService.Update(cat);
+                _Di._categoryService.Update(cat);
                 int j = 1;
                 IEnumerable<Tai.Core.Domain.Products.Product> products = Globals.Products.Where(o => o.cID.HasValue && o.cID.Value.Equals(cat.Id));
                 foreach(Tai.Core.Domain.Products.Product p in products) {
                     p.Status = Tai.Core.Status.Published;
                     p.Order = j++;
-                    this._Di._productService.Update(p);
+                    _Di._productService.Update(p);
                 }
             }
 

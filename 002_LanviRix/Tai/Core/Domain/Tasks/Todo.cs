@@ -1,0 +1,16 @@
+using System;
+
+namespace Tai.Core.Domain.Tasks
+{
+    /// <summary>
+    /// A thing to do.
+    /// </summary>
+    public class Todo : BaseEntity
+    {
+        public string Title { get; set; }
+        public string Content { get; set; }
+        public bool IsDone { get; set; }
+        public DateTime? DueDate { get; set; }
+        public DateTime CreatedDate { get; set; }
+    }
+}

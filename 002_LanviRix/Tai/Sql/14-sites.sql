@@ -1,0 +1,6 @@
+-- Stores.
+CREATE TABLE [ellatra_site] (
+  [Id] INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  [Name] VARCHAR(255) NULL,
+  [Url] VARCHAR(500) NULL
+);
