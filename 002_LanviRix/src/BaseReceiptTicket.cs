@@ -8,10 +8,7 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Text;
-using Tai.Core.Domain.Inventories;
-using Tai.Linq;
 using Tai.Core;
-using Tai.Core.Domain.TurnOns;
 
 namespace LanviRix
 {

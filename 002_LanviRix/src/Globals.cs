@@ -13,14 +13,12 @@ using System.Resources;
 using System.Threading;
 using System.Windows.Forms;
 using Tai;
-using Tai.Core.Domain.Carts;
 using Tai.Core.Domain.Categories;
 using Tai.Core.Domain.Configs;
 using Tai.Core.Domain.Customers;
 using Tai.Core.Domain.Employees;
 using Tai.Core.Domain.Products;
 using Tai.Core.Utilities;
-using Tai.Infrastructure;
 using Tai.Services;
 
 namespace LanviRix

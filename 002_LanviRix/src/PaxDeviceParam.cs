@@ -1,5 +1,4 @@
 using System;
-using Tai.Models.PaxDevice;
 
 namespace LanviRix
 {

@@ -1,6 +1,5 @@
 using Tai.Core.Infrastructure;
 using Tai.Core.Domain.Users;
-using Tai.Services.Security;
 using Tai.Core;
 namespace LanviRix
 {

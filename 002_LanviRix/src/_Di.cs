@@ -1,7 +1,6 @@
 using LanviRix.DI;
 using Ninject;
 using Tai.Services.Appointments;
-using Tai.Services.Banks;
 using Tai.Services.Categories;
 using Tai.Services.Configs;
 using Tai.Services.Customers;

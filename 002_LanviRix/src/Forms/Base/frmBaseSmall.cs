@@ -4,7 +4,6 @@ using LanviRix.Models.Entity;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using Tai;
-using Tai.Collections;
 using Tai.Core.Domain.Employees;
 using Tai.Core.Utilities;
 using System;

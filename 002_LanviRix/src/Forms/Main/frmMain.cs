@@ -13,12 +13,9 @@ using LanviRix.Localization;
 using Tai;
 using LanviRix.Helpers;
 using Tai.Services;
-using Tai.Repositories.AutoRepo;
 using Tai.Core.Domain.Employees;
 using Tai.Core.Domain.Customers;
-using Tai.Core.Domain.Expense;
 using Tai.Core.Domain.Orders;
-using Tai.Helpers.Logic;
 using System.Diagnostics;
 
 namespace LanviRix.Forms.Main

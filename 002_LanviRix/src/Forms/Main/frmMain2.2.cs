@@ -14,20 +14,14 @@ using Tai;
 using LanviRix.Models.Entity;
 using LanviRix.Localization;
 using Tai.Core.Utilities;
-using Tai.Core.Domain.Corporations;
 using DevExpress.XtraGrid;
-using Tai.Core.Domain.Countries;
 using Tai.Core.Domain.Customers;
 using Tai.Core.Domain.Orders;
 using Tai.Core.Domain.Appointments;
 using Tai.Core.Domain.Employees;
-using Tai.Core.Domain.Deposits;
 using Tai.Core.Domain.Products;
-using Tai.Data.Dapper;
-using Tai.Core.Utilities.Common;
 using Tai.Services;
 using LanviRix.Forms.Tools;
-using Tai.Core.Domain.Printers;
 using POSLink;
 
 namespace LanviRix.Forms.Main

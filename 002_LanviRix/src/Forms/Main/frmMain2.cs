@@ -29,7 +29,6 @@ using Newtonsoft.Json;
 using System.Collections;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraEditors.Repository;
-using Tai.Core.Domain.Payments;
 using DevExpress.Utils;
 using DevExpress.Utils.Paint;
 

@@ -35,11 +35,8 @@ using Tai.Core.Domain;
 using Tai.Core.Domain.Appointments;
 using Tai.Core.Domain.Employees;
 using Tai.Core.Domain.Orders;
-using Tai.Core.Domain.Promotions;
 using Tai.Services.Appointments;
 using Tai.Services.Orders;
-using Tai.Services.Services;
-using Tai.Services.Users;
 
 #endregion Using
 

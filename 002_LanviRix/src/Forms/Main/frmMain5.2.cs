@@ -23,7 +23,6 @@ using Newtonsoft.Json.Linq;
 using Tai;
 using Tai.Core.Domain.Appointments;
 using Tai.Core.Domain.Employees;
-using Tai.Core.QueryFilters;
 using DayOfWeek = System.DayOfWeek;
 using RecurrenceInfo = DevExpress.XtraScheduler.RecurrenceInfo;
 

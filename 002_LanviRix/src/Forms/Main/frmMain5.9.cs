@@ -21,7 +21,6 @@ using System.Linq;
 using System.Net.Http;
 using System.Windows.Forms;
 using Tai.Core;
-using Tai.Core.ApiResult;
 using Tai.Core.Domain.Appointments;
 using Tai.Core.Domain.Categories;
 using Tai.Core.Domain.Customers;

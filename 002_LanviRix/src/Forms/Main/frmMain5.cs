@@ -14,7 +14,6 @@ using Tai.Core;
 using Tai.Core.Domain.Employees;
 using LanviRix.Helpers;
 using DevExpress.XtraEditors;
-using Tai.Core.Domain.Appointment;
 using Tai.Core.Domain.Customers;
 using Tai.Core.Domain.Orders;
 using DevExpress.XtraBars.Alerter;

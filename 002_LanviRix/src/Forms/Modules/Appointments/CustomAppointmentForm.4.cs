@@ -7,7 +7,6 @@ using LanviRix.Models.Entity;
 using Tai;
 using Tai.Core.Domain.Customers;
 using Tai.Services;
-using Tai.Types;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;

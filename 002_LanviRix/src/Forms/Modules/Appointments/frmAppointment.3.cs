@@ -8,17 +8,13 @@ using System.Windows.Forms;
 using Tai;
 using Tai.Data;
 using Tai.Services;
-using Tai.Services.Premium;
 using Tai.Core;
 using Tai.Core.Domain.Configs;
 using Tai.Core.Domain.Orders;
 using Tai.Core.Domain.Products;
-using Tai.Core.Domain.Commons;
 using Tai.Core.Domain.Employees;
 using Tai.Core.Domain.Customers;
 using Tai.Core.Domain.Appointments;
-using Tai.Core.Domain.Receipts;
-using Tai.Core.Domain.Payments;
 
 using LanviRix.Localization;
 using System.Text;

@@ -18,7 +18,6 @@ using LanviRix.Forms.Modules.Employees;
 using LanviRix.Forms.Main;
 using LanviRix.Localization;
 using LanviRix.Models.Entity;
-using Tai.Core.Constants;
 
 namespace LanviRix.Forms.Modules.Appointments
 {

@@ -17,8 +17,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq;
 using Tai;
-using Tai.Core.Domain.People;
-using Tai.Models;
 using Tai.Services;
 
 namespace LanviRix.Forms.Modules.Appointments

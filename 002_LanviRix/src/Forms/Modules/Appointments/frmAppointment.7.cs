@@ -28,7 +28,6 @@ using Tai.Core.Domain.Customers;
 using Tai.Core.Domain.Employees;
 using Tai.Core.Domain.Messages;
 using Tai.Core.Domain.Products;
-using Tai.Core.Domain.Settings;
 
 namespace LanviRix.Forms.Modules.Appointments
 {

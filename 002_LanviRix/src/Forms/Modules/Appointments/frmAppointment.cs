@@ -24,7 +24,6 @@ using System.Text;
 using LanviRix.Helpers;
 using LanviRix.Localization;
 using Tai.Core.Domain.Orders;
-using Tai.Core.Domain.Payments;
 using LanviRix.Models.Entity;
 using DevExpress.XtraPrinting.Preview;
 using System.ComponentModel;
@@ -43,8 +42,6 @@ using System.Printing;
 using Tai;
 using DevExpress.XtraScheduler.Drawing;
 using LanviRix.Models;
-using Tai.Core.Domain.Catalogue;
-using Tai.Core.Domain.Chains;
 using Dapper;
 using DevExpress.XtraEditors.Repository;
 using ClosedXML.Excel;
@@ -53,7 +50,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Windows.Media;
 using Application = System.Windows.Forms.Application;
 using System.Windows.Threading;
-using Tai.Core.Domain.Sales;
 using System.Net.Http.Formatting;
 
 namespace LanviRix.Forms.Modules.Appointments

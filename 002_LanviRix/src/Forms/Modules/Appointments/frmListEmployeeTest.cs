@@ -12,7 +12,6 @@ using Tai;
 using Tai.Core.Domain.Employees;
 using Tai.Core.Domain.Orders;
 using Tai.Data;
-using Tai.Models;
 using DevExpress.XtraGrid;
 namespace LanviRix.Forms.Modules.Appointments {
     public partial class frmListEmployeeTest : frmBaseSmall {

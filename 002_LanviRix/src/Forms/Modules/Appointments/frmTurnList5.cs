@@ -19,8 +19,6 @@ using Tai.Core.Domain.Employees;
 using Tai.Core.Domain.Orders;
 using Tai.Services;
 using Tai.Services.Appointments;
-using Tai.Services.Businesss;
-using Tai.Services.Cores;
 
 namespace LanviRix.Forms.Modules.Appointments
 {

@@ -7,9 +7,6 @@ using System.Windows.Forms;
 using Tai;
 using Tai.Core.Domain.Employees;
 using Tai.Core.Utilities;
-using Tai.Di;
-using Tai.Enums;
-using Tai.Log;
 using Tai.Services;
 using Employee = Tai.Core.Domain.Employees.Employee;
 

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Tai;
 using Tai.Core.Domain.Employees;
 using Tai.Core.Utilities;
-using Tai.Log;
 using Tai.Services;
 using Employee = Tai.Core.Domain.Employees.Employee;
 

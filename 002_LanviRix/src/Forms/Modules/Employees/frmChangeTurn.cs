@@ -12,20 +12,13 @@ using Tai.Core.Utilities;
 using System.Data.SqlTypes;
 using Tai.Core.Domain.Employees;
 using Tai.Services;
-using Tai.Core.Domain.System;
 using LanviRix.Forms.Base;
 using System.Data.SqlClient;
 using Dapper;
 using System.Windows.Forms.VisualStyles;
-using Tai.SqlProvider;
-using Tai.Core.Extensions;
-using Tai.Core.StaticVariable;
 
 using System.IO;
-using Tai.Core.Utilities.ExportExcels;
-using Tai.Core.Utilities.PreviewReports;
 using Tai.Core;
-using Tai.Core.Utilities.Calendars;
 
 namespace LanviRix.Forms.Modules.Employees
 {

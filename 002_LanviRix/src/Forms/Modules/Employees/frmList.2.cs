@@ -10,7 +10,6 @@ using LanviRix.Helpers;
 using LanviRix.Localization;
 using LanviRix.Models.Entity;
 using Tai.Core.Domain.Employees;
-using Tai.Core.Extensions;
 using Tai.Core.Utilities;
 using System;
 using System.Collections.Generic;

@@ -2,8 +2,6 @@ using LanviRix.Forms.Base;
 using System;
 using System.Windows.Forms;
 using Tai.Core.Domain.Employees;
-using Tai.Core.Enums;
-using Tai.Repositories.Queries.Employees;
 using DevExpress.XtraEditors;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraEditors.Repository;

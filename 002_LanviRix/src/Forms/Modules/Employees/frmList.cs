@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Columns;
 using LanviRix.Models.Entity;
 using Tai.Core;
 using Tai.Core.Domain.Employees;
-using Tai.Core.Domain.HistoryLogs;
 using Tai.Core.Domain.Orders;
 using Tai.Core.Domain.Products;
 using Tai.Core.Utilities;

@@ -7,12 +7,10 @@ namespace LanviRix.Forms.Modules.Employees
     using System.Linq;
     using System.Windows.Forms;
     using Tai;
-    using Tai.Client.Controls;
     using Tai.Core.Domain.Employees;
     using Base;
     using Tai.Core.Utilities;
     using DevExpress.XtraEditors;
-    using Tai.Core.Domain.Sales;
 
     public partial class frmOrderRefund : frmBaseSmall
     {

@@ -13,9 +13,7 @@ using LanviRix.Models.Entity;
 using DevExpress.XtraEditors;
 using Tai;
 using Tai.Core;
-using Tai.Core.Domain.Lookups;
 using Tai.Core.Domain.Products;
-using Tai.Core.Services;
 using Tai.Core.Utilities;
 
 namespace LanviRix.Forms.Modules.Expense

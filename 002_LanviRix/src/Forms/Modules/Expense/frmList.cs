@@ -14,14 +14,12 @@ using System.Net.Http.Formatting;
 using System.Windows.Forms;
 using Tai;
 using Tai.Core;
-using Tai.Models.Entity;
 using Tai.Services;
 using Text = DevExpress.XtraEditors.TextEdit;
 using Tai.Core.Domain.Categories;
 using Tai.Core.Domain.Products;
 using Newtonsoft.Json;
 using System.Text;
-using Tai.Core.Domain.Skills;
 
 namespace LanviRix.Forms.Modules.Expense
 {

@@ -11,8 +11,6 @@ using Tai.Core.Domain.Products;
 using System.Drawing.Printing;
 using System.Net.Http;
 using Newtonsoft.Json;
-using Tai.EmailServices;
-using Tai.Core.Domain.Emails;
 using Tai.Core.Domain.Employees;
 using LanviRix.Models.Entity;
 using LanviRix.Localization;

@@ -13,7 +13,6 @@ using Tai.Core.Domain.Customers;
 using Tai.Core.Domain.Employees;
 using Tai.Core.Domain.Orders;
 using Tai.Data;
-using Tai.Managers;
 using Tai.Services;
 
 using LanviRix.Localization;

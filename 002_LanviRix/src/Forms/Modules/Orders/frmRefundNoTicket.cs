@@ -11,8 +11,6 @@ using LanviRix.UControl;
 using Tai.Core.Domain.Categories;
 using Tai.Core.Domain.Products;
 using System.Windows.Forms;
-using Tai.Core.Domain.Discounts;
-using Tai.Core.Domain.CardMembers;
 using System.Drawing;
 
 

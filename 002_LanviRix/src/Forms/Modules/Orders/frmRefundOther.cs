@@ -5,22 +5,17 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Tai.Core.LanviRix;
 using Tai.Core.Domain;
 using Tai.Core.Domain.Products;
 using LanviRix.Forms.Controls;
-using Tai.Data.Repositories;
 using Tai.Core;
 using LanviRix.Forms.Modules.Employees;
 using System.Data.Common;
 using LanviRix.Forms.Base;
 using LanviRix.Helpers;
-using Tai.Core.LanviRix.Orders;
 using Tai.Core.Domain.Employees;
 using Tai.Core.Domain.Orders;
-using Tai.Core.Helpers;
 using Tai.Core.Domain.Categories;
-using Tai.Data.Repositories.Categories;
 
 namespace LanviRix.Forms.Modules.Orders
 {

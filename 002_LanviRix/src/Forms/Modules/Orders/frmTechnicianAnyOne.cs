@@ -10,7 +10,6 @@ using Tai.Core.Domain.Employees;
 using LanviRix.UControl;
 using Tai.Core.Utilities;
 using Tai;
-using Tai.Core.Domain.Utilities;
 
 namespace LanviRix.Forms.Modules.Orders
 {

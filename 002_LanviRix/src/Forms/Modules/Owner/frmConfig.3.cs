@@ -24,17 +24,14 @@ using Tai.Core.Domain;
 using Tai.Core.Domain.Appointments;
 using Tai.Core.Domain.Configs;
 using Tai.Core.Domain.Employees;
-using Tai.Core.Domain.Sales;
 using Tai.Core.Utilities;
 using Tai.Data.Models;
 using Tai.Repositories;
 using Tai.Repositories.Configs;
 using Tai.Repositories.Employees;
-using Tai.Repositories.Sales;
 using Tai.Services;
 using Tai.Services.Configs;
 using Tai.Services.Employees;
-using Tai.Services.Employees.Products;
 using Convert = Tai.ConversionExtensions;
 
 namespace LanviRix.Forms.Modules.Owner {

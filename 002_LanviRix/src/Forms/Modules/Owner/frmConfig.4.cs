@@ -34,13 +34,7 @@ using Tai.Core;
 using Tai.Core.Domain.Configs;
 using Tai.Core.Domain.License;
 using Tai.Core.Utilities;
-using Tai.Data.Migrations;
-using Tai.Services.Admins;
 using Tai.Services.Configs;
-using Tai.Services.Files;
-using Tai.Services.Notices;
-using Tai.Services.Stores;
-using Tai.Services.Systems;
 
 namespace LanviRix.Forms.Modules.Owner
 {

@@ -14,7 +14,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
-using Tai.Core.Domain.Owners;
 
 namespace LanviRix.Forms.Modules.Owner {
     public partial class frmConfig : Base.frmBaseSmall {

@@ -9,7 +9,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using Tai;
 using Tai.Core.Domain.Configs;
-using Tai.Repositories.Interfaces.Configs;
 
 namespace LanviRix.Forms.Modules.Owner
 {

@@ -12,8 +12,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout.Utils;
 
 using Tai;
-using Tai.Helpers;
-using Tai.Caching;
 using Tai.Core.Domain.Employees;
 
 namespace LanviRix.Forms.Modules.Reports

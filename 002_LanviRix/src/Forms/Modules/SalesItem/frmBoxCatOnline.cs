@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using Tai;
 using Tai.Core;
 using Tai.Core.Domain.Categories;
-using Tai.Core.Domain.RestaurantInfo;
 using Tai.Services;
 
 namespace LanviRix.Forms.Modules.SalesItem

@@ -9,8 +9,6 @@ using System.ComponentModel;
 using DevExpress.Utils;
 
 using Tai;
-using Tai.ADO;
-using Tai.ADO.SqlServer;
 using Tai.Core;
 using Tai.Core.Domain;
 using Tai.Core.Domain.Products;

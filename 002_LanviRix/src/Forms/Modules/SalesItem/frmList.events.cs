@@ -13,7 +13,6 @@ using Tai.Core;
 using Tai.Core.Domain.Categories;
 using Tai.Core.Domain.Products;
 using Tai.Core.Utilities;
-using Tai.Utilities;
 
 using LanviRix.Models.Entity;
 using LanviRix.UControl;

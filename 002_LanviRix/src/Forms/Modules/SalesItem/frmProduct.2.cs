@@ -16,8 +16,6 @@ using LanviRix.Models.Entity;
 using System.Media;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraBars;
-using Tai.Core.Domain.Vendors;
-using Tai.Core.Domain.Settings;
 using LanviRix.UControl;
 using DevExpress.Data;
 using Tai.Core.Domain.Products;

@@ -24,9 +24,7 @@ using DevExpress.XtraSplashScreen;
 using Tai;
 using Tai.Core;
 using Tai.Core.Domain.Categories;
-using Tai.Core.Domain.Invoices;
 using Tai.Core.Domain.Products;
-using Tai.Core.Enum;
 using Tai.Data.Models;
 using Tai.Services;
 

@@ -13,7 +13,6 @@ using System.Windows.Forms;
 using System.IO;
 using Tai;
 using Tai.Core;
-using Tai.Core.Domain.General;
 using Tai.Core.Utilities;
 using System.ComponentModel;
 using DevExpress.Utils;

@@ -12,15 +12,11 @@ namespace LanviRix.Forms.Modules.SalesItem {
     using LanviRix.UControl;
     using Tai.Core.Domain;
     using Tai.Core.Domain.Categories;
-    using Tai.Core.Domain.Media;
-    using Tai.Core.Domain.POS;
     using Tai.Core.Domain.Products;
     using Tai.Data;
-    using Tai.Services.POS;
     using Tai;
     using ClosedXML.Excel;
     using DevExpress.XtraEditors.DXErrorProvider;
-    using Tai.Core.Domain.Taxes;
     using Tai.Data.Models;
     using DevExpress.XtraEditors;
 
