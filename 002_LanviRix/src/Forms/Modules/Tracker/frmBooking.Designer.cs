@@ -2,7 +2,7 @@ using Tai.Core.Domain.Employees;
 
 namespace LanviRix.Forms.Modules.Tracker
 {
-    partial class frmList
+    partial class frmBooking
     {
         /// <summary>
         /// Required designer variable.

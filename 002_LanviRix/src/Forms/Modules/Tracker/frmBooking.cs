@@ -10,7 +10,7 @@ using Tai.Core.Domain.Orders;
 
 namespace LanviRix.Forms.Modules.Tracker
 {
-    public partial class frmList : frmBaseSmall
+    public partial class frmBooking : frmBaseSmall
     {
         int _TechTotal, _pageTechCurrent = 1, _pageTechTotal;
         public bool isLoaded = false;
@@ -18,7 +18,7 @@ namespace LanviRix.Forms.Modules.Tracker
         DateTime DateView;
         int[] ArrayID;
 
-        public frmList()
+        public frmBooking()
         {
             InitializeComponent();
             WindownState();
