@@ -98,6 +98,14 @@ namespace Tai
         }
 
         /// <summary>
+        /// The texts joined with the separator: string.Join(separator, values).
+        /// </summary>
+        public static string Join(this IEnumerable<string> values, string separator)
+        {
+            return string.Join(separator, values);
+        }
+
+        /// <summary>
         /// Ids for an IN ( ... ) list: 1,2,3; NULL for none, so the list stays valid SQL.
         /// </summary>
         public static string JoinSQL(this List<int> values)

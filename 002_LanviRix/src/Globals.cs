@@ -119,11 +119,15 @@ namespace LanviRix
         public static int RowHeight = 0;
 
         public static bool POSLinkEnable = false;
+        public static Helpers.CloverApi.CloverSetting CloverConfig = new Helpers.CloverApi.CloverSetting();
+        public static bool CloverPaymentEnable = false;
         public static bool IsOwner = false;
         public static Employee IsEmployeeLogin = null;
         public static string Technician_Display = "fullname";
         public static string Technician_Payroll = "week";
         public static string Technician_Payroll_WeekStart = "Monday";
+        // The time of day the daily summary mail (Schedules/ScheduleSumary) is meant to go out.
+        public static DateTime ScheduleSumaryTime = DateTime.MinValue;
         public static Color ForeColorAvailable = Color.Blue;
         public static Color ForeColorWorking = Color.Red;
         public static Color ForeColorTurnOff = Color.Silver;
@@ -412,6 +416,30 @@ namespace LanviRix
         public static string HardDriveID = "";
         public static string MacAddressID = "";
         
+        /// <summary>
+        /// Reads the Clover settings saved by Owner/Clover/frmColverConfig (keys clover_setting_*,
+        /// stored for this device, DeviceID, and Lang) into CloverConfig and CloverPaymentEnable.
+        /// </summary>
+        public static void InitClover()
+        {
+            List<Config> configs = _Di._configService.GetList(c => c.Key != null && c.Key.StartsWith("clover_setting_")).ToList();
+            CloverPaymentEnable = _Di._configService.GetContent("clover_setting_enable", DeviceID, Lang, configs).Equals("enable");
+            CloverConfig = new Helpers.CloverApi.CloverSetting
+            {
+                IsProduct = _Di._configService.GetContent("clover_setting_environment", DeviceID, Lang, configs).Equals("real"),
+                MerchantID = _Di._configService.GetContent("clover_setting_merchant_id", DeviceID, Lang, configs),
+                AccessToken = _Di._configService.GetContent("clover_setting_access_token", DeviceID, Lang, configs),
+                DeviceID = _Di._configService.GetContent("clover_setting_device_id", DeviceID, Lang, configs),
+                TenderID = _Di._configService.GetContent("clover_setting_tender_id", DeviceID, Lang, configs),
+                IsUSBPayDisplay = _Di._configService.GetContent("clover_setting_spnd_usd_pay_display", DeviceID, Lang, configs).Equals("true"),
+                WsEndpoint = _Di._configService.GetContent("clover_setting_spnd_endpoind", DeviceID, Lang, configs),
+                WsRaid = _Di._configService.GetContent("clover_setting_spnd_raid", DeviceID, Lang, configs),
+                WsAppID = _Di._configService.GetContent("clover_setting_spnd_app_id", DeviceID, Lang, configs),
+                WsPosName = _Di._configService.GetContent("clover_setting_spnd_posname", DeviceID, Lang, configs),
+                WsSerialNumber = _Di._configService.GetContent("clover_setting_spnd_serial", DeviceID, Lang, configs)
+            };
+        }
+
         public static void LoadConfig()
         {
             // The numbered comments are running counts of the entries. One key is stored in its
@@ -674,6 +702,7 @@ namespace LanviRix
 
             // This flag is on only for the text "enable", not "true" like the other switches.
             POSLinkEnable = _Di._configService.GetContent("poslink_pax_enable", Site, Lang, dbConfigs).Equals("enable");
+            InitClover();
 
             TimeZoneID = _Di._configService.GetContent("timezoneid", Site, Lang, dbConfigs);
             StoreName = _Di._configService.GetContent("store_name", Site, Lang, dbConfigs);

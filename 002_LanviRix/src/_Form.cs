@@ -17,6 +17,8 @@ namespace LanviRix
         public static frmChooseService frmChooseService;
         public static frmChooseServiceSignIn frmChooseServiceSignIn;
         public static frmConfig frmConfig;
+        public static Forms.Modules.Clovers.frmPayment frmCloverPayment = new Forms.Modules.Clovers.frmPayment();
+        public static Forms.Modules.Clovers.frmPaymentUSB frmCloverPaymentUSB = new Forms.Modules.Clovers.frmPaymentUSB();
 
         public static void InitForm()
         {

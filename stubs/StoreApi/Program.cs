@@ -26,6 +26,7 @@ namespace StoreApiStandIn
     {
         public int Id { get; set; }
         public int? EmployeeID { get; set; }
+        public string Initials { get; set; }
         public int? CustomerID { get; set; }
         public string FullName { get; set; }
         public string FirstName { get; set; }

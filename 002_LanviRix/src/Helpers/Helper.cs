@@ -13,7 +13,7 @@ namespace LanviRix.Helpers
         /// Only direct children unless getAllChild is set; then each child comes before its own
         /// descendants.
         /// </summary>
-        public static List<T> FindControlByType<T>(Control mainControl, bool getAllChild = false) where T : Control
+        public static List<T> FindControlByType<T>(this Control mainControl, bool getAllChild = false) where T : Control
         {
             List<T> lstItems = new List<T>();
             for (int i = 0; i < mainControl.Controls.Count; i++)
@@ -29,7 +29,7 @@ namespace LanviRix.Helpers
         /// Searches every descendant and returns the first exact, case-sensitive name match in
         /// depth-first order, or null.
         /// </summary>
-        public static T FindControl<T>(Control mainControl, string name) where T : Control
+        public static T FindControl<T>(this Control mainControl, string name) where T : Control
         {
             List<T> lstControls = FindControlByType<T>(mainControl, true);
             foreach (T control in lstControls)

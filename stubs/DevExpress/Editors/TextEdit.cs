@@ -116,6 +116,12 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        public void Select(int start, int length)
+        {
+            if (InnerControl is TextBoxBase box) box.Select(start, length);
+            else if (InnerControl is ComboBox combo) combo.Select(start, length);
+        }
+
         public void SelectAll()
         {
             if (InnerControl is TextBoxBase box) box.SelectAll();

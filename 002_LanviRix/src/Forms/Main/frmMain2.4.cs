@@ -5,6 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 using Tai.Core.Domain.Employees;
 using Ninject;
+using Tai;
 using Tai.Services;
 using DevExpress.XtraGrid.Columns;
 using LanviRix.Models.Entity;

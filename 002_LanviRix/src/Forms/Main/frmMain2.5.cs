@@ -26,6 +26,7 @@ using Tai;
 using Tai.Core.Domain.Appointments;
 using Tai.Core.Domain.Employees;
 using Tai.Core.Domain.Messages;
+using Message = Tai.Core.Domain.Messages.Message;
 
 #endregion
 

@@ -206,7 +206,7 @@ namespace LanviRix.Forms.Main
                                                     StartTime = details_Item.StartTime,
                                                     EndTime = details_Item.EndTime,
                                                     Type = "S",
-                                                    Qualtity = decimal.Parse("1")
+                                                    Qualtity = 1
                                                 };
                                                 if (empExist != null)
                                                 {

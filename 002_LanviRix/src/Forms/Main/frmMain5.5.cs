@@ -272,7 +272,7 @@ namespace LanviRix.Forms.Main
             // the thread runs, so after quick clicks the latest count is the one saved. Exit stays
             // disabled until the save returns, and Invoke moves the re-enable back onto the UI
             // thread.
-            new Thread(delegate
+            new Thread(delegate ()
             {
                 Thread.Sleep(200);
                 _Di._configService.InsertOrUpdate("perPageResourceAppointment", Globals.Site, Globals.Lang,
@@ -296,7 +296,7 @@ namespace LanviRix.Forms.Main
             schedulerControlV7.Views.DayView.ResourcesPerPage = _perPageResourceCurrent;
             Globals.PerPageResource = _perPageResourceCurrent;
             sbtnExit.Enabled = false;
-            new Thread(delegate
+            new Thread(delegate ()
             {
                 Thread.Sleep(200);
                 _Di._configService.InsertOrUpdate("perPageResourceAppointment", Globals.Site, Globals.Lang,

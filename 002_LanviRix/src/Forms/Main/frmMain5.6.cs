@@ -26,7 +26,6 @@ using DevExpress.XtraScheduler.Xml;
 using Tai.Services;
 using System.Net.Http.Formatting;
 using Tai.Core.Domain;
-using AppointmentResource = LanviRix.Models.Entity.AppointmentResource;
 using ResourceEntity = Tai.Core.Domain.Resources.Resource;
 using Tai.Core.Domain.Employees;
 using System.Printing;

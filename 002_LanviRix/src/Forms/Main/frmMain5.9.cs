@@ -27,6 +27,7 @@ using Tai.Core.Domain.Customers;
 using Tai.Core.Domain.Employees;
 using Tai.Core.Domain.Messages;
 using Tai.Core.Domain.Products;
+using Tai;
 using Tai.Services;
 
 namespace LanviRix.Forms.Main

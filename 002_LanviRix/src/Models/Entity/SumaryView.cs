@@ -99,6 +99,8 @@ namespace LanviRix.Models.Entity
         /// Employees is not created by the constructor and stays null until assigned.
         /// </summary>
         public List<SumaryEmployeeView> Employees { get; set; }
+
+        public List<Tai.Core.Domain.Orders.Order> OrderAll { get; set; }
         
         public decimal TotalRewardDiscount { get; set; }
 

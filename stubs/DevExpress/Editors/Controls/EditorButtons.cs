@@ -149,6 +149,8 @@ namespace DevExpress.XtraEditors.Controls
         public void AddRange(LookUpColumnInfo[] columns) { base.AddRange(columns); }
     }
 
+    public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
+
     /// <summary>Arguments of an editor-button click.</summary>
     public class ButtonPressedEventArgs : EventArgs
     {

@@ -44,7 +44,14 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>Raised when the editor (or the grid cell showing it) is clicked.</summary>
         public event EventHandler Click;
 
-        internal void RaiseClick(object sender, EventArgs e) => Click?.Invoke(sender, e);
+        /// <summary>Raised with Click, naming the editor's first button.</summary>
+        public event ButtonPressedEventHandler ButtonClick;
+
+        internal void RaiseClick(object sender, EventArgs e)
+        {
+            Click?.Invoke(sender, e);
+            ButtonClick?.Invoke(sender, new ButtonPressedEventArgs(Buttons.Count > 0 ? Buttons[0] : null));
+        }
     }
 
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit

@@ -191,7 +191,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 }
                 foreach (GridColumn column in VisibleColumns()) g.Columns.Add(CreateInnerColumn(column));
 
-                for (int h = 0; h < DataRowCount; h++)
+                for (int h = 0; g.Columns.Count > 0 && h < DataRowCount; h++)
                 {
                     var values = new object[g.Columns.Count];
                     foreach (DataGridViewColumn dc in g.Columns)

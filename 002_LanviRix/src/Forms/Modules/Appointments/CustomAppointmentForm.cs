@@ -25,6 +25,7 @@ namespace LanviRix.Forms.Modules.Appointments
     using Tai.Core.Domain.Orders;
     using Tai.Core.Domain.Appointments;
     using Tai.Services;
+    using Globals = LanviRix.Globals;
     using LanviRix.Localization;
     using LanviRix.Models.Entity;
     using LanviRix.Forms.Modules.Orders;

@@ -228,9 +228,8 @@ namespace LanviRix.Forms.Modules.Appointments
                                             apt.PID = dti.PID;
                                             apt.Name = dti.Name;
 
-                                            // Request arrives as text; only the exact string
-                                            // "True" counts, so "true" or "TRUE" read as false.
-                                            apt.Request = dti.Request.Equals("True");
+                                            // Request arrives as the booking's flag.
+                                            apt.Request = dti.Request;
 
                                             apt.StartTime = dti.StartTime;
                                             apt.EndTime = dti.EndTime;

@@ -164,7 +164,7 @@ namespace LanviRix.Forms.Modules.Employees
                     // A technician marked as working is refused clock-out, and nothing is saved or
                     // closed in that case, so the screen stays open.
                     if (_employee.TurnWork) {
-                        new Forms.Base.frmOK("Technician is working, can't clock out.").ShowDialog();
+                        new frmOK("Technician is working, can't clock out.").ShowDialog();
                         return;
                     }
                     _employee.ClockInFirst = null;

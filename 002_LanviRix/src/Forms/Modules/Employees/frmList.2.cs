@@ -260,7 +260,7 @@ namespace  LanviRix.Forms.Modules.Employees
             if (frm._IsOK) {
                 var result = frm._Value;
                 if (txt.Name.Contains("End")) {
-                    var start = DateTime.Today;
+                    DateTime? start = DateTime.Today;
                     switch (txt.Name) {
                         case "dtMonDayEnd":
                             start = (dtMonDayStart.Text.HasValue() ? dtMonDayStart.Text + ":00" : "00:00:00").ToTime();
@@ -287,7 +287,7 @@ namespace  LanviRix.Forms.Modules.Employees
                     if (result <= start) { new frmOK(Lang.daterange_error, "").ShowDialog(); return; }
                 }
                 else if (txt.Name.Contains("Start")) {
-                    var end = DateTime.Today;
+                    DateTime? end = DateTime.Today;
                     switch (txt.Name) {
                         case "dtMonDayStart":
                             end = (dtMonDayEnd.Text.HasValue() ? dtMonDayEnd.Text + ":00" : "00:00:00").ToTime();

@@ -112,7 +112,7 @@ namespace LanviRix.Forms.Modules.Employees
                 {
                     SplashScreenManager.ShowDefaultWaitForm(this, true, true, "Please waiting...", Lang.data_processing);
                     var roles = string.Join(",", PermissionRole.DropDownPermission().Select(i => i.Value));
-                    _employeePending.Each(i => i.RoleIDs = roles);
+                    _employeePending.ForEach(i => i.RoleIDs = roles);
                     _Di._employeeService.ExecuteSQL("UPDATE [dbo].[ellatra_employee] SET [RoleIDs] = '" + roles + "'");
                     ReloadEmployee();
                     LoadEmployee();
@@ -179,7 +179,7 @@ namespace LanviRix.Forms.Modules.Employees
                         Type = employee.Type,
                         SSN = employee.SSN,
                         Locked = employee.Locked,
-                        ByHour = employee.ByHour,
+                        ByHour = employee.ByHour, Manager = employee.Manager,
                         Password = employee.Password.DecryptBase64(),
                         ProductBonusPercent = employee.ProductBonusPercent,
                         SalaryPercent = employee.SalaryPercent,

@@ -64,7 +64,7 @@ namespace LanviRix.Forms.Modules.Employees
                         Type = emp.Type,
                         SSN = emp.SSN,
                         Locked = emp.Locked,
-                        ByHour = emp.ByHour,
+                        ByHour = emp.ByHour, Manager = emp.Manager,
                         Password = emp.Password.DecryptBase64(),
                         ProductBonusPercent = emp.ProductBonusPercent,
                         SalaryPercent = emp.SalaryPercent,

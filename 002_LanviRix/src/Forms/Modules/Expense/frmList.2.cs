@@ -261,7 +261,7 @@ namespace LanviRix.Forms.Modules.Expense
             _pageItemCurrent++;
             SuspendUpdate.SuspendTN(tableLayoutService);
             tableLayoutService.Controls.Clear();
-            sbtnAddItem_Click(colPos, rowPos);
+            sbtnAddItem_Click(0, 0);
             SuspendUpdate.ResumeTN(tableLayoutService, 0);
         }
         #endregion

@@ -172,13 +172,13 @@ namespace LanviRix.Forms.Modules.GiftCards
                     catch (SqlException ex)
                     {
                         DevExpress.XtraSplashScreen.SplashScreenManager.CloseDefaultWaitForm();
-                        new LanviRix.Forms.Modules.frmOK(ex.ToAllMessages(), "").ShowDialog();
+                        new LanviRix.Forms.frmOK(ex.ToAllMessages(), "").ShowDialog();
 
                     }
                     catch (Exception ex)
                     {
                         DevExpress.XtraSplashScreen.SplashScreenManager.CloseDefaultWaitForm();
-                        new LanviRix.Forms.Modules.frmOK(ex.ToAllMessages(), "").ShowDialog();
+                        new LanviRix.Forms.frmOK(ex.ToAllMessages(), "").ShowDialog();
                     }
                 }
                 else

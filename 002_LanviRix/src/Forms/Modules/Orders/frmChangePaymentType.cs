@@ -62,11 +62,11 @@ namespace LanviRix.Forms.Modules.Orders
 
 			// This reads the payments loaded with the order, so it has to run before RemoveByKey
 			// below. Each earlier gift payment's value is taken back off its card's Used total.
-			var GiftOrderPayments = _order.OrderPayments.Where(i => i.Type.Equals("gift")).ToList();
+			var GiftOrderPayments = _order.OrderPayments.Where(i => i.Type.Equals("giftcard")).ToList();
 			foreach (var item in GiftOrderPayments)
 			{
 				string giftCode = item.Code;
-				Tai.Core.Domain.Orders.GiftCard giftcard = _Di._giftCardService.FindByKey("Code", giftCode);
+				Tai.Core.Domain.Orders.GiftCard giftcard = _Di._giftCardService.FindByKey("Code", giftCode.EncryptBase64());
 				if (giftcard != null)
 				{
 					giftcard.Used -= item.Value;

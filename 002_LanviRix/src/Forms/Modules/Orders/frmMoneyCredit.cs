@@ -34,6 +34,13 @@ namespace LanviRix.Forms.Modules.Orders
 
         public bool _ClearPayment = false;
 
+        // Card fee settings passed in by frmPaymentOther; the dialog itself does not use them.
+        public decimal _SubTotal;
+        public decimal _FeeService;
+        public bool _FeeByPercent;
+        public decimal _FeePercent;
+        public decimal _FeeMoney;
+
         #endregion
 
         #region Sự kiện thực thi

@@ -13,6 +13,8 @@ using Tai.Core.Domain.Orders;
 using DevExpress.Utils;
 using LanviRix.Forms.Base;
 using LanviRix.Forms.Controls.RefundItem;
+using LanviRix.Forms.Controls.ReceiptItem;
+using Tai;
 using LanviRix.Forms.Modules.Customers;
 using LanviRix.Localization;
 using LanviRix.Models.Entity;

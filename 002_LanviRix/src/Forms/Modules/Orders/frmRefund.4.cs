@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using Tai;
 using Tai.Repositories;
 using Tai.Core.Domain.Customers;
 using Tai.Core.Domain.Orders;

@@ -386,7 +386,7 @@ namespace LanviRix.Forms.Modules.Orders
                 }
 
                 var employeeIds = _productPending.Select(i => i.EmployeeID).ToList();
-                var employees = _Di._employeeService.GetList($" WHERE [Deleted] = 0 AND [i.Id] IN ({employeeIds.JoinSQL()}) ", "").ToList();
+                var employees = _Di._employeeService.GetList($" WHERE [Deleted] = 0 AND [Id] IN ({employeeIds.JoinSQL()}) ", "").ToList();
                 var countEmployeeTransfers = _productPending.Select(i => i.EmployeeID).Where(i => i > 0).GroupBy(i => i).Count();
 
                 // Rows are grouped on every field written to the detail row, including Status and

@@ -119,9 +119,7 @@ namespace LanviRix.Forms.Modules.POSLinks {
 		}
 
 		void ProcessBatchClose() {
-			// This local PosLink and result shadow the fields, so the CommSetting loaded into the
-			// field is not applied to this request.
-			POSLink.PosLink pg = new POSLink.PosLink();
+			// This local result shadows the field.
 			POSLink.BatchRequest batchRequest = new POSLink.BatchRequest();
 			batchRequest.TransType = batchRequest.ParseTransType("BATCHCLOSE");
 			batchRequest.Timestamp = "";

@@ -57,7 +57,7 @@ namespace LanviRix.Forms.Modules.Reports
             get
             {
                 // Looked up again on every read; _employeeID is 0 while "all" is selected.
-                return Tai._Di._employeeService.Find(_employeeID);
+                return _Di._employeeService.Find(_employeeID);
             }
         }
 
@@ -77,7 +77,7 @@ namespace LanviRix.Forms.Modules.Reports
             int rowNumber = 6;
             int row_column = columnNumber * rowNumber;
 
-            IEnumerable<Employee> employees = Tai._Di._employeeService
+            IEnumerable<Employee> employees = _Di._employeeService
                 .GetListFromCache().Where(i => i.ByHour);
 
             // The "name" setting sorts by nickname; any other value sorts by first name.

@@ -239,6 +239,8 @@ namespace LanviRix.Forms.Modules.SalesItem
         }
         void ReloadData()
         {
+            Globals.Services = _Di._productService.GetList(" WHERE [Type] = 'service' ", "").ToList();
+            Globals.ServiceCats = _Di._categoryService.GetList(" WHERE [Type] = 'service' ", "").ToList();
         }
 
         /// <summary>

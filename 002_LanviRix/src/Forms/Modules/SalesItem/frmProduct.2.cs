@@ -19,6 +19,7 @@ using DevExpress.XtraBars;
 using LanviRix.UControl;
 using DevExpress.Data;
 using Tai.Core.Domain.Products;
+using Tai;
 
 namespace LanviRix.Forms.Modules.SalesItem
 {

@@ -33,7 +33,7 @@ namespace LanviRix.Forms.Modules.SalesItem
                 var ent = _productPending.Where(i => i.Id.Equals(id)).Take(1).SingleOrDefault();
                 // A product whose category id is not numeric is left alone.
                 if (ent == null || !ent.CatID.IsNumeric()) return;
-                frmTransferCategory frm = new frmTransferCategory("service");
+                frmTransferCategory frm = new frmTransferCategory("product");
                 frm._SaleItem = ent.Name;
                 // The dialog opens with the product's current category preselected.
                 frm._catID = ent.CatID.ToInt();
@@ -437,7 +437,7 @@ namespace LanviRix.Forms.Modules.SalesItem
 
         private void sbtnBox_Click(object sender, EventArgs e)
         {
-            LanviRix.Forms.frmBox frmBox = new frmBox("product");
+            frmBox frmBox = new frmBox("product");
             frmBox.TopMost = true;
             // The non-modal box removes entries from this form's pending list through this
             // callback.

@@ -83,7 +83,7 @@ namespace LanviRix.Forms.Modules.SalesItem
             // batch after all rows are read.
             procedues.Add(new StoreProcedueExecModel
             {
-                StoreName = "ImportEmployee",
+                StoreName = "ImportProduct",
                 Parameters = parameters3
             });
 

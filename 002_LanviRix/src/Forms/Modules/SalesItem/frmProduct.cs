@@ -679,6 +679,8 @@ namespace LanviRix.Forms.Modules.SalesItem {
         }
         
         private void ReloadData() {
+            Globals.Products = _Di._productService.GetList(" WHERE [Type] = 'product' ", "").ToList();
+            Globals.ProductCats = _Di._categoryService.GetList(" WHERE [Type] = 'product' ", "").ToList();
         }
     }
 }

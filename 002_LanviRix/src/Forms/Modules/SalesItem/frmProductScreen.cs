@@ -573,7 +573,7 @@ namespace LanviRix.Forms.Modules.SalesItem {
                 var product = _productPending.Where(i => i.Id.Equals(productID)).Take(1).SingleOrDefault();
                 if (product == null || !product.CatID.IsNumeric()) return;
 
-                var f = new frmTransferCategory("service");
+                var f = new frmTransferCategory("product");
                 f._SaleItem = product.Name;
                 f._catID = product.CatID.ToInt(0);
                 f.ShowDialog();

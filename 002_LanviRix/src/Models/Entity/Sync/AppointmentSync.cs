@@ -34,6 +34,8 @@ namespace LanviRix.Models.Entity.Sync
 
         public string Email { get; set; }
 
+        public string Initials { get; set; }
+
         public string RecurrenceType { get; set; }
 
         public string Location { get; set; }

@@ -16,7 +16,6 @@ namespace LanviRix.Forms.Modules.Owner.Clover
 {
     public partial class frmColverConfig : frmBaseSmall
     {
-        private com.clover.remotepay.sdk.ICloverConnector cloverConnector;
         readonly IConfigService _configService = _Di._configService;
 
         public frmColverConfig()

@@ -12,7 +12,7 @@ namespace LanviRix.UControl
     /// Product, service or expense tile. A full-size button carries the image and receives clicks,
     /// and three labels are laid over it for price, type and name.
     /// </summary>
-    public class ItemProductBack : UserControl
+    public class ItemProduct : UserControl
     {
         public string Id { get; set; }
         public string ItemName { get; set; }
@@ -21,12 +21,12 @@ namespace LanviRix.UControl
         public string Path { get; set; }
         private System.ComponentModel.IContainer components = null;
 
-        public ItemProductBack()
+        public ItemProduct()
         {
             InitializeComponent();
         }
 
-        public ItemProductBack(string Id, string Name, string Type, decimal Price)
+        public ItemProduct(string Id, string Name, string Type, decimal Price)
         {
             InitializeComponent();
             this.Id = Id;
@@ -36,7 +36,7 @@ namespace LanviRix.UControl
         }
         
 
-        private void ItemProductBack_Load(object sender, EventArgs e)
+        private void ItemProduct_Load(object sender, EventArgs e)
         {
             // WinForms labels read a single "&" as a mnemonic marker, so it is doubled to show a
             // literal ampersand: "Salt & Pepper" becomes "Salt && Pepper".
@@ -245,16 +245,16 @@ namespace LanviRix.UControl
             this.lblName.Text = "Service Name - Product Name Service Name - Product Name";
             this.lblName.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // ItemProductBack
+            // ItemProduct
             // 
             this.Controls.Add(this.lblName);
             this.Controls.Add(this.lblType);
             this.Controls.Add(this.lblPrice);
             this.Controls.Add(this.btnItem);
             this.Margin = new System.Windows.Forms.Padding(0);
-            this.Name = "ItemProductBack";
+            this.Name = "ItemProduct";
             this.Size = new System.Drawing.Size(613, 435);
-            this.Load += new System.EventHandler(this.ItemProductBack_Load);
+            this.Load += new System.EventHandler(this.ItemProduct_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
 

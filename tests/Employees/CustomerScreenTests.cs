@@ -1,0 +1,110 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using LanviRix.Forms.Modules.Appointments;
+using LanviRix.Forms.Modules.Customers;
+using LanviRix.Tests.TaiCore;
+using Tai;
+using Xunit;
+
+namespace LanviRix.Tests.Employees
+{
+    [Collection("Database")]
+    public class CustomerScreenTests
+    {
+        public CustomerScreenTests(DatabaseFixture database)
+        {
+            Screen.Start();
+        }
+
+        internal static int AddCustomer(frmCustomer screen, string first, string last, string cell, string email)
+        {
+            Screen.Click(screen, "sbtnAddNew_Click");
+            Screen.Field<TextEdit>(screen, "txtFirstName").Text = first;
+            Screen.Field<TextEdit>(screen, "txtLastName").Text = last;
+            Screen.Field<TextEdit>(screen, "mTxtCell").Text = cell;
+            Screen.Field<TextEdit>(screen, "txtEmail").Text = email;
+            Screen.Click(screen, "sbtnSave_Click");
+            return screen._IdCurrent;
+        }
+
+        [Fact]
+        public void CustomerAddedInThePickerIsPickedByTheAppointmentForm()
+        {
+            var storage = new DevExpress.XtraScheduler.SchedulerStorage();
+            var slot = storage.CreateAppointment(DevExpress.XtraScheduler.AppointmentType.Normal);
+            slot.Start = DateTime.Today.AddDays(1).AddHours(10);
+            slot.End = slot.Start.AddHours(1);
+            var booking = Screen.Show(new CustomAppointmentForm(slot, 0));
+
+            Screen.Click(booking, "sbtnSelectCustomer_Click", dialog =>
+            {
+                var picker = dialog as frmCustomer;
+                if (picker == null) return false;
+                Screen.Click(picker, "sbtnAddNew_Click");
+                Screen.Field<TextEdit>(picker, "txtFirstName").Text = "Nga";
+                Screen.Field<TextEdit>(picker, "txtLastName").Text = "Picked";
+                Screen.Field<TextEdit>(picker, "mTxtCell").Text = "(555) 301-0003";
+                Screen.Click(picker, "sbtnSelect_Click");
+                return true;
+            });
+
+            var customer = _Di._customerService.GetList(i => i.LastName == "Picked").Single();
+            Assert.Equal("(555) 301-0003", customer.Cell.DecryptPhone());
+            Assert.Equal(customer.Id, booking._customerID);
+            Assert.True(booking._customerAddNew);
+            Assert.Contains(Globals.Customers, i => i.Id == customer.Id);
+            Assert.Equal("Nga Picked - (555) 301-0003", Screen.Field<Control>(booking, "lblCustomer").Text);
+            booking.Close();
+        }
+
+        [Fact]
+        public void PickingAStoredCustomerIsNotANewOneAndClosingPicksNothing()
+        {
+            var screen = Screen.Show(new frmCustomer());
+            var id = AddCustomer(screen, "Oanh", "Stored", "(555) 401-0004", "");
+            screen.Close();
+
+            var picker = Screen.Show(new frmCustomer { _IsAppointment = true, _IdCurrent = id });
+            Screen.Click(picker, "sbtnSelect_Click");
+            Assert.True(picker._IsOK);
+            Assert.Equal(id, picker._IdCurrent);
+            Assert.False(picker._CustomerAddNew);
+
+            var closed = Screen.Show(new frmCustomer { _IsAppointment = true, _IdCurrent = id });
+            Screen.Click(closed, "sbtnClose_Click");
+            Assert.False(closed._IsOK);
+        }
+
+        [Fact]
+        public void PhoneSearchPointsNotesAndDelete()
+        {
+            var screen = Screen.Show(new frmCustomer());
+            var id = AddCustomer(screen, "Phuong", "Notes", "(555) 777-0105", "p@example.com");
+            Screen.Field<TextEdit>(screen, "txtPoints").Text = "25";
+            Screen.Field<CheckEdit>(screen, "chkBlackList").Checked = true;
+            Screen.Click(screen, "sbtnSave_Click");
+            Screen.Field<TextEdit>(screen, "txtNote").Text = "Likes red";
+            Screen.Click(screen, "sbtnAddNote_Click");
+            var stored = _Di._customerService.Find(id);
+            Assert.Equal(25m, stored.DiscountPatron);
+            Assert.Equal(CustomerType.BL, stored.CustomerType);
+            Assert.Equal("Likes red", stored.CustomerNotes.Single().Note);
+
+            // Stored cells are encrypted: the typed digits find them all the same.
+            Screen.Field<TextEdit>(screen, "txtSearchPhone").Text = "(555) 777-01";
+            screen.GetType().GetMethod("txtSearch_KeyUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(screen, new object[] { null, null });
+            var rows = Screen.Field<GridView>(screen, "gvCustomer");
+            Assert.Equal(1, rows.DataRowCount);
+            Assert.Equal(id, rows.GetRowCellValue(0, "Id"));
+
+            Screen.Click(screen, "sbtnDelete_Click");
+            Assert.Null(_Di._customerService.Find(id));
+            Assert.Empty(_Di._customerNoteService.GetList(i => i.CustomerID == id));
+            Assert.DoesNotContain(Globals.Customers, i => i.Id == id);
+            screen.Close();
+        }
+    }
+}

@@ -1,0 +1,73 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using DevExpress.XtraEditors;
+using LanviRix.Forms.Modules.Customers;
+using LanviRix.Tests.TaiCore;
+using Tai.Core.Domain.Categories;
+using Xunit;
+
+namespace LanviRix.Tests.Employees
+{
+    [Collection("Database")]
+    public class SendMailTests
+    {
+        public SendMailTests(DatabaseFixture database)
+        {
+            Screen.Start();
+        }
+
+        [Fact]
+        public void MailToTwoCustomersReachesTheReceiverWithThePlaceholdersFilled()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            var mailbox = Path.Combine(Path.GetTempPath(), "mail-" + Guid.NewGuid().ToString("N"));
+            // Debian's python3-aiosmtpd keeps each message it receives as a file in mailbox/new.
+            var receiver = Process.Start(new ProcessStartInfo("/usr/bin/python3",
+                $"-m aiosmtpd -n -l 127.0.0.1:{port} -c aiosmtpd.handlers.Mailbox {mailbox}") { UseShellExecute = false });
+            try
+            {
+                var customers = Screen.Show(new frmCustomer());
+                CustomerScreenTests.AddCustomer(customers, "Mailan", "Pham", "(555) 201-0001", "mailan@example.com");
+                CustomerScreenTests.AddCustomer(customers, "Mailinh", "Do", "(555) 201-0002", "mailinh@example.com");
+                customers.Close();
+                foreach (var setting in new[] { "smtp_server=127.0.0.1", "smtp_port=" + port, "smtp_email=salon@example.com", "smtp_displayname=Salon", "smtp_ssl=false" })
+                    _Di._configService.InsertOrUpdate(setting.Split('=')[0], Globals.Site, Globals.Lang, setting.Split('=')[1]);
+                var template = new Category { Type = "template", Name = "Thanks", Alias = "Hello {first_name}", Content = "Dear {first_name} {last_name},\nsee you soon at {email}" };
+                _Di._categoryService.Insert(template);
+
+                var mail = Screen.Show(new frmSendMail());
+                Screen.Field<LookUpEdit>(mail, "lueTemplate").EditValue = template.Id;
+                Screen.Field<TextEdit>(mail, "txtNameFilter").Text = "Mail";
+                mail.GetType().GetMethod("txtNameFilter_KeyUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(mail, new object[] { null, null });
+                var inbox = Path.Combine(mailbox, "new");
+                Screen.Click(mail, "sbtnSendMail_Click", null, () => Directory.Exists(inbox) && Directory.GetFiles(inbox).Length >= 2);
+
+                var received = Directory.GetFiles(inbox).Select(File.ReadAllText).ToList();
+                Assert.Equal(2, received.Count);
+                var lan = received.Single(m => m.Contains("To: mailan@example.com"));
+                Assert.Contains("Subject: Hello Mailan", lan);
+                Assert.Contains("Dear Mailan Pham,<br>see you soon at mailan@example.com", Body(lan));
+                Assert.Contains("Subject: Hello Mailinh", received.Single(m => m.Contains("To: mailinh@example.com")));
+                mail.Close();
+            }
+            finally
+            {
+                receiver.Kill();
+            }
+        }
+
+        private static string Body(string message)
+        {
+            var parts = message.Replace("\r\n", "\n").Split(new[] { "\n\n" }, 2, StringSplitOptions.None);
+            return Encoding.UTF8.GetString(Convert.FromBase64String(string.Concat(parts[1].Split('\n').Select(l => l.Trim()))));
+        }
+    }
+}

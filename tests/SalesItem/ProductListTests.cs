@@ -1,0 +1,122 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using LanviRix.Forms.Modules.Orders;
+using LanviRix.Forms.Modules.SalesItem;
+using LanviRix.Tests.TaiCore;
+using LanviRix.UControl;
+using Tai.Core;
+using Tai.Core.Domain.Categories;
+using Tai.Core.Domain.Products;
+using Xunit;
+
+namespace LanviRix.Tests.SalesItem
+{
+    [Collection("Database")]
+    public class ProductListTests
+    {
+        public ProductListTests(DatabaseFixture database)
+        {
+            Screen.Start(database);
+        }
+
+        private static Category NewCategory(string name, string type)
+        {
+            var category = new Category { Name = name, Alias = name, Type = type, Order = 1, Status = Status.Active, Site = Globals.Site, Lang = Globals.Lang };
+            _Di._categoryService.Insert(category);
+            return category;
+        }
+
+        private static Product NewProduct(Category category, string name)
+        {
+            var product = new Product { cID = category.Id, Name = name, Type = "product", Price = 9.5m, Code = "4006381333931", Qualtity = 7, Order = 1, Page = 1, Status = Status.Active, Site = Globals.Site, Lang = Globals.Lang };
+            _Di._productService.Insert(product);
+            return product;
+        }
+
+        [Fact]
+        public void ProductWithStockIsSavedAndShownAsPosTile()
+        {
+            _Form.frmOrder = new frmOrder();
+            using (var form = Screen.Show(new frmProduct()))
+            {
+                Screen.Call(form, "sbtnAddCategory_Click", 0, 0);
+                Screen.Get<TextEdit>(form, "txtCategory").Text = "Hair care";
+                Screen.Call(form, "sbtnAddItem_Click", 0, 0);
+                Screen.Get<TextEdit>(form, "txtItemName").Text = "Shampoo";
+                Screen.Get<TextEdit>(form, "numPrice").Text = "12.00";
+                Screen.Get<TextEdit>(form, "txtQualtity").Text = "24";
+                Screen.Click(form, "sbtnSave_Click");
+            }
+
+            var product = _Di._productService.GetList(" WHERE [Type] = 'product' ", "").Single(i => i.Name == "Shampoo");
+            Assert.Equal(new object[] { "Hair care", 12m, 24 }, new object[] { product.Cat.Name, product.Price, product.Qualtity });
+            var tiles = Screen.Get<List<ItemProduct>>(_Form.frmOrder, "_buttonProducts");
+            Assert.Contains(tiles, i => i.ItemName == "Shampoo" && i.ItemType == "Qty: 24");
+        }
+
+        [Fact]
+        public void ProductsExportedToExcelComeBackThroughTheProductImport()
+        {
+            var category = NewCategory("Retail", "product");
+            var product = NewProduct(category, "Conditioner");
+            Screen.ReloadLists();
+            Globals.LisenceRoleFunction = new List<string> { "product_import" };
+            Screen.FileName = Path.Combine(Path.GetTempPath(), "products-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            try
+            {
+                using (var form = Screen.Show(new frmProduct()))
+                {
+                    Screen.Click(form, "sbtnExport_Click");
+                    _Di._productService.Delete(product);
+                    Screen.ReloadLists();
+                    Screen.Click(form, "sbtnImport_Click");
+                }
+            }
+            finally
+            {
+                File.Delete(Screen.FileName);
+                Screen.FileName = null;
+            }
+            var imported = _Di._productService.GetList(" WHERE [Type] = 'product' ", "").Single(i => i.Name == "Conditioner");
+            Assert.Equal(new object[] { category.Id, 9.5m, "4006381333931", 7 }, new object[] { imported.cID, imported.Price, imported.Code, imported.Qualtity });
+        }
+
+        [Fact]
+        public void ProductIsMovedOnlyAmongProductCategories()
+        {
+            var from = NewCategory("Shelf", "product");
+            var to = NewCategory("Counter", "product");
+            var service = NewCategory("Massage", "service");
+            var product = NewProduct(from, "Brush");
+            Screen.ReloadLists();
+            var offered = new List<string>();
+            Screen.Dialog = dialog =>
+            {
+                var grid = Screen.Get<DevExpress.XtraGrid.Views.Grid.GridView>(dialog, "gridView1");
+                offered = Enumerable.Range(0, grid.DataRowCount).Select(i => (string)grid.GetRowCellValue(i, "Name")).ToList();
+                grid.FocusedRowHandle = offered.IndexOf("Counter");
+                Screen.Call(dialog, "sbtnOK_Click", dialog, EventArgs.Empty);
+            };
+            try
+            {
+                using (var form = Screen.Show(new frmProduct()))
+                {
+                    Screen.Call(form, "SelectCategory", from.Id.ToString());
+                    var tile = Screen.Get<TableLayoutPanel>(form, "tableLayoutService").Controls.OfType<ItemProduct>().Single();
+                    Screen.Call(form, "OnSelectedSaleItem", tile.btnItem, EventArgs.Empty);
+                    Screen.Click(form, "tsmenuTransferCategory_Click");
+                }
+            }
+            finally
+            {
+                Screen.Dialog = null;
+            }
+            Assert.DoesNotContain("Massage", offered);
+            Assert.Equal(to.Id, _Di._productService.Find(product.Id).cID);
+        }
+    }
+}

@@ -1,0 +1,243 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Tai.Core;
+using Tai.Core.Domain.Categories;
+using Tai.Core.Domain.Products;
+using LanviRix.Forms.Modules.Orders;
+using LanviRix.Tests.TaiCore;
+using LanviRix.UControl;
+using LanviRix.Forms.Modules.SalesItem;
+using Xunit;
+using ServiceList = LanviRix.Forms.Modules.SalesItem.frmList;
+
+namespace LanviRix.Tests.SalesItem
+{
+    [Collection("Database")]
+    public class ServiceListTests
+    {
+        private readonly DatabaseFixture _database;
+
+        public ServiceListTests(DatabaseFixture database)
+        {
+            _database = database;
+            Screen.Start(database);
+        }
+
+        [Fact]
+        public void CategoryWithTwoServicesIsSavedAndShownAsPosTiles()
+        {
+            _Form.frmOrder = new frmOrder();
+            using (var form = Screen.Show(new ServiceList()))
+            {
+                Screen.Call(form, "sbtnAddCategory_Click", 0, 0);
+                Screen.Get<DevExpress.XtraEditors.TextEdit>(form, "txtCategory").Text = "Hair";
+                Screen.Call(form, "sbtnAddItem_Click", 0, 0);
+                Screen.Get<DevExpress.XtraEditors.TextEdit>(form, "txtItemName").Text = "Cut";
+                Screen.Get<DevExpress.XtraEditors.TextEdit>(form, "numPrice").Text = "20.00";
+                Screen.Call(form, "sbtnAddItem_Click", 1, 0);
+                Screen.Get<DevExpress.XtraEditors.TextEdit>(form, "txtItemName").Text = "Color";
+                Screen.Get<DevExpress.XtraEditors.TextEdit>(form, "numPrice").Text = "45.00";
+                Screen.Click(form, "sbtnSave_Click");
+            }
+
+            var category = _Di._categoryService.GetList(" WHERE [Type] = 'service' ", "").Single(i => i.Name == "Hair");
+            Assert.Equal(new[] { "Color:45.00", "Cut:20.00" }, category.Products.OrderBy(i => i.Name).Select(i => i.Name + ":" + i.Price.ToString("0.00")));
+            var tiles = Screen.Get<List<ItemProduct>>(_Form.frmOrder, "_buttonServices");
+            Assert.Equal(new[] { "Color", "Cut" }, tiles.Where(i => ((Product)i.Tag).cID == category.Id).Select(i => i.ItemName).OrderBy(i => i));
+        }
+    
+
+        [Fact]
+        public void ServicesExportedToExcelComeBackThroughImport()
+        {
+            var category = new Category { Name = "Nails", Alias = "Nails", Type = "service", Order = 1, Status = Status.Active, Site = Globals.Site, Lang = Globals.Lang };
+            _Di._categoryService.Insert(category);
+            var service = new Product { cID = category.Id, Name = "Manicure", Type = "Service", Price = 25, PricePC = 5, WorkTime = "30", Order = 1, Page = 1, DiscountPresetMon = true, Status = Status.Active, Site = Globals.Site, Lang = Globals.Lang };
+            _Di._productService.Insert(service);
+            Screen.ReloadLists();
+            Globals.LisenceRoleFunction = new List<string> { "service_import", "product_import" };
+            Screen.FileName = Path.Combine(Path.GetTempPath(), "services-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            try
+            {
+                using (var form = Screen.Show(new ServiceList()))
+                {
+                    Screen.Click(form, "sbtnExport_Click");
+                    _Di._productService.Delete(service);
+                    Screen.ReloadLists();
+                    Screen.Click(form, "sbtnImport_Click");
+
+                    var tiles = Screen.Get<TableLayoutPanel>(form, "tableLayoutService").Controls.OfType<ItemProduct>();
+                    Assert.Equal(new[] { "Manicure" }, tiles.Select(i => i.ItemName));
+                }
+            }
+            finally
+            {
+                File.Delete(Screen.FileName);
+                Screen.FileName = null;
+            }
+            var imported = _Di._productService.GetList(" WHERE [Type] = 'service' ", "").Single(i => i.Name == "Manicure");
+            Assert.Equal(new object[] { category.Id, 25m, 5m, "30", true, false }, new object[] { imported.cID, imported.Price, imported.PricePC, imported.WorkTime, imported.DiscountPresetMon, imported.DiscountPresetTues });
+        }
+    
+
+        private static Category NewCategory(string name, int order = 1)
+        {
+            var category = new Category { Name = name, Alias = name, Type = "service", Order = order, Status = Status.Active, Site = Globals.Site, Lang = Globals.Lang };
+            _Di._categoryService.Insert(category);
+            return category;
+        }
+
+        private static Product NewService(Category category, string name, int col = 0)
+        {
+            var service = new Product { cID = category.Id, Name = name, Type = "Service", Price = 10, Order = col + 1, Page = 1, Col = col, DisplayPrice = true, Status = Status.Active, Site = Globals.Site, Lang = Globals.Lang };
+            _Di._productService.Insert(service);
+            return service;
+        }
+
+        [Fact]
+        public void ShowOnlineTogglesChangeEveryServiceOfTheChosenCategoryOnly()
+        {
+            var brows = NewCategory("Brows");
+            NewService(brows, "Tint");
+            NewService(brows, "Shape", 1);
+            var other = NewService(NewCategory("Lashes"), "Lift");
+            Screen.ReloadLists();
+            using (var form = Screen.Show(new ServiceList()))
+            {
+                Screen.Call(form, "SelectCategory", brows.Id.ToString(), false);
+                Screen.Click(form, "sbtnDisplayAll_Click");
+                Screen.Click(form, "sbtnUnDisplayPriceAll_Click");
+                Assert.Equal("2/2 2/2", Screen.Get<Control>(form, "lblDisplayAll").Text + " " + Screen.Get<Control>(form, "lblUnDisplayPrice").Text);
+            }
+            Assert.All(_Di._categoryService.Find(brows.Id).Products, i => Assert.Equal("True False", i.DisplayOnline + " " + i.DisplayPrice));
+            var lift = _Di._productService.Find(other.Id);
+            Assert.Equal("False True", lift.DisplayOnline + " " + lift.DisplayPrice);
+        }
+
+        [Fact]
+        public void ServiceIsCopiedIntoTheChosenCategory()
+        {
+            var from = NewCategory("Waxing");
+            var to = NewCategory("Body");
+            NewService(from, "Leg wax");
+            Screen.ReloadLists();
+            Screen.Dialog = dialog =>
+            {
+                var grid = Screen.Get<DevExpress.XtraGrid.Views.Grid.GridView>(dialog, "gridView1");
+                grid.FocusedRowHandle = Enumerable.Range(0, grid.DataRowCount).First(i => (string)grid.GetRowCellValue(i, "Name") == "Body");
+                Screen.Call(dialog, "sbtnOK_Click", dialog, EventArgs.Empty);
+            };
+            try
+            {
+                using (var form = Screen.Show(new ServiceList()))
+                {
+                    Screen.Call(form, "SelectCategory", from.Id.ToString(), false);
+                    var tile = Screen.Get<TableLayoutPanel>(form, "tableLayoutService").Controls.OfType<ItemProduct>().Single();
+                    Screen.Call(form, "OnSelectedSaleItem", tile.btnItem, EventArgs.Empty);
+                    Screen.Click(form, "tsmenuCopyItem_Click");
+                }
+            }
+            finally
+            {
+                Screen.Dialog = null;
+            }
+            Assert.Equal("Leg wax", _Di._categoryService.Find(from.Id).Products.Single().Name);
+            Assert.Equal("Leg wax", _Di._categoryService.Find(to.Id).Products.Single().Name);
+        }
+
+        [Fact]
+        public void CategoryDroppedInTheBoxIsHiddenFromTheList()
+        {
+            var category = NewCategory("Spa", 2);
+            Screen.ReloadLists();
+            using (var form = Screen.Show(new ServiceList()))
+            {
+                Screen.Click(form, "simpleButton2_Click");
+                var box = Application.OpenForms.OfType<frmBoxCat>().Single();
+                Screen.Pump();
+                var tile = Screen.Get<TableLayoutPanel>(form, "tableLayoutCategory").Controls.OfType<ItemCategory>().Single(i => i.Name == "Category_" + category.Id);
+                var table = Screen.Get<TableLayoutPanel>(box, "tableLayoutCategory");
+                var point = table.PointToScreen(new System.Drawing.Point(5, 5));
+                Screen.Call(box, "tableLayoutCategory_DragDrop", table, new DragEventArgs(new DataObject("MyData", tile.btnItem), 0, point.X, point.Y, DragDropEffects.All, DragDropEffects.Move));
+
+                Assert.Same(table, tile.Parent);
+                Screen.Call(form, "LoadCategory", false);
+                Assert.DoesNotContain(Screen.Get<TableLayoutPanel>(form, "tableLayoutCategory").Controls.OfType<ItemCategory>(), i => i.Name == tile.Name);
+                box.Close();
+            }
+            var hidden = _Di._categoryService.Find(category.Id);
+            Assert.Equal("Inactive 1", hidden.Status + " " + hidden.Order);
+        }
+
+        [Fact]
+        public void ServiceLayoutEditedInTheTableIsSaved()
+        {
+            var service = NewService(NewCategory("Kids"), "Kids cut");
+            Screen.ReloadLists();
+            using (var form = Screen.Show(new frmTableService()))
+            {
+                var grid = Screen.Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1");
+                var row = Enumerable.Range(0, grid.DataRowCount).First(i => (string)grid.GetRowCellValue(i, "Name") == "Kids cut");
+                grid.SetRowCellValue(row, "Page", 3);
+            }
+            Assert.Equal(3, _Di._productService.Find(service.Id).Page);
+            Assert.Equal(3, Globals.Services.Single(i => i.Id == service.Id).Page);
+        }
+    
+
+        [Fact]
+        public void RemovingACategoryWithServicesDeletesThemAfterTheSecondYes()
+        {
+            var category = NewCategory("Old");
+            var service = NewService(category, "Old cut");
+            Screen.ReloadLists();
+            using (var form = Screen.Show(new ServiceList()))
+            {
+                Screen.Call(form, "SelectCategory", category.Id.ToString(), false);
+                Screen.Click(form, "sbtnRemoveCategory_Click");
+            }
+            Assert.Null(_Di._categoryService.Find(category.Id));
+            Assert.Null(_Di._productService.Find(service.Id));
+        }
+
+        [Fact]
+        public void SaveWithoutACategoryNameWritesNothing()
+        {
+            var before = _Di._categoryService.GetList("", "").Count;
+            using (var form = Screen.Show(new ServiceList()))
+            {
+                Screen.Call(form, "sbtnAddCategory_Click", 5, 1);
+                Screen.Call(form, "sbtnAddItem_Click", 0, 0);
+                Screen.Get<DevExpress.XtraEditors.TextEdit>(form, "txtItemName").Text = "Nameless";
+                Screen.Click(form, "sbtnSave_Click");
+            }
+            Assert.Equal(before, _Di._categoryService.GetList("", "").Count);
+            Assert.DoesNotContain(_Di._productService.GetList("", ""), i => i.Name == "Nameless");
+        }
+
+        [Fact]
+        public void ImportTakesOnlyExcelFiles()
+        {
+            Globals.LisenceRoleFunction = new List<string> { "service_import", "product_import" };
+            Screen.FileName = Path.Combine(Path.GetTempPath(), "services-" + Guid.NewGuid().ToString("N") + ".csv");
+            File.WriteAllText(Screen.FileName, "No.,Category,Name\n1,Csv,Csv cut\n");
+            try
+            {
+                using (var form = Screen.Show(new ServiceList()))
+                {
+                    Screen.Click(form, "sbtnImport_Click");
+                }
+            }
+            finally
+            {
+                File.Delete(Screen.FileName);
+                Screen.FileName = null;
+            }
+            Assert.Equal("Please select an Excel file only.", Screen.Messages.Last());
+            Assert.DoesNotContain(_Di._categoryService.GetList("", ""), i => i.Name == "Csv");
+        }
+    }
+}
