@@ -35,6 +35,8 @@ namespace Tai
             decimal result;
             if (decimal.TryParse(value.Trim(), NumberStyles.Number, CultureInfo.InvariantCulture, out result)) return result;
             if (decimal.TryParse(value.Trim(), NumberStyles.Number, CultureInfo.CurrentCulture, out result)) return result;
+            // Money as the screens show it, e.g. "$1,234.50" (the program's numbers are en-US).
+            if (decimal.TryParse(value.Trim(), NumberStyles.Currency, new CultureInfo("en-US"), out result)) return result;
             return defaultValue;
         }
 

@@ -8,6 +8,7 @@ using LanviRix.Forms.Modules.Customers;
 using LanviRix.Tests.TaiCore;
 using Tai;
 using Xunit;
+using Screen = LanviRix.Tests.SalesItem.Screen;
 
 namespace LanviRix.Tests.Employees
 {
@@ -16,16 +17,16 @@ namespace LanviRix.Tests.Employees
     {
         public CustomerScreenTests(DatabaseFixture database)
         {
-            Screen.Start();
+            Staff.Start(database);
         }
 
         internal static int AddCustomer(frmCustomer screen, string first, string last, string cell, string email)
         {
             Screen.Click(screen, "sbtnAddNew_Click");
-            Screen.Field<TextEdit>(screen, "txtFirstName").Text = first;
-            Screen.Field<TextEdit>(screen, "txtLastName").Text = last;
-            Screen.Field<TextEdit>(screen, "mTxtCell").Text = cell;
-            Screen.Field<TextEdit>(screen, "txtEmail").Text = email;
+            Screen.Get<TextEdit>(screen, "txtFirstName").Text = first;
+            Screen.Get<TextEdit>(screen, "txtLastName").Text = last;
+            Screen.Get<TextEdit>(screen, "mTxtCell").Text = cell;
+            Screen.Get<TextEdit>(screen, "txtEmail").Text = email;
             Screen.Click(screen, "sbtnSave_Click");
             return screen._IdCurrent;
         }
@@ -37,18 +38,16 @@ namespace LanviRix.Tests.Employees
             var slot = storage.CreateAppointment(DevExpress.XtraScheduler.AppointmentType.Normal);
             slot.Start = DateTime.Today.AddDays(1).AddHours(10);
             slot.End = slot.Start.AddHours(1);
-            var booking = Screen.Show(new CustomAppointmentForm(slot, 0));
+            var booking = Staff.Show(new CustomAppointmentForm(slot, 0));
 
-            Screen.Click(booking, "sbtnSelectCustomer_Click", dialog =>
+            Staff.Click(booking, "sbtnSelectCustomer_Click", dialog =>
             {
-                var picker = dialog as frmCustomer;
-                if (picker == null) return false;
-                Screen.Click(picker, "sbtnAddNew_Click");
-                Screen.Field<TextEdit>(picker, "txtFirstName").Text = "Nga";
-                Screen.Field<TextEdit>(picker, "txtLastName").Text = "Picked";
-                Screen.Field<TextEdit>(picker, "mTxtCell").Text = "(555) 301-0003";
-                Screen.Click(picker, "sbtnSelect_Click");
-                return true;
+                var picker = (frmCustomer)dialog;
+                Staff.Press(picker, "sbtnAddNew_Click");
+                Screen.Get<TextEdit>(picker, "txtFirstName").Text = "Nga";
+                Screen.Get<TextEdit>(picker, "txtLastName").Text = "Picked";
+                Screen.Get<TextEdit>(picker, "mTxtCell").Text = "(555) 301-0003";
+                Staff.Press(picker, "sbtnSelect_Click");
             });
 
             var customer = _Di._customerService.GetList(i => i.LastName == "Picked").Single();
@@ -56,24 +55,24 @@ namespace LanviRix.Tests.Employees
             Assert.Equal(customer.Id, booking._customerID);
             Assert.True(booking._customerAddNew);
             Assert.Contains(Globals.Customers, i => i.Id == customer.Id);
-            Assert.Equal("Nga Picked - (555) 301-0003", Screen.Field<Control>(booking, "lblCustomer").Text);
+            Assert.Equal("Nga Picked - (555) 301-0003", Screen.Get<Control>(booking, "lblCustomer").Text);
             booking.Close();
         }
 
         [Fact]
         public void PickingAStoredCustomerIsNotANewOneAndClosingPicksNothing()
         {
-            var screen = Screen.Show(new frmCustomer());
+            var screen = Staff.Show(new frmCustomer());
             var id = AddCustomer(screen, "Oanh", "Stored", "(555) 401-0004", "");
             screen.Close();
 
-            var picker = Screen.Show(new frmCustomer { _IsAppointment = true, _IdCurrent = id });
+            var picker = Staff.Show(new frmCustomer { _IsAppointment = true, _IdCurrent = id });
             Screen.Click(picker, "sbtnSelect_Click");
             Assert.True(picker._IsOK);
             Assert.Equal(id, picker._IdCurrent);
             Assert.False(picker._CustomerAddNew);
 
-            var closed = Screen.Show(new frmCustomer { _IsAppointment = true, _IdCurrent = id });
+            var closed = Staff.Show(new frmCustomer { _IsAppointment = true, _IdCurrent = id });
             Screen.Click(closed, "sbtnClose_Click");
             Assert.False(closed._IsOK);
         }
@@ -81,12 +80,12 @@ namespace LanviRix.Tests.Employees
         [Fact]
         public void PhoneSearchPointsNotesAndDelete()
         {
-            var screen = Screen.Show(new frmCustomer());
+            var screen = Staff.Show(new frmCustomer());
             var id = AddCustomer(screen, "Phuong", "Notes", "(555) 777-0105", "p@example.com");
-            Screen.Field<TextEdit>(screen, "txtPoints").Text = "25";
-            Screen.Field<CheckEdit>(screen, "chkBlackList").Checked = true;
+            Screen.Get<TextEdit>(screen, "txtPoints").Text = "25";
+            Screen.Get<CheckEdit>(screen, "chkBlackList").Checked = true;
             Screen.Click(screen, "sbtnSave_Click");
-            Screen.Field<TextEdit>(screen, "txtNote").Text = "Likes red";
+            Screen.Get<TextEdit>(screen, "txtNote").Text = "Likes red";
             Screen.Click(screen, "sbtnAddNote_Click");
             var stored = _Di._customerService.Find(id);
             Assert.Equal(25m, stored.DiscountPatron);
@@ -94,9 +93,9 @@ namespace LanviRix.Tests.Employees
             Assert.Equal("Likes red", stored.CustomerNotes.Single().Note);
 
             // Stored cells are encrypted: the typed digits find them all the same.
-            Screen.Field<TextEdit>(screen, "txtSearchPhone").Text = "(555) 777-01";
+            Screen.Get<TextEdit>(screen, "txtSearchPhone").Text = "(555) 777-01";
             screen.GetType().GetMethod("txtSearch_KeyUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(screen, new object[] { null, null });
-            var rows = Screen.Field<GridView>(screen, "gvCustomer");
+            var rows = Screen.Get<GridView>(screen, "gvCustomer");
             Assert.Equal(1, rows.DataRowCount);
             Assert.Equal(id, rows.GetRowCellValue(0, "Id"));
 

@@ -10,6 +10,7 @@ using LanviRix.Tests.TaiCore;
 using Tai;
 using Tai.Core.Domain.Employees;
 using Xunit;
+using Screen = LanviRix.Tests.SalesItem.Screen;
 
 namespace LanviRix.Tests.Employees
 {
@@ -18,16 +19,16 @@ namespace LanviRix.Tests.Employees
     {
         public EmployeeScreenTests(DatabaseFixture database)
         {
-            Screen.Start();
+            Staff.Start(database);
         }
 
         private static frmList AddEmployee(string first, string last, string password, Action<frmList> edit = null)
         {
-            var list = Screen.Show(new frmList());
+            var list = Staff.Show(new frmList());
             Screen.Click(list, "sbtnAddNew_Click");
-            Screen.Field<TextEdit>(list, "txtFirstName").Text = first;
-            Screen.Field<TextEdit>(list, "txtLastName").Text = last;
-            Screen.Field<TextEdit>(list, "txtPassword").Text = password;
+            Screen.Get<TextEdit>(list, "txtFirstName").Text = first;
+            Screen.Get<TextEdit>(list, "txtLastName").Text = last;
+            Screen.Get<TextEdit>(list, "txtPassword").Text = password;
             edit?.Invoke(list);
             Screen.Click(list, "sbtnSave_Click");
             return list;
@@ -40,7 +41,7 @@ namespace LanviRix.Tests.Employees
 
         private static bool Listed(frmList list, Employee employee)
         {
-            return Screen.Controls(list).Any(c => c.Name == "Employee_" + employee.Id);
+            return Staff.Controls(list).Any(c => c.Name == "Employee_" + employee.Id);
         }
 
         [Fact]
@@ -48,12 +49,12 @@ namespace LanviRix.Tests.Employees
         {
             var list = AddEmployee("Tam", "Job90", "739104", l =>
             {
-                Screen.Field<TextEdit>(l, "dtMonDayStart").Text = "09:00 AM";
-                Screen.Field<TextEdit>(l, "dtMonDayEnd").Text = "05:30 PM";
-                Screen.Field<CheckEdit>(l, "chkWorkDaySun").Checked = false;
-                Screen.Field<RadioButton>(l, "radCash").Checked = true;
-                Screen.Field<TextEdit>(l, "txtSalaryCash").Text = "$120.00";
-                var roles = Screen.Field<GridView>(l, "gridView2");
+                Screen.Get<TextEdit>(l, "dtMonDayStart").Text = "09:00 AM";
+                Screen.Get<TextEdit>(l, "dtMonDayEnd").Text = "05:30 PM";
+                Screen.Get<CheckEdit>(l, "chkWorkDaySun").Checked = false;
+                Screen.Get<RadioButton>(l, "radCash").Checked = true;
+                Screen.Get<TextEdit>(l, "txtSalaryCash").Text = "$120.00";
+                var roles = Screen.Get<GridView>(l, "gridView2");
                 roles.ClearSelection();
                 for (int i = 0; i < roles.DataRowCount; i++)
                     if ("role_report".Equals(roles.GetRowCellValue(i, "Value"))) roles.SelectRow(i);
@@ -68,14 +69,14 @@ namespace LanviRix.Tests.Employees
             Assert.Equal(new[] { "role_report" }, saved.RoleIDs.SplitSafe(",").ToArray());
             Assert.True(Listed(list, saved));
 
-            var login = Screen.Show(new frmPassword { _KeyRole = "role_report" });
-            Screen.Field<TextEdit>(login, "txtValue").Text = "739104";
+            var login = Staff.Show(new frmPassword { _KeyRole = "role_report" });
+            Screen.Get<TextEdit>(login, "txtValue").Text = "739104";
             Screen.Click(login, "sbtnEnter_Click");
             Assert.True(login._IsOK);
             Assert.Equal(saved.Id, Globals.IsEmployeeLogin.Id);
 
-            var refused = Screen.Show(new frmPassword { _KeyRole = "role_expense" });
-            Screen.Field<TextEdit>(refused, "txtValue").Text = "739104";
+            var refused = Staff.Show(new frmPassword { _KeyRole = "role_expense" });
+            Screen.Get<TextEdit>(refused, "txtValue").Text = "739104";
             Screen.Click(refused, "sbtnEnter_Click");
             Assert.False(refused._IsOK);
             list.Close();
@@ -85,13 +86,13 @@ namespace LanviRix.Tests.Employees
         [Fact]
         public void EditingAManagerKeepsTheManagerFlag()
         {
-            var list = AddEmployee("Uyen", "Manager", "739105", l => Screen.Field<CheckEdit>(l, "chkRoleManager").Checked = true);
+            var list = AddEmployee("Uyen", "Manager", "739105", l => Screen.Get<CheckEdit>(l, "chkRoleManager").Checked = true);
             var saved = Stored("Manager");
             Assert.True(saved.Manager);
 
-            Screen.ClickTile(list, saved.Id);
-            Assert.True(Screen.Field<CheckEdit>(list, "chkRoleManager").Checked);
-            Screen.Field<TextEdit>(list, "txtNickName").Text = "U";
+            Staff.ClickTile(list, saved.Id);
+            Assert.True(Screen.Get<CheckEdit>(list, "chkRoleManager").Checked);
+            Screen.Get<TextEdit>(list, "txtNickName").Text = "U";
             Screen.Click(list, "sbtnSave_Click");
             Assert.True(Stored("Manager").Manager);
             Assert.Equal("U", Stored("Manager").NickName);
@@ -101,15 +102,10 @@ namespace LanviRix.Tests.Employees
         [Fact]
         public void CloneCopiesTheChosenEmployeeWithoutItsPassword()
         {
-            var list = AddEmployee("Vy", "Clone", "739106", l => Screen.Field<TextEdit>(l, "txtHour").Text = "$18.00");
+            var list = AddEmployee("Vy", "Clone", "739106", l => Screen.Get<TextEdit>(l, "txtHour").Text = "$18.00");
             var source = Stored("Clone");
 
-            Screen.Click(list, "sbtnAddNewClone_Click", dialog =>
-            {
-                if (!(dialog is frmShowAll)) return false;
-                Screen.ClickTile(dialog, source.Id);
-                return true;
-            });
+            Staff.Click(list, "sbtnAddNewClone_Click", dialog => Staff.ClickTile(dialog, source.Id));
             Screen.Click(list, "sbtnSave_Click");
 
             var copy = _Di._employeeService.GetList().Single(i => i.FirstName == "Vy (copy)");
@@ -125,22 +121,17 @@ namespace LanviRix.Tests.Employees
         {
             var list = AddEmployee("Xuan", "Excel", "739107", l =>
             {
-                Screen.Field<TextEdit>(l, "dtTuesdayStart").Text = "10:00 AM";
-                Screen.Field<TextEdit>(l, "txtTip").Text = "5.00%";
+                Screen.Get<TextEdit>(l, "dtTuesdayStart").Text = "10:00 AM";
+                Screen.Get<TextEdit>(l, "txtTip").Text = "5.00%";
             });
             var file = Path.Combine(Path.GetTempPath(), "employees-" + Guid.NewGuid().ToString("N") + ".xlsx");
-            Func<Form, bool> chooseFile = dialog =>
-            {
-                if (!dialog.GetType().FullName.Contains("DialogForm")) return false;
-                dialog.Controls.OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox)).Text = file;
-                dialog.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
-                return true;
-            };
-            Screen.Click(list, "sbtnExport_Click", chooseFile);
+            Screen.FileName = file;
+            Staff.Click(list, "sbtnExport_Click", null);
             Assert.True(File.Exists(file));
 
             var source = Stored("Excel");
-            Screen.Click(list, "sbtnImport_Click", chooseFile);
+            Screen.FileName = file;
+            Staff.Click(list, "sbtnImport_Click", null);
             var imported = _Di._employeeService.GetList().Single(i => i.LastName == "Excel" && i.Id != source.Id);
             Assert.Equal("Xuan", imported.FirstName);
             Assert.Equal("10:00", imported.HourTuesdayStart);
@@ -160,20 +151,18 @@ namespace LanviRix.Tests.Employees
             var all = Models.Entity.PermissionRole.DropDownPermission().Select(i => i.Value).ToList();
             Assert.All(_Di._employeeService.GetList(), e => Assert.Equal(all, e.RoleIDs.SplitSafe(",").ToList()));
 
-            Func<Form, bool> pickReport = dialog =>
+            Action<Form> pickReport = dialog =>
             {
-                if (!(dialog is frmRole)) return false;
-                var roles = Screen.Field<GridView>(dialog, "gridView1");
+                var roles = Screen.Get<GridView>(dialog, "gridView1");
                 for (int i = 0; i < roles.DataRowCount; i++)
                     if ("role_report".Equals(roles.GetRowCellValue(i, "Value"))) roles.SelectRow(i);
-                Screen.Click(dialog, "sbtnOK_Click");
-                return true;
+                Staff.Press(dialog, "sbtnOK_Click");
             };
-            Screen.Click(list, "btnRemoveRole_Click", pickReport);
+            Staff.Click(list, "btnRemoveRole_Click", pickReport);
             Screen.Click(list, "sbtnSave_Click");
             Assert.All(_Di._employeeService.GetList().Where(i => !i.Deleted), e => Assert.DoesNotContain("role_report", e.RoleIDs.SplitSafe(",")));
 
-            Screen.Click(list, "btnAddRole_Click", pickReport);
+            Staff.Click(list, "btnAddRole_Click", pickReport);
             Screen.Click(list, "sbtnSave_Click");
             Assert.All(_Di._employeeService.GetList().Where(i => !i.Deleted), e => Assert.Contains("role_report", e.RoleIDs.SplitSafe(",")));
             list.Close();
@@ -184,17 +173,12 @@ namespace LanviRix.Tests.Employees
         {
             var list = AddEmployee("Zung", "Recover", "739109");
             var employee = Stored("Recover");
-            Screen.ClickTile(list, employee.Id);
+            Staff.ClickTile(list, employee.Id);
             Screen.Click(list, "sbtnDelete_Click");
             Assert.True(Stored("Recover").Deleted);
             Assert.False(Listed(list, employee));
 
-            Screen.Click(list, "sbtnRecovery_Click", dialog =>
-            {
-                if (!(dialog is frmRecovery)) return false;
-                Screen.ClickTile(dialog, employee.Id);
-                return true;
-            });
+            Staff.Click(list, "sbtnRecovery_Click", dialog => Staff.ClickTile(dialog, employee.Id));
             Assert.False(Stored("Recover").Deleted);
             Assert.True(Listed(list, employee));
             list.Close();

@@ -10,6 +10,7 @@ using LanviRix.Forms.Modules.Customers;
 using LanviRix.Tests.TaiCore;
 using Tai.Core.Domain.Categories;
 using Xunit;
+using Screen = LanviRix.Tests.SalesItem.Screen;
 
 namespace LanviRix.Tests.Employees
 {
@@ -18,7 +19,7 @@ namespace LanviRix.Tests.Employees
     {
         public SendMailTests(DatabaseFixture database)
         {
-            Screen.Start();
+            Staff.Start(database);
         }
 
         [Fact]
@@ -34,7 +35,7 @@ namespace LanviRix.Tests.Employees
                 $"-m aiosmtpd -n -l 127.0.0.1:{port} -c aiosmtpd.handlers.Mailbox {mailbox}") { UseShellExecute = false });
             try
             {
-                var customers = Screen.Show(new frmCustomer());
+                var customers = Staff.Show(new frmCustomer());
                 CustomerScreenTests.AddCustomer(customers, "Mailan", "Pham", "(555) 201-0001", "mailan@example.com");
                 CustomerScreenTests.AddCustomer(customers, "Mailinh", "Do", "(555) 201-0002", "mailinh@example.com");
                 customers.Close();
@@ -43,12 +44,12 @@ namespace LanviRix.Tests.Employees
                 var template = new Category { Type = "template", Name = "Thanks", Alias = "Hello {first_name}", Content = "Dear {first_name} {last_name},\nsee you soon at {email}" };
                 _Di._categoryService.Insert(template);
 
-                var mail = Screen.Show(new frmSendMail());
-                Screen.Field<LookUpEdit>(mail, "lueTemplate").EditValue = template.Id;
-                Screen.Field<TextEdit>(mail, "txtNameFilter").Text = "Mail";
+                var mail = Staff.Show(new frmSendMail());
+                Screen.Get<LookUpEdit>(mail, "lueTemplate").EditValue = template.Id;
+                Screen.Get<TextEdit>(mail, "txtNameFilter").Text = "Mail";
                 mail.GetType().GetMethod("txtNameFilter_KeyUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(mail, new object[] { null, null });
                 var inbox = Path.Combine(mailbox, "new");
-                Screen.Click(mail, "sbtnSendMail_Click", null, () => Directory.Exists(inbox) && Directory.GetFiles(inbox).Length >= 2);
+                Staff.Click(mail, "sbtnSendMail_Click", null, () => Directory.Exists(inbox) && Directory.GetFiles(inbox).Length >= 2);
 
                 var received = Directory.GetFiles(inbox).Select(File.ReadAllText).ToList();
                 Assert.Equal(2, received.Count);

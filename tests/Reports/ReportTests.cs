@@ -3,14 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using LanviRix.DI;
 using LanviRix.Forms.Modules.Reports;
 using LanviRix.Forms.Modules.Tracker;
 using LanviRix.Forms.Reports;
 using LanviRix.Models.Entity;
 using LanviRix.Schedules;
+using Screen = LanviRix.Tests.SalesItem.Screen;
 using LanviRix.Tests.TaiCore;
-using Ninject;
 using Tai;
 using Tai.Core.Domain.Customers;
 using Tai.Core.Domain.Employees;
@@ -36,13 +35,7 @@ namespace LanviRix.Tests.Reports
 
         public ReportTests(DatabaseFixture database)
         {
-            if (_Di._orderService == null)
-            {
-                PublicVariables.NinjectKernel.Load(new PreBinding());
-                CompositionRoot.Initialize((StandardKernel)PublicVariables.NinjectKernel);
-                _Di.initAllService();
-            }
-            Globals.LoadConfig();
+            Screen.Start(database);
             if (_ann == null) CreateDay();
         }
 
@@ -55,15 +48,15 @@ namespace LanviRix.Tests.Reports
         /// </summary>
         private static void CreateDay()
         {
-            _ann = new Employee { FirstName = "Ann", LastName = "Report", SalaryPercent = 60, TipPercent = 10, ProductBonusPercent = 10, CreatedDate = Day };
-            _bob = new Employee { FirstName = "Bob", LastName = "Report", SalaryPercent = 50, SalaryHour = 10, SalaryHourComisson = true, CreatedDate = Day };
+            _ann = new Employee { Type = "", FirstName = "Ann", LastName = "Report", SalaryPercent = 60, TipPercent = 10, ProductBonusPercent = 10, CreatedDate = Day };
+            _bob = new Employee { Type = "", FirstName = "Bob", LastName = "Report", SalaryPercent = 50, SalaryHour = 10, SalaryHourComisson = true, CreatedDate = Day };
             _Di._employeeService.Insert(_ann);
             _Di._employeeService.Insert(_bob);
             _carl = new Customer { FirstName = "Carl", LastName = "Report", FullName = "Carl Report", Cell = "5550100".EncryptPhone(), CreatedDate = Day };
             _Di._customerService.Insert(_carl);
-            var manicure = Item("Manicure", "service", 30, 5);
-            var pedicure = Item("Pedicure", "service", 40, 0);
-            var polish = Item("Polish", "product", 12, 0);
+            var manicure = Item("Gel Manicure", "service", "Report Nails", 30, 5);
+            var pedicure = Item("Spa Pedicure", "service", "Report Nails", 40, 0);
+            var polish = Item("Nail Polish", "product", "Report Retail", 12, 0);
 
             _ticket1 = Ticket(Day.AddHours(10), _carl, 94,
                 new[] { Line("S", manicure, _ann, 30, 1, 5), Line("S", pedicure, _ann, 40, 1, 0), Line("T", null, _ann, 8, 1, 0),
@@ -75,7 +68,7 @@ namespace LanviRix.Tests.Reports
 
             var refund = new Refund { OID = _ticket1.Id, OrderID = _ticket1.Id, TicketNo = _ticket1.TicketNo, CreatedDate = Day.AddHours(15) };
             _Di._refundService.Insert(refund);
-            _Di._refundDetailService.Insert(new RefundDetail { RID = refund.Id, Type = "S", Status = "refund", PID = pedicure.Id, Name = "Pedicure", Price = 40, Qualtity = 1, EmployeeID = _ann.Id, CreatedDate = refund.CreatedDate });
+            _Di._refundDetailService.Insert(new RefundDetail { RID = refund.Id, Type = "S", Status = "refund", PID = pedicure.Id, Name = "Spa Pedicure", Price = 40, Qualtity = 1, EmployeeID = _ann.Id, CreatedDate = refund.CreatedDate });
             _Di._refundPaymentService.Insert(new RefundPayment { RID = refund.Id, Type = "cash", Value = 40, CreatedDate = refund.CreatedDate });
 
             _Di._salaryService.Insert(new Salary { EmployeeID = _bob.Id, WorkDay = Day, CheckIn = Day.AddHours(9).AddMinutes(4), CheckOut = Day.AddHours(17).AddMinutes(2), CreatedDate = Day });
@@ -83,9 +76,15 @@ namespace LanviRix.Tests.Reports
             _Di._giftCardService.Insert(new GiftCard { Code = "GC-REPORT".EncryptBase64(), Amount = 50, Used = 20, OrderID = _ticket1.Id, EmployeeID = _ann.Id, LastUsed = Day, CreatedDate = Day.AddHours(10) });
         }
 
-        private static Product Item(string name, string type, decimal price, decimal cost)
+        private static Product Item(string name, string type, string category, decimal price, decimal cost)
         {
-            var product = new Product { Name = name, Type = type, Price = price, PricePC = cost, Qualtity = 10, Unit = "pc" };
+            var group = _Di._categoryService.GetList(i => i.Name == category).FirstOrDefault();
+            if (group == null)
+            {
+                group = new Tai.Core.Domain.Categories.Category { Name = category, Alias = category, Type = type, Status = Tai.Core.Status.Active, Site = Globals.Site, Lang = Globals.Lang };
+                _Di._categoryService.Insert(group);
+            }
+            var product = new Product { cID = group.Id, Name = name, Type = type, Price = price, PricePC = cost, Qualtity = 10, Unit = "pc", WorkTime = "30", Status = Tai.Core.Status.Active, Site = Globals.Site, Lang = Globals.Lang };
             _Di._productService.Insert(product);
             return product;
         }
@@ -122,8 +121,7 @@ namespace LanviRix.Tests.Reports
         /// </summary>
         private static T Open<T>(MDIReport centre, string button, DateTime day) where T : frmReportRange
         {
-            centre.GetType().GetMethod(button, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(centre, new object[] { centre, EventArgs.Empty });
-            Application.DoEvents();
+            Screen.Click(centre, button);
             var report = centre.MdiChildren.OfType<T>().Single();
             report.LoadRange(day, day);
             return report;
@@ -131,10 +129,7 @@ namespace LanviRix.Tests.Reports
 
         private static MDIReport Centre()
         {
-            var centre = new MDIReport();
-            centre.Show();
-            Application.DoEvents();
-            return centre;
+            return Screen.Show(new MDIReport());
         }
 
         private static decimal Row(frmSumary report, string name)
@@ -221,12 +216,12 @@ namespace LanviRix.Tests.Reports
             using (var centre = Centre())
             {
                 var services = Open<frmService>(centre, "sbtnService_Click", Day)._rows;
-                Assert.Equal("Manicure 3 90.00 15.00 75.00;Pedicure 0 0.00 0.00 0.00",
+                Assert.Equal("Gel Manicure 3 90.00 15.00 75.00;Spa Pedicure 0 0.00 0.00 0.00",
                     string.Join(";", services.Select(i => string.Format("{0} {1} {2:0.00} {3:0.00} {4:0.00}", i.Name, i.Sold, i.TotalPrice, i.TotalCost, i.Total))));
                 var products = Open<frmProduct>(centre, "sbtnProduct_Click", Day)._rows;
-                Assert.Equal("Polish 2 24.00", string.Join(";", products.Select(i => string.Format("{0} {1} {2:0.00}", i.Name, i.Sold, i.TotalPrice))));
+                Assert.Equal("Nail Polish 2 24.00", string.Join(";", products.Select(i => string.Format("{0} {1} {2:0.00}", i.Name, i.Sold, i.TotalPrice))));
                 var byEmployee = Open<frmServiceByEmployee>(centre, "sbtnServiceEmployee_Click", Day)._rows;
-                Assert.Equal("Ann Report Manicure 30.00;Ann Report Pedicure 0.00;Bob Report Manicure 60.00",
+                Assert.Equal("Ann Report Gel Manicure 30.00;Ann Report Spa Pedicure 0.00;Bob Report Gel Manicure 60.00",
                     string.Join(";", byEmployee.Select(i => string.Format("{0} {1} {2:0.00}", i.EmployeeName, i.Name, i.TotalPrice))));
             }
         }
@@ -250,6 +245,25 @@ namespace LanviRix.Tests.Reports
         }
 
         [Fact]
+        public void TrackerShowsEachTechniciansTicketsOfTheDayWithTheirTotal()
+        {
+            var yesterday = DateTime.Today.AddDays(-1);
+            // A gift card sold on the ticket is a line without a technician.
+            var ticket = Ticket(yesterday.AddHours(14), null, 70, new[] { Line("S", null, _bob, 20, 1, 0, tax: 0.5m), Line("T", null, _bob, 5, 1, 0), Line("Gift", null, null, 45, 1, 0) },
+                new OrderPayment { Type = "cash", Value = 30 }, new OrderPayment { Type = "giftcard", Value = 40 });
+            using (var tracker = Screen.Show(new frmBooking()))
+            {
+                Screen.Click(tracker, "sbtnDayPrev_Click");
+                while (!Screen.Get<int[]>(tracker, "ArrayID").Contains(_bob.Id))
+                    Screen.Click(tracker, "sbtnTechNext_Click");
+                var tiles = Screen.Get<Panel>(tracker, "flTicket").Controls.OfType<Button>().Select(i => i.Text.Replace("\n", " ")).ToList();
+                // Bob's lines only: (20 + 0.5) + 5.
+                Assert.Contains(string.Format("#{0} $25.50 C,GC", ticket.Id), tiles);
+                Assert.Contains("TOTAL $25.50", tiles);
+            }
+        }
+
+        [Fact]
         public void PrintingAReportPutsItsRowsOnThePage()
         {
             var report = new frmTicket();
@@ -257,10 +271,14 @@ namespace LanviRix.Tests.Reports
             var lines = report.PrintLines().Select(i => string.Join("|", i)).ToList();
             Assert.Contains(lines, i => i.StartsWith("Date|Ticket|Customer"));
             Assert.Contains(lines, i => i.Contains("|Carl Report|") && i.EndsWith("|94.00|C"));
+            // No printer here: the page is drawn as the print loop would draw it.
             using (var document = report.PrintDocument())
+            using (var bitmap = new System.Drawing.Bitmap(850, 1100))
+            using (var graphics = System.Drawing.Graphics.FromImage(bitmap))
             {
-                document.PrintController = new System.Drawing.Printing.PreviewPrintController();
-                document.Print();
+                var page = new System.Drawing.Printing.PrintPageEventArgs(graphics, new System.Drawing.Rectangle(50, 50, 750, 1000), new System.Drawing.Rectangle(0, 0, 850, 1100), null);
+                typeof(System.Drawing.Printing.PrintDocument).GetMethod("OnPrintPage", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(document, new object[] { page });
+                Assert.False(page.HasMorePages);
             }
         }
     }

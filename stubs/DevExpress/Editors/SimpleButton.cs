@@ -90,7 +90,8 @@ namespace DevExpress.XtraEditors
             ContentAlignment align = AppearanceApplier.ToContentAlignment(AppearanceApplier.HAlignment(chain), AppearanceApplier.VAlignment(chain), ContentAlignment.MiddleCenter);
             if (TextAlign != align) TextAlign = align;
             AppearanceObject border = AppearanceApplier.First(o => o.UseBorderColor, chain);
-            if (border != null) FlatAppearance.BorderColor = border.BorderColor;
+            // A WinForms flat button takes no transparent border colour; DevExpress draws none.
+            if (border != null) FlatAppearance.BorderColor = border.BorderColor.A < 255 ? Color.Empty : border.BorderColor;
             Invalidate();
         }
 

@@ -79,6 +79,10 @@ namespace LanviRix.Forms.Base
             bWorker = new System.ComponentModel.BackgroundWorker();
             bWorker.WorkerReportsProgress = true;
             bWorker.DoWork += new DoWorkEventHandler(bWorkerReload_DoWork);
+            timerRefresh.Interval = 5000;
+            timerRefresh.Tick += new EventHandler(timerRefresh_Tick);
+            Load += (s, e) => timerRefresh.Start();
+            FormClosed += (s, e) => timerRefresh.Stop();
 
             try
             {

@@ -583,7 +583,7 @@ namespace LanviRix.Forms.Main
                     string path = @"C:\Program Files (x86)\TeamViewer\TeamViewer.exe";
                     Process process = new Process();
                     process.StartInfo = new ProcessStartInfo(path);
-                    process.Start();
+                    try { process.Start(); } catch { }
                 }).Start();
             }
             catch (Exception)

@@ -90,7 +90,7 @@ namespace LanviRix.Forms.Main
                     Process pro;
                     pro = new Process();
                     pro.StartInfo = new ProcessStartInfo(filepath);
-                    pro.Start();
+                    try { pro.Start(); } catch { }
                 })).Start();                                                  
             }
             catch (Exception)

@@ -522,7 +522,7 @@ namespace LanviRix.Forms.Main
                     Process process;
                     process = new Process();
                     process.StartInfo = new ProcessStartInfo(url);
-                    process.Start();
+                    try { process.Start(); } catch { }
                 }).Start();
             }
             catch

@@ -810,7 +810,7 @@ namespace LanviRix.Forms.Main
                     ProcessStartInfo ps = new ProcessStartInfo(teamViewerPath);
                     Process p = new Process();
                     p.StartInfo = ps;
-                    p.Start();
+                    try { p.Start(); } catch { }
                 }).Start();
             }
             catch

@@ -132,7 +132,7 @@ namespace LanviRix.Forms.Modules.Tracker
 
             // An empty Id list skips this filter, but the per-staff loop below then draws no rows.
             if (employeeID.Length > 0)
-                target = target.Where(i => i.OrderDetails.Any(d => employeeID.Contains(d.EmployeeID.Value)));
+                target = target.Where(i => i.OrderDetails.Any(d => employeeID.Contains(d.EmployeeID ?? 0)));
             
             flTicket.Controls.Clear();
             // Despite its name, _rHeight tracks the strip width in pixels. It starts at the panel
@@ -145,7 +145,7 @@ namespace LanviRix.Forms.Modules.Tracker
 
             foreach (int empID in employeeID)
             {
-                var lst = target.Where(i => i.OrderDetails.Any(d => d.EmployeeID.Value.Equals(empID)));
+                var lst = target.Where(i => i.OrderDetails.Any(d => d.EmployeeID == empID));
                 decimal _sum = 0;
 
                 int _rWidthO = 0;
@@ -175,7 +175,7 @@ namespace LanviRix.Forms.Modules.Tracker
 
                     // Only this staff member's lines count toward the amount, and lines whose Type
                     // is "C" are left out.
-                    var details = item.OrderDetails.Where(i => i.EmployeeID.Value.Equals(empID) && !i.Type.Equals("C"));
+                    var details = item.OrderDetails.Where(i => i.EmployeeID == empID && !i.Type.Equals("C"));
 
                     // For example, 2 * (10.00 + 0.80) = 21.60.
                     var _amount = details.Sum(o => o.Qualtity * (o.Price + o.Tax));

@@ -1,0 +1,367 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraScheduler;
+using LanviRix.Forms;
+using LanviRix.Forms.Modules.Appointments;
+using LanviRix.Forms.Modules.Customers;
+using LanviRix.Forms.Modules.Employees;
+using LanviRix.Forms.Tools;
+using LanviRix.Tests.MainScreens;
+using LanviRix.Tests.TaiCore;
+using Tai;
+using Tai.Core.Domain.Appointments;
+using Appointment = Tai.Core.Domain.Appointments.Appointment;
+using Tai.Core.Domain.Employees;
+using Tai.Core.Domain.Products;
+using Xunit;
+using Screen = LanviRix.Tests.SalesItem.Screen;
+
+namespace LanviRix.Tests.Appointments
+{
+    /// <summary>
+    /// The appointment book (frmAppointment) as the program builds it, driven through its scheduler
+    /// and handlers; the dialogs it opens are answered as a user would.
+    /// </summary>
+    [Collection("Database")]
+    public class AppointmentBookTests
+    {
+        private static readonly DateTime Today = DateTime.Today;
+        private readonly Product _service;
+
+        public AppointmentBookTests(DatabaseFixture database)
+        {
+            Desk.Start(database);
+            Globals.IsOwner = true;
+            // The store is open 09:00-19:00 every day.
+            Globals.MonHourClose = Globals.TueHourClose = Globals.WedHourClose = Globals.ThurHourClose =
+                Globals.FriHourClose = Globals.SatHourClose = Globals.SunHourClose = Today.AddHours(19);
+            Globals.MonHourOpen = Globals.TueHourOpen = Globals.WedHourOpen = Globals.ThurHourOpen =
+                Globals.FriHourOpen = Globals.SatHourOpen = Globals.SunHourOpen = Today.AddHours(9);
+            _service = Desk.Service("Book Manicure", 20m, "45");
+        }
+
+        /// <summary>
+        /// A technician working 09:00-18:00 every day.
+        /// </summary>
+        private static Employee Technician(string name, string initials = "")
+        {
+            var employee = new Employee
+            {
+                FirstName = name, LastName = "Book", Type = "", Initials = initials, RoleIDs = "", Password = Guid.NewGuid().ToString("N").EncryptBase64(),
+                WorkMonday = true, WorkTuesday = true, WorkWednesday = true, WorkThursday = true, WorkFriday = true, WorkSaturday = true, WorkSunday = true,
+                HourMondayStart = "09:00", HourMondayEnd = "18:00", HourTuesdayStart = "09:00", HourTuesdayEnd = "18:00",
+                HourWednesdayStart = "09:00", HourWednesdayEnd = "18:00", HourThursdayStart = "09:00", HourThursdayEnd = "18:00",
+                HourFridayStart = "09:00", HourFridayEnd = "18:00", HourSaturdayStart = "09:00", HourSaturdayEnd = "18:00",
+                HourSundayStart = "09:00", HourSundayEnd = "18:00"
+            };
+            _Di._employeeService.Insert(employee);
+            Desk.Reload();
+            return employee;
+        }
+
+        /// <summary>
+        /// A booking made earlier: the appointment and its one service line.
+        /// </summary>
+        private Appointment Booked(Employee technician, DateTime start, bool request = false)
+        {
+            var customer = Desk.Customer("Lan", "Booked" + technician.Id, "555" + technician.Id.ToString("D7"));
+            var appointment = new Appointment
+            {
+                CustomerID = customer.Id, FullName = customer.FullName, EmployeeID = technician.Id, StartDate = start, EndDate = start.AddMinutes(45),
+                Company = "", Location = "", RecurrenceType = "none", TimeType = "show", Status = 1
+            };
+            _Di._appointmentService.Insert(appointment);
+            _Di._appointmentDetailService.Insert(new AppointmentDetail
+            {
+                AppointID = appointment.Id, EmployeeID = technician.Id, PID = _service.Id.ToString(), Name = _service.Name,
+                Request = request, StartTime = start, EndTime = start.AddMinutes(45), Type = "S", Qualtity = 1
+            });
+            return appointment;
+        }
+
+        private static frmAppointment Open()
+        {
+            var book = new frmAppointment();
+            book.Show();
+            book.WindowState = FormWindowState.Normal;
+            book.Bounds = new System.Drawing.Rectangle(0, 0, 1400, 1000);
+            Screen.Pump(1500);
+            return book;
+        }
+
+        private static SchedulerControl Scheduler(frmAppointment book)
+        {
+            return Screen.Get<SchedulerControl>(book, "schedulerControlV7");
+        }
+
+        private static List<AppointmentDetail> Details(int appointmentID)
+        {
+            return _Di._appointmentDetailService.GetList(" WHERE [AppointID] = " + appointmentID).ToList();
+        }
+
+        private static readonly List<string> Messages = new List<string>();
+
+        /// <summary>
+        /// Runs a step (a click, a drop) while the dialogs it opens are answered: answer first, then
+        /// OK / Yes on the message boxes (Screen.Answer says Yes to every question, so it can't
+        /// decline one).
+        /// </summary>
+        private static void Do(Action step, Func<Form, bool> answer = null)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                {
+                    if (answer != null && answer(dialog)) continue;
+                    if (!(dialog is frmOK) && !(dialog is frmYesNo)) continue;
+                    Messages.Add(Text(dialog));
+                    Screen.Set(dialog, "_IsOK", true);
+                    dialog.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                step();
+                Screen.Pump(600);
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Calls a handler as its click does.
+        /// </summary>
+        private static void Press(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(form, new object[] { form, EventArgs.Empty });
+        }
+
+        private static bool IsTop(Form dialog)
+        {
+            return Application.OpenForms.Cast<Form>().Last(f => f.Visible && f.Modal) == dialog;
+        }
+
+        private static string Text(Form dialog)
+        {
+            return string.Join(" ", Desk.All(dialog).Select(c => c.Text));
+        }
+
+        /// <summary>
+        /// Double-clicks the technician's empty slot and books it: the customer is added in the
+        /// customer picker, the service picked in the service picker, then OK. A booking form still
+        /// open after OK (nothing saved) is cancelled.
+        /// </summary>
+        private void Book(frmAppointment book, Employee technician, DateTime start, string lastName, Func<Form, bool> answer = null)
+        {
+            var scheduler = Scheduler(book);
+            var slot = scheduler.Storage.CreateAppointment(AppointmentType.Normal);
+            slot.Start = start;
+            slot.End = start.AddMinutes(30);
+            slot.ResourceId = technician.Id;
+            var handled = new HashSet<Form>();
+            Do(() => scheduler.ShowEditAppointmentForm(slot), dialog =>
+            {
+                if (answer != null && answer(dialog)) return true;
+                if (dialog is frmCustomer || dialog is frmChooseService || dialog is CustomAppointmentForm)
+                {
+                    if (!IsTop(dialog)) return true;
+                    if (!handled.Add(dialog))
+                    {
+                        if (dialog is CustomAppointmentForm) dialog.Close();
+                        return true;
+                    }
+                }
+                if (dialog is frmCustomer picker)
+                {
+                    Press(picker, "sbtnAddNew_Click");
+                    Screen.Get<TextEdit>(picker, "txtFirstName").Text = "Mai";
+                    Screen.Get<TextEdit>(picker, "txtLastName").Text = lastName;
+                    Screen.Get<TextEdit>(picker, "mTxtCell").Text = "(555) 610-" + (1000 + technician.Id % 9000);
+                    Press(picker, "sbtnSelect_Click");
+                    return true;
+                }
+                if (dialog is frmChooseService services)
+                {
+                    services.GetType().GetMethod("OnSelectedSaleItem", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(services, new object[] { new Button { Tag = _service.Id.ToString() }, EventArgs.Empty });
+                    Press(services, "sbtnComplete_Click");
+                    return true;
+                }
+                if (dialog is CustomAppointmentForm form)
+                {
+                    Press(form, "OnBtnOkClick");
+                    return true;
+                }
+                return false;
+            });
+        }
+
+        [Fact]
+        public void BookingWritesTheAppointmentItsServiceAndTheCustomer()
+        {
+            var technician = Technician("Anh");
+            using (var book = Open())
+            {
+                Book(book, technician, Today.AddHours(10), "Booking");
+
+                var customer = _Di._customerService.GetList(i => i.LastName == "Booking").Single();
+                var appointment = _Di._appointmentService.GetList(" WHERE [EmployeeID] = " + technician.Id).Single();
+                Assert.Equal(customer.Id, appointment.CustomerID);
+                Assert.Equal(Today.AddHours(10), appointment.StartDate);
+                Assert.Equal(Today.AddHours(10).AddMinutes(45), appointment.EndDate);
+                var detail = Details(appointment.Id).Single();
+                Assert.Equal(_service.Id, detail.PID.SplitSafe(",").Single().ToInt());
+                Assert.Equal(_service.Name, detail.Name);
+                Assert.Equal(technician.Id, detail.EmployeeID);
+                Assert.NotNull(Scheduler(book).Storage.Appointments.GetAppointmentById(appointment.Id));
+            }
+        }
+
+        [Fact]
+        public void DropMovesTheBookingToTheOtherTechnicianAndTime()
+        {
+            var first = Technician("Bich");
+            var second = Technician("Cuc");
+            var booked = Booked(first, Today.AddHours(10));
+            using (var book = Open())
+            {
+                var scheduler = Scheduler(book);
+                Do(() => scheduler.MoveAppointment(scheduler.Storage.Appointments.GetAppointmentById(booked.Id), Today.AddHours(14), second.Id));
+
+                var moved = _Di._appointmentService.Find(booked.Id);
+                Assert.Equal(second.Id, moved.EmployeeID);
+                Assert.Equal(Today.AddHours(14), moved.StartDate);
+                Assert.Equal(Today.AddHours(14).AddMinutes(45), moved.EndDate);
+                Assert.All(Details(booked.Id), d => Assert.Equal(second.Id, d.EmployeeID));
+            }
+        }
+
+        [Fact]
+        public void DeletingABookingRemovesItsDetailsAndKeepsTheHistory()
+        {
+            var technician = Technician("Dao");
+            var booked = Booked(technician, Today.AddHours(11));
+            using (var book = Open())
+            {
+                var scheduler = Scheduler(book);
+                var handled = new HashSet<Form>();
+                Do(() => scheduler.ShowEditAppointmentForm(scheduler.Storage.Appointments.GetAppointmentById(booked.Id)), dialog =>
+                {
+                    if (dialog is frmPassword pad) { Desk.Type(pad, Desk.OwnerPassword); return true; }
+                    if (!(dialog is CustomAppointmentForm)) return false;
+                    if (IsTop(dialog) && handled.Add(dialog)) Press(dialog, "OnBtnDeleteClick");
+                    return true;
+                });
+
+                Assert.Null(_Di._appointmentService.Find(booked.Id));
+                Assert.Empty(Details(booked.Id));
+                Assert.Null(scheduler.Storage.Appointments.GetAppointmentById(booked.Id));
+                var history = _Di._appointmentHistoryService.GetList(i => i.CustomerName == "Lan Booked" + technician.Id).Single();
+                Assert.Equal(_service.Name, history.ServiceNames);
+                Assert.Equal(Today.AddHours(11), history.StartDate);
+            }
+        }
+
+        [Fact]
+        public void TimeOffBlocksTheTechniciansSlot()
+        {
+            var technician = Technician("Em");
+            using (var book = Open())
+            {
+                var handled = new HashSet<Form>();
+                Do(() => Press(book, "sbtnOff_Click"), dialog =>
+                {
+                    if (dialog is frmAppoint picker) { Desk.ClickTile(picker, technician.Id); return true; }
+                    if (!(dialog is CustomOff off)) return false;
+                    if (IsTop(dialog) && handled.Add(dialog))
+                    {
+                        Press(off, "sbtnSelectEmployee_Click");
+                        Screen.Get<TextEdit>(off, "txtStartToday").Tag = "13:00:00";
+                        Screen.Get<TextEdit>(off, "txtEndToday").Tag = "15:00:00";
+                        Press(off, "OnBtnOkClick");
+                    }
+                    return true;
+                });
+                var timeOff = _Di._appointmentService.GetList(" WHERE [EmployeeID] = " + technician.Id).Single();
+                Assert.Equal("off", timeOff.Company);
+                Assert.Equal(Today.AddHours(13), timeOff.StartDate);
+                Assert.Equal(Today.AddHours(15), timeOff.EndDate);
+                Assert.Equal("offline", Scheduler(book).Storage.Appointments.GetAppointmentById(timeOff.Id).CustomFields["StatusApp"]);
+
+                Messages.Clear();
+                Book(book, technician, Today.AddHours(14), "Blocked");
+                Assert.Contains(Messages, m => m.Contains("is off"));
+                Assert.Single(_Di._appointmentService.GetList(" WHERE [EmployeeID] = " + technician.Id));
+            }
+        }
+
+        [Fact]
+        public void ASlotOutsideWorkingHoursIsBookedOnlyWhenConfirmed()
+        {
+            var technician = Technician("Giang");
+            using (var book = Open())
+            {
+                // Past the technician's 18:00: declined, no customer is asked for.
+                var asked = new List<string>();
+                Book(book, technician, Today.AddHours(18).AddMinutes(30), "Late", dialog =>
+                {
+                    if (!(dialog is frmYesNo)) return false;
+                    asked.Add(Text(dialog));
+                    dialog.Close();
+                    return true;
+                });
+                Assert.Single(asked);
+                Assert.Empty(_Di._customerService.GetList(i => i.LastName == "Late"));
+
+                // Confirmed, but past the store's 19:00 the booking form asks again; declined, the
+                // customer added for the booking is removed again.
+                Book(book, technician, Today.AddHours(19).AddMinutes(30), "Closing", dialog =>
+                {
+                    if (!(dialog is frmYesNo)) return false;
+                    asked.Add(Text(dialog));
+                    if (asked.Count == 2) return false;
+                    dialog.Close();
+                    return true;
+                });
+                Assert.Equal(3, asked.Count);
+                Assert.Empty(_Di._appointmentService.GetList(" WHERE [EmployeeID] = " + technician.Id));
+                Assert.Empty(_Di._customerService.GetList(i => i.LastName == "Closing"));
+            }
+        }
+
+        [Fact]
+        public void MovingARequestedBookingToAnotherTechnicianAsksFirst()
+        {
+            var requested = Technician("Hoa");
+            var other = Technician("Khanh");
+            var booked = Booked(requested, Today.AddHours(12), request: true);
+            using (var book = Open())
+            {
+                var scheduler = Scheduler(book);
+                var asked = new List<string>();
+                var moved = true;
+                Do(() => moved = scheduler.MoveAppointment(scheduler.Storage.Appointments.GetAppointmentById(booked.Id), Today.AddHours(12), other.Id), dialog =>
+                {
+                    if (!(dialog is frmYesNo)) return false;
+                    asked.Add(Text(dialog));
+                    dialog.Close();
+                    return true;
+                });
+                Assert.False(moved);
+                Assert.Contains("Hoa", Assert.Single(asked));
+                Assert.Equal(requested.Id, _Di._appointmentService.Find(booked.Id).EmployeeID);
+
+                Do(() => scheduler.MoveAppointment(scheduler.Storage.Appointments.GetAppointmentById(booked.Id), Today.AddHours(12), other.Id));
+                Assert.Equal(other.Id, _Di._appointmentService.Find(booked.Id).EmployeeID);
+            }
+        }
+    }
+}

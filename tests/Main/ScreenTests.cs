@@ -1,0 +1,178 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
+using LanviRix.Forms.Main;
+using LanviRix.Forms.Modules.Appointments;
+using LanviRix.Forms.Modules.Customers;
+using LanviRix.Forms.Modules.Orders;
+using LanviRix.Forms.Modules.Owner;
+using LanviRix.Forms.Tools;
+using LanviRix.Tests.TaiCore;
+using Tai;
+using Tai.Core.Domain.Appointments;
+using Tai.Core.Domain.Configs;
+using Tai.Core.Domain.Employees;
+using Xunit;
+using Screen = LanviRix.Tests.SalesItem.Screen;
+
+namespace LanviRix.Tests.MainScreens
+{
+    /// <summary>
+    /// The other main screens' jobs: frmMain5's waiting-list log and "Show more" menu, frmMain3's
+    /// keypad, frmMain4's manual turn sheet, and what keeps several stations and the screens up to
+    /// date.
+    /// </summary>
+    [Collection("Database")]
+    public class ScreenTests
+    {
+        public ScreenTests(DatabaseFixture database)
+        {
+            Desk.Start(database);
+            Globals.QuickSignInNoService = true;
+            Globals.QuickSignInNoEmployee = true;
+        }
+
+        private static T Show<T>(T screen) where T : Form
+        {
+            Screen.Show(screen);
+            Screen.Pump(2500);
+            return screen;
+        }
+
+        [Fact]
+        public void WaitingListLogShowsTheSignInsStillWaiting()
+        {
+            var customer = Desk.Customer("Mai", "Logged", "5553010001");
+            var screen = Show(new frmMain5());
+            using (Desk.Answer<frmPassword>(pad => Desk.Type(pad, Desk.OwnerPassword)))
+            using (Desk.Answer<frmCustomer>(picker =>
+            {
+                picker._IdCurrent = customer.Id;
+                Screen.Click(picker, "sbtnSelect_Click");
+            }))
+                Screen.Click(screen, "sbtnSignIn_Click");
+
+            object[] logged = null;
+            using (Desk.Answer<frmSignInLog>(log =>
+            {
+                var rows = Screen.Get<GridView>(log, "gvLog");
+                logged = Enumerable.Range(0, rows.DataRowCount).Select(i => rows.GetRowCellValue(i, "Name")).ToArray();
+                Screen.Click(log, "sbtnClose_Click");
+            }))
+                Screen.Click(screen, "sbtnWaitingLog_Click");
+
+            Assert.Contains("Mai Logged", logged);
+            var count = _Di._messageService.GetList(" WHERE [Url] = 'signin' ").Count;
+            Assert.Equal("Waiting List\nLogs (" + count + ")", Screen.Get<Control>(screen, "sbtnWaitingLog").Text);
+            screen.Close();
+        }
+
+        [Fact]
+        public void ShowMoreMenuOffersTheLicensedFunctionsAndOpensTheSettingsForTheOwner()
+        {
+            Globals.LisenceRoleFunction.Remove("report");
+            var screen = Show(new frmMain5());
+            Screen.Click(screen, "sbtnShowMore_Click");
+            var menu = Application.OpenForms.OfType<frmOwner>().Single();
+            Assert.False(Screen.Get<Control>(menu, "sbtnReports").Enabled);
+            Assert.True(Screen.Get<Control>(menu, "sbtnExpense").Enabled);
+
+            frmConfig settings = null;
+            using (Desk.Answer<frmPassword>(pad => Desk.Type(pad, Desk.OwnerPassword)))
+            using (Desk.Answer<frmConfig>(config => { settings = config; config.Close(); }))
+                Screen.Click(menu, "sbtnOwner_Click");
+
+            Assert.NotNull(settings);
+            Assert.True(menu.IsDisposed);
+            screen.Close();
+        }
+
+        [Fact]
+        public void KeypadOpensATicketForTheOwnerOrAnEmployeeAllowedTo()
+        {
+            var allowed = Desk.Technician("Kim", DateTime.Now, "," + CheckRoles.OpenTicket.Value + ",", "55501");
+            Desk.Technician("Kai", DateTime.Now, ",role_report,", "55502");
+            var screen = Show(new frmMain3());
+            var opened = new System.Collections.Generic.List<int>();
+            Screen.Messages.Clear();
+
+            using (Desk.Answer<frmOrder>(ticket => { opened.Add(ticket._employeeCurrentID); ticket.Close(); }))
+            {
+                Desk.Type(screen, "55502");
+                Desk.Type(screen, "55501");
+                Desk.Type(screen, Desk.OwnerPassword);
+            }
+
+            Assert.Equal(new[] { allowed.Id, 0 }, opened);
+            Assert.Equal("You are not authorized to do this.", Screen.Messages.Single());
+            screen.Close();
+        }
+
+        [Fact]
+        public void TurnSheetTicksAndRemovesATurn()
+        {
+            var value = new Tai.Core.Domain.Categories.Category { Name = "Full", Type = "turnvalue", Order = 1, Alias = "", Path = "" };
+            _Di._categoryService.Insert(value);
+            var tech = Desk.Technician("Sheet");
+            _Di._salaryService.Insert(new Salary { EmployeeID = tech.Id, WorkDay = DateTime.Today, CheckIn = DateTime.Now, CreatedDate = DateTime.Now });
+            var screen = Show(new frmMain4());
+            var sheet = Screen.Get<GridView>(screen, "gridView2");
+            Func<int> row = () => Enumerable.Range(0, sheet.DataRowCount).First(i => Equals(sheet.GetRowCellValue(i, "ID"), tech.Id));
+
+            using (Desk.Answer<frmTickTurn>(pick => Screen.Call(pick, "sbtnX_Click", Desk.All(pick).OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "Full"), EventArgs.Empty)))
+                Desk.ClickCell(sheet, row(), "Turn0");
+
+            var turn = _Di._turnService.GetList(string.Format(" WHERE [EmployeeID] = {0} ", tech.Id)).Single();
+            Assert.Equal(1, turn.ToTurn);
+            Assert.Equal(1, turn.TurnValue);
+            Assert.Equal("Full", sheet.GetRowCellValue(row(), "Turn0"));
+
+            using (Desk.Answer<frmTickTurnDelete>(pick => Screen.Click(pick, "sbtnDelete_Click")))
+                Desk.ClickCell(sheet, row(), "Turn0");
+
+            Assert.Empty(_Di._turnService.GetList(string.Format(" WHERE [EmployeeID] = {0} ", tech.Id)));
+            Assert.Equal("", sheet.GetRowCellValue(row(), "Turn0"));
+            screen.Close();
+        }
+
+        [Fact]
+        public void AnotherStationsChangesReachThisOneOnce()
+        {
+            var screen = Show(new frmMain2());
+            var sort = _Di._configService.GetList(" WHERE [Key] = 'sort_turn_employee' ").FirstOrDefault();
+            _Di._configService.InsertOrUpdate("sort_turn_employee", Globals.Site, Globals.Lang, "complete", "");
+            _Di._configService.InsertOrUpdate(new Config { Key = "data_change_config", Site = "all", Lang = "all", Content = "other-station" });
+            Globals.SortTurn = "time";
+            var refresh = Globals.RefreshConfig;
+
+            Screen.Call(screen, "bWorkerReload_DoWork", null, null);
+
+            Assert.Equal("complete", Globals.SortTurn);
+            Assert.Equal(refresh + 1, Globals.RefreshConfig);
+            Assert.Contains(Tai.Services.Globals.GuidCpuValue, _Di._configService.GetList(" WHERE [Key] = 'data_change_config' ").Single().Content);
+            Globals.SortTurn = "time";
+            Screen.Call(screen, "bWorkerReload_DoWork", null, null);
+            Assert.Equal("time", Globals.SortTurn);
+            screen.Close();
+        }
+
+        [Fact]
+        public void ScreenPicksUpSignInsAndCustomersAddedElsewhere()
+        {
+            var screen = Show(new frmMain2());
+            var customer = new Tai.Core.Domain.Customers.Customer { FirstName = "Kiosk", LastName = "Added", FullName = "Kiosk Added", Cell = "5554010001".EncryptPhone() };
+            _Di._customerService.Insert(customer);
+            var signIn = new SignIn { CustomerID = customer.Id, TimeSignin = DateTime.Now, StartDate = DateTime.Now, EndDate = DateTime.Now.AddMinutes(15), ServiceIDs = "" };
+            _Di._signInService.Insert(signIn);
+
+            Screen.Call(screen, "timerRefresh_Tick", null, EventArgs.Empty);
+            Screen.Call(screen, "timerSignIn_Tick", null, EventArgs.Empty);
+
+            Assert.Contains(Globals.Customers, i => i.Id == customer.Id);
+            var waiting = Screen.Get<GridView>(screen, "myGridView1");
+            Assert.Contains(signIn.Id, Enumerable.Range(0, waiting.DataRowCount).Select(i => (int)waiting.GetRowCellValue(i, "Id")));
+            screen.Close();
+        }
+    }
+}

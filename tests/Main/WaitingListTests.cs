@@ -1,0 +1,131 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
+using LanviRix.Forms.Main;
+using LanviRix.Forms.Modules.Appointments;
+using LanviRix.Forms.Modules.Customers;
+using LanviRix.Forms.Tools;
+using LanviRix.Tests.TaiCore;
+using Tai;
+using Xunit;
+using Screen = LanviRix.Tests.SalesItem.Screen;
+
+namespace LanviRix.Tests.MainScreens
+{
+    /// <summary>
+    /// The waiting list of frmMain2: a walk-in signs in, is handed to a technician, and the hand-off
+    /// is undone.
+    /// </summary>
+    [Collection("Database")]
+    public class WaitingListTests
+    {
+        public WaitingListTests(DatabaseFixture database)
+        {
+            Desk.Start(database);
+            Globals.QuickSignInNoService = true;
+            Globals.QuickSignInNoEmployee = true;
+            Globals.SignInStart = true;
+        }
+
+        private static int SignIn(frmMain2 screen, int customerID)
+        {
+            using (Desk.Answer<frmPassword>(pad => Desk.Type(pad, Desk.OwnerPassword)))
+            using (Desk.Answer<frmCustomer>(picker =>
+            {
+                picker._IdCurrent = customerID;
+                Screen.Click(picker, "sbtnSelect_Click");
+            }))
+                Screen.Click(screen, "sbtnAddSignIn_Click");
+            return _Di._signInService.GetList(string.Format(" WHERE [CustomerID] = {0} ", customerID)).Single().Id;
+        }
+
+        private static bool Waiting(frmMain2 screen, int signInID)
+        {
+            var list = Screen.Get<GridView>(screen, "myGridView1");
+            return Enumerable.Range(0, list.DataRowCount).Any(i => Equals(list.GetRowCellValue(i, "Id"), signInID));
+        }
+
+        /// <summary>
+        /// Ticks the waiting customer, then clicks the technician's Status cell; the picked service
+        /// and "Working" are answered.
+        /// </summary>
+        private static void Assign(frmMain2 screen, int signInID, int employeeID, int serviceID)
+        {
+            var list = Screen.Get<GridView>(screen, "myGridView1");
+            var row = Enumerable.Range(0, list.DataRowCount).First(i => Equals(list.GetRowCellValue(i, "Id"), signInID));
+            Desk.ClickCell(list, row, "Choose");
+            using (Desk.Answer<frmChooseService>(choose =>
+            {
+                Screen.Call(choose, "OnSelectedSaleItem", new Button { Tag = serviceID.ToString() }, EventArgs.Empty);
+                Screen.Click(choose, "sbtnComplete_Click");
+            }))
+            using (Desk.Answer<frmChangeStatusSignIn>(status => Screen.Click(status, "sbtnWorking_Click")))
+                Desk.ClickStatus(Screen.Get<GridView>(screen, "gridViewTurn"), employeeID);
+        }
+
+        [Fact]
+        public void SignInThenAssignMovesTheCustomerOffTheWaitingList()
+        {
+            var service = Desk.Service("Main Gel", 30m);
+            var tech = Desk.Technician("Sally", DateTime.Now.AddMinutes(-20));
+            tech.PIDs = "," + service.Id + ",";
+            _Di._employeeService.Update(tech);
+            Desk.Reload();
+            var customer = Desk.Customer("Hoa", "Waiting", "5552010001");
+            var screen = Screen.Show(new frmMain2());
+            Screen.Pump(1500);
+
+            var signInID = SignIn(screen, customer.Id);
+            Assert.True(Waiting(screen, signInID));
+            Assert.Single(_Di._messageService.GetList(string.Format(" WHERE [Url] = 'signin' AND [LinkID] = {0} ", signInID)));
+
+            Assign(screen, signInID, tech.Id, service.Id);
+
+            Assert.False(Waiting(screen, signInID));
+            Assert.True(_Di._signInService.Find(signInID).IsWorking);
+            var appointment = _Di._appointmentService.GetList(string.Format(" WHERE [CustomerID] = {0} ", customer.Id)).Single();
+            Assert.Equal(tech.Id, appointment.EmployeeID);
+            Assert.True(appointment.Working);
+            Assert.Empty(_Di._messageService.GetList(string.Format(" WHERE [Url] = 'signin' AND [LinkID] = {0} ", signInID)));
+            Assert.True(Desk.Stored(tech.Id).TurnWork);
+            screen.Close();
+        }
+
+        [Fact]
+        public void UndoPutsTheCustomerBackAndTheTechnicianBackInTurn()
+        {
+            var service = Desk.Service("Main Dip", 35m);
+            var turnIn = DateTime.Now.AddMinutes(-40);
+            var tech = Desk.Technician("Uyen", turnIn);
+            tech.PIDs = "," + service.Id + ",";
+            _Di._employeeService.Update(tech);
+            Desk.Reload();
+            var customer = Desk.Customer("Lan", "Undone", "5552010002");
+            var screen = Screen.Show(new frmMain2());
+            Screen.Pump(1500);
+            var signInID = SignIn(screen, customer.Id);
+            Assign(screen, signInID, tech.Id, service.Id);
+            var appointment = _Di._appointmentService.GetList(string.Format(" WHERE [CustomerID] = {0} ", customer.Id)).Single();
+
+            using (Desk.Answer<frmTurnUndo>(undo =>
+            {
+                var rows = Screen.Get<GridView>(undo, "gvUndo");
+                Assert.Equal(1, rows.DataRowCount);
+                Assert.Equal("Lan Undone", rows.GetRowCellValue(0, "Customer"));
+                Desk.ClickCell(rows, 0, "Choose");
+                Screen.Click(undo, "sbtnUndo_Click");
+            }))
+                Screen.Click(screen, "sbtnUndo_Click");
+
+            Assert.True(Waiting(screen, signInID));
+            Assert.Null(_Di._appointmentService.Find(appointment.Id));
+            Assert.Empty(_Di._appointmentDetailService.GetList(string.Format(" WHERE [AppointID] = {0} ", appointment.Id)));
+            var stored = Desk.Stored(tech.Id);
+            Assert.False(stored.TurnWork);
+            Assert.Equal(turnIn.ToString("g"), stored.TurnIn.Value.ToString("g"));
+            Assert.Empty(Screen.Get<System.Collections.Generic.List<Models.Entity.SignInUndoView>>(screen, "_signInUndoList"));
+            screen.Close();
+        }
+    }
+}

@@ -1,0 +1,191 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using LanviRix.Forms.Controls.ReceiptItem;
+using LanviRix.Forms.Modules.Orders;
+using LanviRix.Forms.Tools;
+using Screen = LanviRix.Tests.SalesItem.Screen;
+using LanviRix.Tests.TaiCore;
+using Tai;
+using Xunit;
+
+namespace LanviRix.Tests.Orders
+{
+    /// <summary>
+    /// Checkout on the ticket screen (issue 15): a ticket built from the tiles, paid, and what the
+    /// rest of the program reads from it.
+    /// </summary>
+    [Collection("Database")]
+    public class CheckoutTests
+    {
+        private readonly DatabaseFixture _database;
+
+        public CheckoutTests(DatabaseFixture database)
+        {
+            _database = database;
+        }
+
+        [Fact]
+        public void ServiceAndProductPaidInCash_IsStoredPaidWithItsPayment()
+        {
+            using (var till = Till.Open(_database, "Cash"))
+            {
+                var frm = till.Ticket();
+                till.Tap(frm, till.Service);
+                till.Tap(frm, till.Product);
+                till.ChooseCustomer(frm);
+                till.PayCash(frm, "41.00");
+
+                Assert.True(frm._isOK);
+                var order = till.LastOrder();
+                Assert.Equal(4, order.Status);
+                Assert.Equal(41m, order.Total);   // 30 + 10 + 10% tax on the product
+                Assert.Equal(new[] { "P", "S" }, order.OrderDetails.Select(i => i.Type).OrderBy(i => i));
+                Assert.All(order.OrderDetails, i => Assert.Equal(till.Technician.Id, i.EmployeeID));
+                var payment = Assert.Single(order.OrderPayments);
+                Assert.Equal("cash", payment.Type);
+                Assert.Equal(41m, payment.Value);
+                Assert.Equal(4, _Di._productService.Find(till.Product.Id).Qualtity);
+                Assert.Equal(1, _Di._employeeTurnService.GetList(i => i.EmployeeID == till.Technician.Id).Single().TotalTicket);
+            }
+        }
+
+        [Fact]
+        public void CardPaidOnTheTerminal_StoresTheApproval()
+        {
+            using (var till = Till.Open(_database, "Card"))
+            {
+                Till.UseTerminal();
+                var frm = till.Ticket();
+                till.Tap(frm, till.Service);
+                till.ChooseCustomer(frm);
+                till.PayCard(frm, "30.00");
+
+                var payment = Assert.Single(till.LastOrder().OrderPayments);
+                Assert.Equal("credit", payment.Type);
+                Assert.Equal(30m, payment.Value);
+                Assert.True(payment.Complete);
+                Assert.Equal("3000", payment.ApprovedAmount);
+                Assert.False(string.IsNullOrEmpty(payment.AuthCode));
+                Assert.False(string.IsNullOrEmpty(payment.TransID));
+            }
+        }
+
+        [Fact]
+        public void CardTheTerminalDoesNotTake_LeavesTheTicketUnpaid()
+        {
+            using (var till = Till.Open(_database, "Decline"))
+            {
+                // A connection setting without a communication type: the terminal answers nothing.
+                Till.UseTerminal("IP=127.0.0.1\nPORT=10009\n");
+                var frm = till.Ticket();
+                till.Tap(frm, till.Service);
+                till.ChooseCustomer(frm);
+                till.PayCard(frm, "30.00");
+
+                Assert.StartsWith("Connect to PAX error", Screen.Messages.Last());
+                Assert.False(frm._isOK);
+                Assert.Null(till.LastOrder());
+                Assert.Equal("0.00", Screen.Get<Control>(frm, "lblPaid").Text);
+                frm.Close();
+            }
+        }
+
+        [Fact]
+        public void GiftCardSoldThenUsedToPay_ChangesItsBalance()
+        {
+            using (var till = Till.Open(_database, "Gift"))
+            {
+                Globals.OwnerPassword = "1234";
+                var sale = till.Ticket();
+                till.Answer<frmPassword>(f => Till.Type(f, "txtValue", "1234", "sbtnEnter"));
+                till.Answer<frmNewGiftCard>(f => { Screen.Get<Control>(f, "txtAmount").Text = "50.00"; Till.Type(f, "txtCode", "GC-7001", "sbtnEnter"); });
+                Screen.Click(sale, "sbtnSellGiftCard_Click");
+                till.ChooseCustomer(sale);
+                till.PayCash(sale, "50.00");
+                var card = _Di._giftCardService.FindByKey("Code", "GC-7001".EncryptBase64());
+                Assert.Equal(50m, card.Amount - card.Used);
+
+                var ticket = till.Ticket();
+                till.Tap(ticket, till.Service);
+                till.ChooseCustomer(ticket);
+                till.Answer<frmPayGiftCard>(f => Till.Type(f, "txtCode", "GC-7001", "sbtnEnter"));
+                Screen.Click(ticket, "sbtnPayGift_Click");
+
+                Assert.True(ticket._isOK);
+                card = _Di._giftCardService.Find(card.Id);
+                Assert.Equal(20m, card.Amount - card.Used);
+                Assert.Equal(new[] { 0m, 30m }, _Di._giftCardHistoryService.GetList(i => i.GiftID == card.Id).Select(i => i.Spent).OrderBy(i => i));
+                Assert.Equal("giftcard", Assert.Single(till.LastOrder().OrderPayments).Type);
+            }
+        }
+
+        [Fact]
+        public void DiscountAndTip_ChangeTheTotal()
+        {
+            using (var till = Till.Open(_database, "Tip"))
+            {
+                var frm = till.Ticket();
+                till.Tap(frm, till.Service);
+                till.Answer<frmDiscount>(f => { Screen.Get<DevExpress.XtraEditors.CheckButton>(f, "radPercent").Checked = true; Till.Type(f, "txtValue", "10", "sbtnEnter"); });
+                Screen.Click(frm, "sbtnDiscount_Click");
+                till.Answer<frmMoney>(f => Till.Type(f, "txtValue", "5.00", "sbtnEnter"));
+                Screen.Click(frm, "sbtnTip_Click");
+                Assert.Equal("32.00", Screen.Get<Control>(frm, "lblTotal").Text);   // 30 - 10% + 5
+
+                till.ChooseCustomer(frm);
+                till.PayCash(frm, "32.00");
+                var order = till.LastOrder();
+                Assert.Equal(32m, order.Total);
+                Assert.Equal(-3m, order.OrderDetails.Single(i => i.Type == "D").Price);
+                Assert.Equal(5m, order.OrderDetails.Single(i => i.Type == "T").Price);
+            }
+        }
+
+        [Fact]
+        public void CashOverTheTotal_GivesChangeAndKeepsWhatWasTendered()
+        {
+            using (var till = Till.Open(_database, "Change"))
+            {
+                var frm = till.Ticket();
+                till.Tap(frm, till.Service);
+                till.ChooseCustomer(frm);
+                till.PayCash(frm, "50.00");
+
+                Assert.EndsWith("20.00", Screen.Messages.Last());
+                var order = till.LastOrder();
+                Assert.Equal(30m, order.Total);
+                Assert.Equal(50m, Assert.Single(order.OrderPayments).Value);
+            }
+        }
+
+        [Fact]
+        public void PriceChange_NeedsTheChangePriceRole()
+        {
+            using (var till = Till.Open(_database, "Price"))
+            {
+                var nina = new Tai.Core.Domain.Employees.Employee { Type = "", FirstName = "Nina", LastName = "N", FullName = "Nina N", Password = "7777".EncryptBase64(), CreatedDate = DateTime.Now };
+                _Di._employeeService.Insert(nina);
+                var frm = till.Ticket();
+                till.Tap(frm, till.Service);
+                Func<Label> price = () => Screen.Get<FlowLayoutPanel>(frm, "flowLayoutReceipt").Controls.OfType<Item>().Single().lblPrice;
+                Action tapPrice = () =>
+                {
+                    till.Answer<frmPassword>(f => { Till.Type(f, "txtValue", "7777", "sbtnEnter"); if (f.Visible) f.Close(); });
+                    Screen.Call(frm, "OnChangePriceItem", price(), EventArgs.Empty);
+                };
+
+                tapPrice();   // Nina has not the role: not authorized, the price stays
+                Assert.Equal("30.00", price().Text);
+
+                nina.RoleIDs = "role_change_price";
+                _Di._employeeService.Update(nina);
+                till.Answer<frmChangePrice>(f => Screen.Get<Button>(f, "sbtnChangePrice").PerformClick());
+                till.Answer<frmMoney>(f => Till.Type(f, "txtValue", "25.00", "sbtnEnter"));
+                tapPrice();
+                Assert.Equal("25.00", price().Text);
+                frm.Close();
+            }
+        }
+    }
+}
