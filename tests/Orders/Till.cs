@@ -102,6 +102,8 @@ namespace LanviRix.Tests.Orders
         {
             if (product.Type == "product") Screen.Click(frm, "sbtnProductItems_Click");
             else Screen.Click(frm, "sbtnServiceItems_Click");
+            var category = Screen.Get<TableLayoutPanel>(frm, "tableLayoutCategory").Controls.OfType<ItemCategory>().Single(i => i.Name == "Category_" + product.cID);
+            Screen.Call(frm, "OnSelectedCategory", category.btnItem, EventArgs.Empty);
             var tile = Screen.Get<TableLayoutPanel>(frm, "tableLayoutService").Controls.OfType<ItemProduct>().Single(i => i.Id == product.Id.ToString());
             Screen.Call(frm, "OnSelectedSaleItem", tile.btnItem, EventArgs.Empty);
         }

@@ -239,5 +239,25 @@ namespace LanviRix.Tests.SalesItem
             Assert.Equal("Please select an Excel file only.", Screen.Messages.Last());
             Assert.DoesNotContain(_Di._categoryService.GetList("", ""), i => i.Name == "Csv");
         }
+    
+
+        [Fact]
+        public void ServiceDroppedOnAnotherCategoryMovesThere()
+        {
+            var from = NewCategory("Feet");
+            var to = NewCategory("Hands", 2);
+            var service = NewService(from, "Pedicure");
+            Screen.ReloadLists();
+            using (var form = Screen.Show(new ServiceList()))
+            {
+                Screen.Call(form, "SelectCategory", from.Id.ToString(), false);
+                var tile = Screen.Get<TableLayoutPanel>(form, "tableLayoutService").Controls.OfType<ItemProduct>().Single();
+                Screen.Call(form, "OnSelectedSaleItem", tile.btnItem, EventArgs.Empty);
+                var categories = Screen.Get<TableLayoutPanel>(form, "tableLayoutCategory");
+                var point = categories.PointToScreen(new System.Drawing.Point(categories.GetColumnWidths()[0] + 5, 5));
+                Screen.Call(form, "tableLayoutCategory_DragDrop", categories, new DragEventArgs(new DataObject("MyData", tile), 0, point.X, point.Y, DragDropEffects.All, DragDropEffects.Move));
+            }
+            Assert.Equal(to.Id, _Di._productService.Find(service.Id).cID);
+        }
     }
 }

@@ -116,7 +116,7 @@ namespace LanviRix.Forms.Modules.SalesItem
                         {
                             int col = tmpCell.Key.X;
                             int row = tmpCell.Key.Y;
-                            Button btnCat = (Button)tableLayoutCategory.GetControlFromPosition(col, row);
+                            Button btnCat = (tableLayoutCategory.GetControlFromPosition(col, row) as ItemCategory)?.btnItem;
                             if (btnCat != null)
                             {
                                 var catID = btnCat.Tag.GetString();

@@ -563,7 +563,7 @@ namespace LanviRix.Forms.Modules.SalesItem {
                         int rowIndex = cell.Key.Y;
 
                         // An empty cell gives null, and the drop is then ignored.
-                        Button btnCategory = (Button)tableLayoutCategory.GetControlFromPosition(colIndex, rowIndex);
+                        Button btnCategory = (tableLayoutCategory.GetControlFromPosition(colIndex, rowIndex) as ItemCategory)?.btnItem;
                         if (btnCategory != null) {
                             string catID = btnCategory.Tag.GetString();
                             ItemProduct btn = (ItemProduct)e.Data.GetData("MyData");
