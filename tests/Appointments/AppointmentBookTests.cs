@@ -9,6 +9,7 @@ using LanviRix.Forms.Modules.Appointments;
 using LanviRix.Forms.Modules.Customers;
 using LanviRix.Forms.Modules.Employees;
 using LanviRix.Forms.Tools;
+using LanviRix.Models.Entity;
 using LanviRix.Tests.MainScreens;
 using LanviRix.Tests.TaiCore;
 using Tai;
@@ -50,7 +51,7 @@ namespace LanviRix.Tests.Appointments
         {
             var employee = new Employee
             {
-                FirstName = name, LastName = "Book", Type = "", Initials = initials, RoleIDs = "", Password = Guid.NewGuid().ToString("N").EncryptBase64(),
+                FirstName = name, LastName = "Book", FullName = name + " Book", Type = "", Initials = initials, RoleIDs = "", Password = Guid.NewGuid().ToString("N").EncryptBase64(),
                 WorkMonday = true, WorkTuesday = true, WorkWednesday = true, WorkThursday = true, WorkFriday = true, WorkSaturday = true, WorkSunday = true,
                 HourMondayStart = "09:00", HourMondayEnd = "18:00", HourTuesdayStart = "09:00", HourTuesdayEnd = "18:00",
                 HourWednesdayStart = "09:00", HourWednesdayEnd = "18:00", HourThursdayStart = "09:00", HourThursdayEnd = "18:00",
@@ -109,8 +110,9 @@ namespace LanviRix.Tests.Appointments
         /// OK / Yes on the message boxes (Screen.Answer says Yes to every question, so it can't
         /// decline one).
         /// </summary>
-        private static void Do(Action step, Func<Form, bool> answer = null)
+        private static void Do(Action step, Func<Form, bool> answer = null, Func<bool> done = null)
         {
+            Posted.Clear();
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
@@ -127,6 +129,7 @@ namespace LanviRix.Tests.Appointments
             try
             {
                 step();
+                for (int i = 0; done != null && !done() && i < 100; i++) Screen.Pump(200);
                 Screen.Pump(600);
             }
             finally
@@ -134,6 +137,17 @@ namespace LanviRix.Tests.Appointments
                 timer.Dispose();
             }
         }
+
+        /// <summary>
+        /// Does an answer's clicks once the dialog's timer tick is over (a dialog they open is
+        /// then answered too).
+        /// </summary>
+        private static void Later(Form dialog, Action clicks)
+        {
+            if (Posted.Add(dialog)) dialog.BeginInvoke(clicks);
+        }
+
+        private static readonly HashSet<Form> Posted = new HashSet<Form>();
 
         /// <summary>
         /// Calls a handler as its click does.
@@ -172,7 +186,9 @@ namespace LanviRix.Tests.Appointments
                 if (answer != null && answer(dialog)) return true;
                 if (dialog is frmCustomer || dialog is frmChooseService || dialog is CustomAppointmentForm)
                 {
-                    if (!IsTop(dialog)) return true;
+                    // The booking form is answered once its service is picked.
+                    if (!IsTop(dialog) || dialog is CustomAppointmentForm && !Screen.Get<List<AppointmentDetailView>>(dialog, "_appointmentDetail")
+                        .Any(d => d.PID.SplitSafe(",").Any(p => p.ToInt() > 0))) return true;
                     if (!handled.Add(dialog))
                     {
                         if (dialog is CustomAppointmentForm) dialog.Close();
@@ -181,23 +197,28 @@ namespace LanviRix.Tests.Appointments
                 }
                 if (dialog is frmCustomer picker)
                 {
-                    Press(picker, "sbtnAddNew_Click");
-                    Screen.Get<TextEdit>(picker, "txtFirstName").Text = "Mai";
-                    Screen.Get<TextEdit>(picker, "txtLastName").Text = lastName;
-                    Screen.Get<TextEdit>(picker, "mTxtCell").Text = "(555) 610-" + (1000 + technician.Id % 9000);
-                    Press(picker, "sbtnSelect_Click");
+                    Later(picker, () =>
+                    {
+                        Press(picker, "sbtnAddNew_Click");
+                        Screen.Get<TextEdit>(picker, "txtFirstName").Text = "Mai";
+                        Screen.Get<TextEdit>(picker, "txtLastName").Text = lastName;
+                        Screen.Get<TextEdit>(picker, "mTxtCell").Text = "(555) 610-" + (1000 + technician.Id % 9000);
+                        Press(picker, "sbtnSelect_Click");
+                    });
                     return true;
                 }
                 if (dialog is frmChooseService services)
                 {
-                    services.GetType().GetMethod("OnSelectedSaleItem", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                        .Invoke(services, new object[] { new Button { Tag = _service.Id.ToString() }, EventArgs.Empty });
-                    Press(services, "sbtnComplete_Click");
+                    Later(services, () =>
+                    {
+                        Screen.Call(services, "OnSelectedSaleItem", new Button { Tag = _service.Id.ToString() }, EventArgs.Empty);
+                        Press(services, "sbtnComplete_Click");
+                    });
                     return true;
                 }
                 if (dialog is CustomAppointmentForm form)
                 {
-                    Press(form, "OnBtnOkClick");
+                    Later(form, () => Press(form, "OnBtnOkClick"));
                     return true;
                 }
                 return false;
@@ -255,9 +276,9 @@ namespace LanviRix.Tests.Appointments
                 var handled = new HashSet<Form>();
                 Do(() => scheduler.ShowEditAppointmentForm(scheduler.Storage.Appointments.GetAppointmentById(booked.Id)), dialog =>
                 {
-                    if (dialog is frmPassword pad) { Desk.Type(pad, Desk.OwnerPassword); return true; }
+                    if (dialog is frmPassword pad) { Later(pad, () => Desk.Type(pad, Desk.OwnerPassword)); return true; }
                     if (!(dialog is CustomAppointmentForm)) return false;
-                    if (IsTop(dialog) && handled.Add(dialog)) Press(dialog, "OnBtnDeleteClick");
+                    if (IsTop(dialog) && handled.Add(dialog)) Later(dialog, () => Press(dialog, "OnBtnDeleteClick"));
                     return true;
                 });
 
@@ -279,15 +300,15 @@ namespace LanviRix.Tests.Appointments
                 var handled = new HashSet<Form>();
                 Do(() => Press(book, "sbtnOff_Click"), dialog =>
                 {
-                    if (dialog is frmAppoint picker) { Desk.ClickTile(picker, technician.Id); return true; }
+                    if (dialog is frmAppoint picker) { Later(picker, () => Desk.ClickTile(picker, technician.Id)); return true; }
                     if (!(dialog is CustomOff off)) return false;
-                    if (IsTop(dialog) && handled.Add(dialog))
+                    if (IsTop(dialog) && handled.Add(dialog)) Later(off, () =>
                     {
                         Press(off, "sbtnSelectEmployee_Click");
                         Screen.Get<TextEdit>(off, "txtStartToday").Tag = "13:00:00";
                         Screen.Get<TextEdit>(off, "txtEndToday").Tag = "15:00:00";
                         Press(off, "OnBtnOkClick");
-                    }
+                    });
                     return true;
                 });
                 var timeOff = _Di._appointmentService.GetList(" WHERE [EmployeeID] = " + technician.Id).Single();
@@ -361,6 +382,70 @@ namespace LanviRix.Tests.Appointments
 
                 Do(() => scheduler.MoveAppointment(scheduler.Storage.Appointments.GetAppointmentById(booked.Id), Today.AddHours(12), other.Id));
                 Assert.Equal(other.Id, _Di._appointmentService.Find(booked.Id).EmployeeID);
+            }
+        }
+
+        [Fact]
+        public void AnOnlineBookingFromTheWebsiteBecomesOneAppointment()
+        {
+            var technician = Technician("Linh", "LQ");
+            var folder = new System.IO.DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!System.IO.Directory.Exists(System.IO.Path.Combine(folder.FullName, "stubs", "StoreApi"))) folder = folder.Parent;
+            var port = 5100 + new Random().Next(800);
+            var url = "http://127.0.0.1:" + port + "/";
+            var website = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono",
+                "\"" + System.IO.Path.Combine(folder.FullName, "stubs/StoreApi/bin/Debug/net48/StoreApiStandIn.exe") + "\" " + port) { UseShellExecute = false, RedirectStandardOutput = true });
+            try
+            {
+                var start = Today.AddHours(15).ToString("yyyy-MM-ddTHH:mm:ss");
+                var end = Today.AddHours(15).AddMinutes(45).ToString("yyyy-MM-ddTHH:mm:ss");
+                using (var web = new System.Net.WebClient())
+                {
+                    for (int i = 0; i < 50; i++)
+                    {
+                        try { web.DownloadString(url + "api/soft/appointments/"); break; }
+                        catch (System.Net.WebException) { System.Threading.Thread.Sleep(200); }
+                    }
+                    web.Headers[System.Net.HttpRequestHeader.ContentType] = "application/json";
+                    web.UploadString(url + "api/soft/appointments/", "{\"FirstName\":\"Web\",\"LastName\":\"Guest\",\"FullName\":\"Guest\",\"Cell\":\"5559990001\",\"Initials\":\"LQ\"," +
+                        "\"TimeType\":\"show\",\"RecurrenceType\":\"none\",\"Status\":1,\"StartDate\":\"" + start + "\",\"EndDate\":\"" + end + "\",\"AppointmentDetails\":[{\"PID\":\"" + _service.Id +
+                        "\",\"Name\":\"Book Manicure\",\"Request\":true,\"StartTime\":\"" + start + "\",\"EndTime\":\"" + end + "\"}]}");
+                }
+                using (var book = Open())
+                {
+                    var timer = Screen.Get<Timer>(book, "timerAutoSync");
+                    Globals.UrlAPI = url;
+                    // Two passes of the book's sync timer: the second finds nothing new.
+                    timer.Stop();
+                    Do(() => Press(book, "timerAutoSync_Tick"), done: () => new System.Net.WebClient().DownloadString(url + "api/soft/UpdateSyncAppoint/") != "[]");
+                    timer.Stop();
+                    Do(() => Press(book, "timerAutoSync_Tick"), done: () => timer.Enabled);
+
+                    var appointment = _Di._appointmentService.GetList(" WHERE [EmployeeID] = " + technician.Id).Single();
+                    Assert.True(appointment.OnlineCustomer);
+                    Assert.Equal(Today.AddHours(15), appointment.StartDate);
+                    Assert.Equal("Web Guest", _Di._customerService.Find(appointment.CustomerID.Value).FullName);
+                    var detail = Details(appointment.Id).Single();
+                    Assert.True(detail.Request);
+                    Assert.Equal(technician.Id, detail.EmployeeID);
+
+                    // Review: the synced booking is listed.
+                    var listed = new List<string>();
+                    Do(() => Press(book, "sbtnSync_Click"), dialog =>
+                    {
+                        if (!(dialog is frmSync sync)) return false;
+                        var rows = Screen.Get<DevExpress.XtraGrid.Views.Grid.GridView>(sync, "gvSync");
+                        listed.AddRange(Enumerable.Range(0, rows.DataRowCount).Select(i => rows.GetRowCellValue(i, "Content").ToString()));
+                        Later(sync, sync.Close);
+                        return true;
+                    });
+                    Assert.Contains(listed, i => i.Contains("Customer Web Guest") && i.Contains("Technician Linh Book"));
+                }
+            }
+            finally
+            {
+                website.Kill();
+                Globals.UrlAPI = "";
             }
         }
     }

@@ -205,7 +205,7 @@ namespace LanviRix.Tests.MainScreens
         }
 
         /// <summary>
-        /// Screen.Dialog for the length of a test step: each dialog of type T is answered once.
+        /// Screen.Dialog for the length of a test step: each showing of a dialog of type T is answered once.
         /// </summary>
         public static IDisposable Answer<T>(Action<T> answer) where T : Form
         {
@@ -214,8 +214,15 @@ namespace LanviRix.Tests.MainScreens
             Screen.Dialog = form =>
             {
                 var dialog = form as T;
-                if (dialog != null && seen.Add(dialog)) answer(dialog);
-                else if (previous != null) previous(form);
+                if (dialog != null && seen.Add(dialog))
+                {
+                    // A shared form (_Form.frmOrder ...) is shown again later: answered again then.
+                    FormClosedEventHandler closed = null;
+                    closed = (s, e) => { seen.Remove(dialog); dialog.FormClosed -= closed; };
+                    dialog.FormClosed += closed;
+                    answer(dialog);
+                }
+                else if (dialog == null && previous != null) previous(form);
             };
             return new Undo(() => Screen.Dialog = previous);
         }

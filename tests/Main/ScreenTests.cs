@@ -114,7 +114,7 @@ namespace LanviRix.Tests.MainScreens
         {
             var value = new Tai.Core.Domain.Categories.Category { Name = "Full", Type = "turnvalue", Order = 1, Alias = "", Path = "" };
             _Di._categoryService.Insert(value);
-            var tech = Desk.Technician("Sheet");
+            var tech = Desk.Technician("Sheet", DateTime.Now);
             _Di._salaryService.Insert(new Salary { EmployeeID = tech.Id, WorkDay = DateTime.Today, CheckIn = DateTime.Now, CreatedDate = DateTime.Now });
             var screen = Show(new frmMain4());
             var sheet = Screen.Get<GridView>(screen, "gridView2");
@@ -146,15 +146,24 @@ namespace LanviRix.Tests.MainScreens
             Globals.SortTurn = "time";
             var refresh = Globals.RefreshConfig;
 
-            Screen.Call(screen, "bWorkerReload_DoWork", null, null);
+            Reload(screen);
 
             Assert.Equal("complete", Globals.SortTurn);
             Assert.Equal(refresh + 1, Globals.RefreshConfig);
             Assert.Contains(Tai.Services.Globals.GuidCpuValue, _Di._configService.GetList(" WHERE [Key] = 'data_change_config' ").Single().Content);
             Globals.SortTurn = "time";
-            Screen.Call(screen, "bWorkerReload_DoWork", null, null);
+            Reload(screen);
             Assert.Equal("time", Globals.SortTurn);
             screen.Close();
+        }
+
+        /// <summary>
+        /// One run of the reload worker every frmBase screen starts on its timer.
+        /// </summary>
+        private static void Reload(Form screen)
+        {
+            typeof(LanviRix.Forms.Base.frmBase).GetMethod("bWorkerReload_DoWork", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(screen, new object[] { null, null });
         }
 
         [Fact]

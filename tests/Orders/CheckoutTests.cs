@@ -96,9 +96,8 @@ namespace LanviRix.Tests.Orders
         {
             using (var till = Till.Open(_database, "Gift"))
             {
-                Globals.OwnerPassword = "1234";
                 var sale = till.Ticket();
-                till.Answer<frmPassword>(f => Till.Type(f, "txtValue", "1234", "sbtnEnter"));
+                till.Owner();
                 till.Answer<frmNewGiftCard>(f => { Screen.Get<Control>(f, "txtAmount").Text = "50.00"; Till.Type(f, "txtCode", "GC-7001", "sbtnEnter"); });
                 Screen.Click(sale, "sbtnSellGiftCard_Click");
                 till.ChooseCustomer(sale);

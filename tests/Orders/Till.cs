@@ -25,6 +25,7 @@ namespace LanviRix.Tests.Orders
     {
         private readonly List<KeyValuePair<Type, Action<Form>>> _answers = new List<KeyValuePair<Type, Action<Form>>>();
         private readonly HashSet<Form> _answered = new HashSet<Form>();
+        private readonly Dictionary<Form, DateTime> _unanswered = new Dictionary<Form, DateTime>();
 
         public Employee Technician;
         public Product Service;
@@ -70,13 +71,30 @@ namespace LanviRix.Tests.Orders
         {
             if (_answered.Contains(form)) return;
             var index = _answers.FindIndex(a => a.Key.IsInstanceOfType(form));
-            if (index < 0) return;
+            if (index < 0)
+            {
+                // A dialog no answer expects is closed after a while: the test fails, not hangs.
+                if (!_unanswered.ContainsKey(form)) _unanswered[form] = DateTime.Now;
+                else if ((DateTime.Now - _unanswered[form]).TotalSeconds > 10) form.Close();
+                return;
+            }
             _answered.Add(form);
             var answer = _answers[index].Value;
             _answers.RemoveAt(index);
             // Run from the message loop, not inside the answering timer's tick, so a box the
             // answer opens is answered too.
             form.BeginInvoke(new Action(() => answer(form)));
+        }
+
+        /// <summary>The owner's password keyed on frmPassword (the role check).</summary>
+        public void Owner()
+        {
+            Globals.OwnerPassword = "1234";
+            Answer<Forms.Tools.frmPassword>(f =>
+            {
+                Screen.Get<Control>(f, "txtValue").Text = "";
+                foreach (var key in "1234") Screen.Call(f, "EnterInput", key.ToString());
+            });
         }
 
         /// <summary>Types into a field of a dialog and presses one of its buttons.</summary>
@@ -114,7 +132,7 @@ namespace LanviRix.Tests.Orders
             Screen.Click(frm, "sbtnCustomer_Click");
         }
 
-        public void PayCash(frmOrder frm, string amount)
+        public void PayCash(Form frm, string amount)
         {
             Answer<frmMoney>(f => Type(f, "txtValue", amount, "sbtnEnter"));
             Screen.Click(frm, "sbtnPayCash_Click");

@@ -101,7 +101,7 @@ namespace DevExpress.XtraScheduler
         /// <summary>Pixel height of a row; 0 takes one from the font.</summary>
         public int RowHeight { get { return rowHeight; } set { rowHeight = Math.Max(0, value); Changed(); } }
 
-        public int DayCount { get { return dayCount; } set { dayCount = Math.Max(1, value); Control.OnDaysChanged(); } }
+        public int DayCount { get { return dayCount; } set { value = Math.Max(1, value); if (dayCount == value) return; dayCount = value; Control.OnDaysChanged(); } }
 
         public bool ShowDayHeaders { get { return showDayHeaders; } set { showDayHeaders = value; Changed(); } }
 

@@ -479,8 +479,8 @@ namespace LanviRix.Forms.Modules.Appointments {
                         // block that starts exactly at the detail's end is not counted.
                         var checkOff = _Di._appointmentService.GetList($@" WHERE [Company] = 'off' AND [EmployeeID] = {detail.EmployeeID.Value} 
                                                                 AND (
-                                                                        ([StartDate] <= '{s1.DateSQL()}' AND [EndDate] >= '{s1.DateSQL()}') 
-                                                                        OR ([StartDate] < '{e1.DateSQL()}' AND [EndDate] >= '{e1.DateSQL()}')
+                                                                        ([StartDate] <= '{s1.DateTimeSQL()}' AND [EndDate] >= '{s1.DateTimeSQL()}') 
+                                                                        OR ([StartDate] < '{e1.DateTimeSQL()}' AND [EndDate] >= '{e1.DateTimeSQL()}')
                                                                     )", "", " TOP 1 ").Take(1).SingleOrDefault();
                         if (checkOff != null) {
                             var em = _Di._employeeService.EmployeeFromCache(checkOff.EmployeeID);

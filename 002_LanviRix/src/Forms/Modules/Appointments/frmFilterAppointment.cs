@@ -9,11 +9,11 @@ using Tai;
 namespace LanviRix.Forms.Modules.Appointments
 {
     /// <summary>
-    /// A customer's bookings (_customerID). With _type "filter" (a search from the book) it lists
-    /// all of them; otherwise (a new booking for a customer who already has one) the ones from now
-    /// on, and New Booking goes on with the new one. On return _type tells the caller what was
-    /// chosen: "New", "Edit" (the booking _appID) or "Close"; _appRemove holds the bookings deleted
-    /// here.
+    /// A customer's bookings from today on (_customerID), the ones the book holds. With _type
+    /// "filter" (a search from the book) it only lists them; otherwise (a new booking for a customer
+    /// who already has one) New Booking goes on with the new one. On return _type tells the caller
+    /// what was chosen: "New", "Edit" (the booking _appID) or "Close"; _appRemove holds the
+    /// bookings deleted here.
     /// </summary>
     public partial class frmFilterAppointment : frmBaseTool
     {
@@ -47,12 +47,8 @@ namespace LanviRix.Forms.Modules.Appointments
 
         private void LoadAppointment()
         {
-            var where = " WHERE [CustomerID] = " + _customerID;
-            if (_type != "filter")
-            {
-                where += " AND [StartDate] >= '" + DateTime.Now.DateTimeSQL() + "' ";
-            }
-            var appointments = _Di._appointmentService.GetList(where, " ORDER BY [StartDate] DESC ").ToList();
+            var appointments = _Di._appointmentService.GetList(" WHERE [CustomerID] = " + _customerID + " AND [StartDate] >= '" + DateTime.Today.DateTimeSQL() + "' ",
+                " ORDER BY [StartDate] ").ToList();
             var ids = appointments.Select(i => i.Id).ToList();
             var details = _Di._appointmentDetailService.GetList(" WHERE [AppointID] IN ( " + ids.JoinSQL() + " ) ").ToList();
             gcAppointment.DataSource = appointments.Select(i => new AppointmentRow

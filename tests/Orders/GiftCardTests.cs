@@ -1,0 +1,92 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using ClosedXML.Excel;
+using LanviRix.Forms.Modules.GiftCards;
+using LanviRix.Forms.Modules.Orders;
+using LanviRix.Tests.TaiCore;
+using Tai;
+using Tai.Core.Domain.Orders;
+using Xunit;
+using Screen = LanviRix.Tests.SalesItem.Screen;
+
+namespace LanviRix.Tests.Orders
+{
+    /// <summary>
+    /// Gift cards (issue 16): import from Excel, balance check, and a card with nothing left.
+    /// </summary>
+    [Collection("Database")]
+    public class GiftCardTests
+    {
+        private readonly DatabaseFixture _database;
+
+        public GiftCardTests(DatabaseFixture database)
+        {
+            _database = database;
+        }
+
+        private static GiftCard Card(string code, decimal amount, decimal used)
+        {
+            var card = new GiftCard { Code = code.EncryptBase64(), Amount = amount, Used = used, LastUsed = DateTime.Now, CreatedDate = DateTime.Now };
+            _Di._giftCardService.Insert(card);
+            return card;
+        }
+
+        [Fact]
+        public void ImportFromExcel_WritesTheCards()
+        {
+            Screen.Start(_database);
+            Globals.IsOwner = true;
+            var file = Path.Combine(Path.GetTempPath(), "giftcards-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            using (var book = new XLWorkbook())
+            {
+                var sheet = book.AddWorksheet("GiftCards");
+                sheet.Cell(1, 1).Value = "No."; sheet.Cell(1, 2).Value = "GiftCard"; sheet.Cell(1, 3).Value = "Amount";
+                sheet.Cell(1, 4).Value = "Used"; sheet.Cell(1, 5).Value = "Date";
+                sheet.Cell(2, 1).Value = "1"; sheet.Cell(2, 2).Value = "IMP-500"; sheet.Cell(2, 3).Value = "25"; sheet.Cell(2, 4).Value = "5";
+                book.SaveAs(file);
+            }
+            var frm = Screen.Show(new frmImport());
+            Screen.FileName = file;
+            Screen.Click(frm, "sbtnImport_Click");
+            Screen.FileName = null;
+            frm.Close();
+
+            var card = _Di._giftCardService.FindByKey("Code", "IMP-500".EncryptBase64());
+            Assert.Equal(25m, card.Amount);
+            Assert.Equal(5m, card.Used);
+        }
+
+        [Fact]
+        public void BalanceCheck_ShowsWhatIsLeft()
+        {
+            using (Till.Open(_database, "Balance"))
+            {
+                Card("BAL-42", 50, 12.5m);
+                var frm = Screen.Show(new frmCheckGift());
+                Screen.Get<Control>(frm, "txtCode").Text = "BAL-42";
+                Screen.Click(frm, "sbtnCheck_Click");
+
+                Assert.Contains("Balance: $37.50", Screen.Get<Control>(frm, "lblBalance").Text);
+                frm.Close();
+            }
+        }
+
+        [Fact]
+        public void CardWithNothingLeft_IsRefused()
+        {
+            using (var till = Till.Open(_database, "Empty"))
+            {
+                Card("EMPTY-1", 10, 10);
+                var frm = till.Ticket();
+                till.Tap(frm, till.Service);
+                till.Answer<frmPayGiftCard>(f => { Till.Type(f, "txtCode", "EMPTY-1", "sbtnEnter"); if (f.Visible) f.Close(); });
+                Screen.Click(frm, "sbtnPayGift_Click");
+
+                Assert.Equal("0.00", Screen.Get<Control>(frm, "lblGift").Text);
+                Assert.False(frm._isOK);
+                frm.Close();
+            }
+        }
+    }
+}
