@@ -13,11 +13,16 @@ using Screen = LanviRix.Tests.SalesItem.Screen;
 namespace LanviRix.Tests.Employees
 {
     [Collection("Database")]
-    public class CustomerScreenTests
+    public class CustomerScreenTests : IDisposable
     {
         public CustomerScreenTests(DatabaseFixture database)
         {
             Staff.Start(database);
+        }
+
+        public void Dispose()
+        {
+            Staff.Leave();
         }
 
         internal static int AddCustomer(frmCustomer screen, string first, string last, string cell, string email)

@@ -15,11 +15,16 @@ using Screen = LanviRix.Tests.SalesItem.Screen;
 namespace LanviRix.Tests.Employees
 {
     [Collection("Database")]
-    public class EmployeeScreenTests
+    public class EmployeeScreenTests : IDisposable
     {
         public EmployeeScreenTests(DatabaseFixture database)
         {
             Staff.Start(database);
+        }
+
+        public void Dispose()
+        {
+            Staff.Leave();
         }
 
         private static frmList AddEmployee(string first, string last, string password, Action<frmList> edit = null)
@@ -130,6 +135,7 @@ namespace LanviRix.Tests.Employees
             Assert.True(File.Exists(file));
 
             var source = Stored("Excel");
+            var last = _Di._employeeService.GetList().Max(i => i.Id);
             Screen.FileName = file;
             Staff.Click(list, "sbtnImport_Click", null);
             var imported = _Di._employeeService.GetList().Single(i => i.LastName == "Excel" && i.Id != source.Id);
@@ -140,6 +146,8 @@ namespace LanviRix.Tests.Employees
             Assert.True(Listed(list, imported));
             list.Close();
             File.Delete(file);
+            // The file held every employee: the copies of the others' go again.
+            _Di._employeeService.Deletes(_Di._employeeService.GetList().Where(i => i.Id > last && i.Id != imported.Id).ToList());
         }
 
         [Fact]

@@ -15,11 +15,16 @@ using Screen = LanviRix.Tests.SalesItem.Screen;
 namespace LanviRix.Tests.Employees
 {
     [Collection("Database")]
-    public class SendMailTests
+    public class SendMailTests : IDisposable
     {
         public SendMailTests(DatabaseFixture database)
         {
             Staff.Start(database);
+        }
+
+        public void Dispose()
+        {
+            Staff.Leave();
         }
 
         [Fact]

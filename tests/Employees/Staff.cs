@@ -23,6 +23,15 @@ namespace LanviRix.Tests.Employees
             Globals.Customers = _Di._customerService.GetList("", " ORDER BY [FirstName],[LastName] ").ToList();
         }
 
+        /// <summary>
+        /// Drops every cached read, so the tests that read through services of their own (not the
+        /// program's) find what these tests wrote.
+        /// </summary>
+        public static void Leave()
+        {
+            new Tai.Core.Caching.InMemoryCache().ClearByPrefix("");
+        }
+
         public static T Show<T>(T form) where T : Form
         {
             using (Screen.Answer())

@@ -12,11 +12,16 @@ using Screen = LanviRix.Tests.SalesItem.Screen;
 namespace LanviRix.Tests.Employees
 {
     [Collection("Database")]
-    public class TimesheetTests
+    public class TimesheetTests : IDisposable
     {
         public TimesheetTests(DatabaseFixture database)
         {
             Staff.Start(database);
+        }
+
+        public void Dispose()
+        {
+            Staff.Leave();
         }
 
         [Fact]

@@ -140,9 +140,21 @@ namespace LanviRix.Tests.MainScreens
             return _Di._employeeService.Find(id);
         }
 
+        /// <summary>
+        /// The technician's tile; a main screen shows its technicians a page at a time, so its
+        /// pages are turned (sbtnTechNext) until the tile shows.
+        /// </summary>
         public static Control Tile(Control screen, int employeeID)
         {
-            return All(screen).FirstOrDefault(c => c.Name == "Employee_" + employeeID);
+            var next = screen.GetType().GetMethod("sbtnTechNext_Click", BindingFlags.Instance | BindingFlags.NonPublic);
+            for (int page = 0; ; page++)
+            {
+                var tile = All(screen).FirstOrDefault(c => c.Name == "Employee_" + employeeID);
+                if (tile != null || next == null || page > 50) return tile;
+                var before = Screen.Get<int>(screen, "_pageTechCurrent");
+                next.Invoke(screen, new object[] { screen, EventArgs.Empty });
+                if (Screen.Get<int>(screen, "_pageTechCurrent") == before) return null;
+            }
         }
 
         /// <summary>

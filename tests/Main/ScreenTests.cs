@@ -183,5 +183,28 @@ namespace LanviRix.Tests.MainScreens
             Assert.Contains(signIn.Id, Enumerable.Range(0, waiting.DataRowCount).Select(i => (int)waiting.GetRowCellValue(i, "Id")));
             screen.Close();
         }
+        [Fact]
+        public void RemovingATechnicianFromTheSheetNeedsTheRole()
+        {
+            Desk.Technician("Sheeter", null, ",role_report,", "16180");
+            var tech = Desk.Technician("Removed", DateTime.Now);
+            _Di._salaryService.Insert(new Salary { EmployeeID = tech.Id, WorkDay = DateTime.Today, CheckIn = DateTime.Now, CreatedDate = DateTime.Now });
+            _Di._turnService.Insert(new Turn { EmployeeID = tech.Id, ToTurn = 1, TurnValue = 1, CheckIn = DateTime.Now, CreatedDate = DateTime.Now });
+            var screen = Show(new frmMain4());
+            var sheet = Screen.Get<GridView>(screen, "gridView2");
+            Func<bool> listed = () => Enumerable.Range(0, sheet.DataRowCount).Any(i => Equals(sheet.GetRowCellValue(i, "ID"), tech.Id));
+            Desk.ClickCell(sheet, Enumerable.Range(0, sheet.DataRowCount).First(i => Equals(sheet.GetRowCellValue(i, "ID"), tech.Id)), "EmployeeName");
+
+            using (Desk.Answer<frmPassword>(pad => { Desk.Type(pad, "16180"); pad.Close(); }))
+                Screen.Click(screen, "sbtnRemoveTurn_Click");
+            Assert.True(listed());
+
+            using (Desk.Answer<frmPassword>(pad => Desk.Type(pad, Desk.OwnerPassword)))
+                Screen.Click(screen, "sbtnRemoveTurn_Click");
+            Assert.False(listed());
+            Assert.Empty(_Di._salaryService.GetList(string.Format(" WHERE [EmployeeID] = {0} ", tech.Id)));
+            Assert.Empty(_Di._turnService.GetList(string.Format(" WHERE [EmployeeID] = {0} ", tech.Id)));
+            screen.Close();
+        }
     }
 }

@@ -47,7 +47,7 @@ namespace LanviRix.Tests.MainScreens
         }
 
         [Fact]
-        public void TurnInWritesTheTurnAndSalaryRowsAndShowsTheTile()
+        public void TurnInAndOutWriteTheDaysTurnAndTimesheet()
         {
             var tech = Desk.Technician("Tina");
             var screen = ShowMain();
@@ -61,7 +61,105 @@ namespace LanviRix.Tests.MainScreens
             Assert.Single(_Di._employeeTurnService.GetList(string.Format(" WHERE [EmployeeID] = {0} AND {1} ", tech.Id, DateTime.Today.DateSQL("Date"))));
             var salary = _Di._salaryService.GetList(string.Format(" WHERE [EmployeeID] = {0} ", tech.Id)).Single();
             Assert.Equal(DateTime.Today, salary.WorkDay);
+            Assert.Null(salary.CheckOut);
             Assert.NotNull(Desk.Tile(screen, tech.Id));
+
+            using (Desk.Answer<frmChangeTurn>(picker => Desk.ClickTile(picker, tech.Id)))
+                Screen.Click(screen, "sbtnTurnOut_Click");
+
+            Assert.False(Desk.Stored(tech.Id).TurnIn.HasValue);
+            Assert.NotNull(_Di._salaryService.Find(salary.Id).CheckOut);
+            Assert.Null(Desk.Tile(screen, tech.Id));
+            screen.Close();
+        }
+
+        [Fact]
+        public void AvailableTileOpensATicketAfterTheLoginCode()
+        {
+            Globals.ScreenMain_Required_Password = true;
+            var tech = Desk.Technician("Tara", DateTime.Now.AddMinutes(-10), "", "60221");
+            var screen = ShowMain();
+            frmOrder ticket = null;
+
+            using (Desk.Answer<frmPassword>(pad => Desk.Type(pad, "60221")))
+            using (Desk.Answer<frmOrder>(order => { ticket = order; order.Close(); }))
+            using (Screen.Answer())
+                Desk.ClickTile(screen, tech.Id);
+
+            Assert.Equal(tech.Id, ticket._employeeCurrentID);
+            Assert.Equal(tech.Id, ticket._employeeIDOpenTicket);
+            screen.Close();
+        }
+
+        [Fact]
+        public void ClockedOutTechnicianTileClocksInAndOpensATicket()
+        {
+            var tech = Desk.Technician("Olga");
+            tech.WorkMonday = tech.WorkTuesday = tech.WorkWednesday = tech.WorkThursday = tech.WorkFriday = tech.WorkSaturday = tech.WorkSunday = true;
+            _Di._employeeService.Update(tech);
+            Desk.Reload();
+            var screen = Screen.Show(new frmMain());
+            Screen.Pump(1500);
+            frmOrder ticket = null;
+
+            using (Desk.Answer<frmOrder>(order => { ticket = order; order.Close(); }))
+            using (Screen.Answer())
+                Desk.ClickTile(screen, tech.Id);
+
+            var stored = Desk.Stored(tech.Id);
+            Assert.True(stored.ClockIn);
+            Assert.True(stored.TurnIn.HasValue);
+            Assert.Single(_Di._salaryService.GetList(string.Format(" WHERE [EmployeeID] = {0} ", tech.Id)));
+            Assert.Single(_Di._employeeTurnService.GetList(string.Format(" WHERE [EmployeeID] = {0} ", tech.Id)));
+            Assert.Equal(tech.Id, ticket._employeeCurrentID);
+            screen.Close();
+        }
+
+        [Fact]
+        public void StatusChangeWithPassCodesTakesOnlyThatTechniciansCode()
+        {
+            Globals.RolesPassCode = new System.Collections.Generic.List<string> { CheckRoles.ChangeTurn.Value };
+            var tech = Desk.Technician("Pham", DateTime.Now.AddMinutes(-10), "", "70001");
+            Desk.Technician("Other", null, "", "70002");
+            var screen = ShowMain();
+            var opened = 0;
+
+            using (Desk.Answer<frmPassCode>(pad => { Desk.Type(pad, "70002"); if (pad.Visible) pad.Close(); }))
+            using (Desk.Answer<frmChangeStatus>(status => { opened++; Screen.Click(status, "sbtnClose_Click"); }))
+                Desk.ClickStatus(Turns(screen), tech.Id);
+            Assert.Equal(0, opened);
+
+            using (Desk.Answer<frmPassCode>(pad => Desk.Type(pad, "70001")))
+            using (Desk.Answer<frmChangeStatus>(status => { opened++; Screen.Click(status, "sbtnClose_Click"); }))
+                Desk.ClickStatus(Turns(screen), tech.Id);
+            Assert.Equal(1, opened);
+            screen.Close();
+        }
+
+        [Fact]
+        public void WithoutALicenceTheScreenLoadsNothingAndItsFunctionsStayOff()
+        {
+            Desk.Technician("Lena", DateTime.Now);
+            Globals.LisenceRoleFunction = new System.Collections.Generic.List<string>();
+            Globals.DisableFunction = true;
+            var screen = ShowMain();
+
+            foreach (var button in new[] { "sbtnTurnIn", "sbtnTurnOut", "sbtnAddSignIn", "sbtnOpenDrawer", "sbtnReports" })
+                Assert.False(Screen.Get<Control>(screen, button).Enabled, button);
+            Assert.False(Screen.Get<Control>(screen, "tableLayoutTechnician").Enabled);
+            Assert.Equal(0, Turns(screen).DataRowCount);
+            screen.Close();
+        }
+
+        [Fact]
+        public void RemoteSupportFailsQuietlyWhereTheViewerIsMissing()
+        {
+            var screen = ShowMain();
+
+            Screen.Click(screen, "sbtnSupport_Click");
+            Screen.Pump(500);
+
+            Assert.False(screen.IsDisposed);
             screen.Close();
         }
 

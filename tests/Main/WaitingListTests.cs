@@ -127,5 +127,77 @@ namespace LanviRix.Tests.MainScreens
             Assert.Empty(Screen.Get<System.Collections.Generic.List<Models.Entity.SignInUndoView>>(screen, "_signInUndoList"));
             screen.Close();
         }
+        /// <summary>
+        /// A sign-in made at another station (or the kiosk), as the waiting list's timer finds it.
+        /// </summary>
+        private static int SignedInElsewhere(frmMain2 screen, int customerID, int employeeID)
+        {
+            var signIn = new Tai.Core.Domain.Appointments.SignIn
+            {
+                CustomerID = customerID, EmployeeID = employeeID, TimeSignin = DateTime.Now, StartDate = DateTime.Now,
+                EndDate = DateTime.Now.AddMinutes(15), ServiceIDs = ""
+            };
+            _Di._signInService.Insert(signIn);
+            Screen.Call(screen, "timerSignIn_Tick", null, EventArgs.Empty);
+            return signIn.Id;
+        }
+
+        private static void Tick(frmMain2 screen, int signInID)
+        {
+            var list = Screen.Get<GridView>(screen, "myGridView1");
+            Desk.ClickCell(list, Enumerable.Range(0, list.DataRowCount).First(i => Equals(list.GetRowCellValue(i, "Id"), signInID)), "Choose");
+        }
+
+        [Fact]
+        public void RemovingASignInNeedsTheRole()
+        {
+            Desk.Technician("Rosa", null, ",role_report,", "14142");
+            var customer = Desk.Customer("Vy", "Removed", "5552010003");
+            var screen = Screen.Show(new frmMain2());
+            Screen.Pump(1500);
+            var signInID = SignedInElsewhere(screen, customer.Id, 0);
+            Tick(screen, signInID);
+
+            using (Desk.Answer<frmPassword>(pad => { Desk.Type(pad, "14142"); pad.Close(); }))
+                Screen.Click(screen, "sbtnRemoveSignIn_Click");
+            Assert.True(Waiting(screen, signInID));
+
+            using (Desk.Answer<frmPassword>(pad => Desk.Type(pad, Desk.OwnerPassword)))
+                Screen.Click(screen, "sbtnRemoveSignIn_Click");
+            Assert.False(Waiting(screen, signInID));
+            Assert.Null(_Di._signInService.Find(signInID));
+            screen.Close();
+        }
+
+        [Fact]
+        public void SignInBecomesABookedAppointment()
+        {
+            var service = Desk.Service("Main Lashes", 45m);
+            var tech = Desk.Technician("Bich", DateTime.Now.AddMinutes(-5));
+            var customer = Desk.Customer("Thu", "Booked", "5552010004");
+            var screen = Screen.Show(new frmMain2());
+            Screen.Pump(1500);
+            var signInID = SignedInElsewhere(screen, customer.Id, tech.Id);
+            Tick(screen, signInID);
+
+            using (Desk.Answer<frmChooseService>(choose =>
+            {
+                Screen.Call(choose, "OnSelectedSaleItem", new Button { Tag = service.Id.ToString() }, EventArgs.Empty);
+                Screen.Click(choose, "sbtnComplete_Click");
+            }))
+            using (Desk.Answer<CustomAppointmentForm>(booking =>
+            {
+                Screen.Click(booking, "sbtnAddService_Click");
+                Screen.Call(booking, "OnBtnOkClick", booking, EventArgs.Empty);
+            }))
+                Screen.Click(screen, "sbtnMakeAppointment_Click");
+
+            var appointment = _Di._appointmentService.GetList(string.Format(" WHERE [CustomerID] = {0} ", customer.Id)).Single();
+            Assert.Equal(tech.Id, appointment.EmployeeID);
+            Assert.Contains(_Di._appointmentDetailService.GetList(string.Format(" WHERE [AppointID] = {0} ", appointment.Id)), d => d.PID.Contains(service.Id.ToString()));
+            Assert.Null(_Di._signInService.Find(signInID));
+            Assert.False(Waiting(screen, signInID));
+            screen.Close();
+        }
     }
 }
