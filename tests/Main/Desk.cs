@@ -173,7 +173,6 @@ namespace LanviRix.Tests.MainScreens
         public static void ClickCell(GridView view, int row, string fieldName)
         {
             var column = view.Columns[fieldName];
-            if (!column.Visible) { column.Visible = true; Screen.Pump(100); } // TEMP until the resx carries column visibility
             view.ClearSelection();
             view.SelectRow(row);
             var inner = (DataGridView)typeof(GridControl).GetProperty("Inner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view.GridControl);

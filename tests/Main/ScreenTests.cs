@@ -206,5 +206,46 @@ namespace LanviRix.Tests.MainScreens
             Assert.Empty(_Di._turnService.GetList(string.Format(" WHERE [EmployeeID] = {0} ", tech.Id)));
             screen.Close();
         }
+        [Fact]
+        public void BookScreenHandsAWaitingCustomerToATechnicianAndUndoesIt()
+        {
+            var service = Desk.Service("Main Polish", 12m);
+            var tech = Desk.Technician("Quyen", DateTime.Today.AddHours(2));
+            tech.PIDs = "," + service.Id + ",";
+            _Di._employeeService.Update(tech);
+            Desk.Reload();
+            var customer = Desk.Customer("Nhi", "Fifth", "5555010001");
+            var screen = Show(new frmMain5());
+            var signIn = new SignIn { CustomerID = customer.Id, TimeSignin = DateTime.Now, StartDate = DateTime.Now, EndDate = DateTime.Now.AddMinutes(15), ServiceIDs = "" };
+            _Di._signInService.Insert(signIn);
+            Screen.Call(screen, "timerSignIn_Tick", null, EventArgs.Empty);
+            var waiting = Screen.Get<GridView>(screen, "myGridView1");
+            Func<bool> listed = () => Enumerable.Range(0, waiting.DataRowCount).Any(i => Equals(waiting.GetRowCellValue(i, "Id"), signIn.Id));
+            Assert.True(listed());
+
+            using (Desk.Answer<frmTurnList5>(turns => Desk.ClickStatus(Screen.Get<GridView>(turns, "gridView1"), tech.Id)))
+            using (Desk.Answer<frmChooseService>(choose =>
+            {
+                Screen.Call(choose, "OnSelectedSaleItem", new Button { Tag = service.Id.ToString() }, EventArgs.Empty);
+                Screen.Click(choose, "sbtnComplete_Click");
+            }))
+            using (Desk.Answer<frmChangeStatusSignIn>(status => Screen.Click(status, "sbtnWorking_Click")))
+                Desk.ClickCell(waiting, Enumerable.Range(0, waiting.DataRowCount).First(i => Equals(waiting.GetRowCellValue(i, "Id"), signIn.Id)), "Choose");
+
+            Assert.False(listed());
+            Assert.True(Desk.Stored(tech.Id).TurnWork);
+
+            using (Desk.Answer<frmTurnUndo>(undo =>
+            {
+                Desk.ClickCell(Screen.Get<GridView>(undo, "gvUndo"), 0, "Choose");
+                Screen.Click(undo, "sbtnUndo_Click");
+            }))
+                Screen.Click(screen, "sbtnUndo_Click");
+
+            Assert.True(listed());
+            Assert.False(Desk.Stored(tech.Id).TurnWork);
+            Assert.Empty(_Di._appointmentService.GetList(string.Format(" WHERE [CustomerID] = {0} ", customer.Id)));
+            screen.Close();
+        }
     }
 }

@@ -135,7 +135,9 @@ namespace LanviRix.Forms.Modules.Customers
             this.txtSearchPhone.Properties.Appearance.Options.UseFont = true;
             this.txtSearchPhone.Properties.Mask.EditMask = "(000) 000-0000";
             this.txtSearchPhone.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Simple;
+            this.txtSearchPhone.Tag = "phone";
             this.txtSearchPhone.ToolTip = "Search by phone";
+            this.txtSearchPhone.Click += new System.EventHandler(this.popupKeyboard);
             this.txtSearchPhone.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtSearch_KeyUp);
             // 
             // txtSearchName
@@ -145,6 +147,7 @@ namespace LanviRix.Forms.Modules.Customers
             this.txtSearchName.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 12F);
             this.txtSearchName.Properties.Appearance.Options.UseFont = true;
             this.txtSearchName.ToolTip = "Search by name";
+            this.txtSearchName.Click += new System.EventHandler(this.popupKeyboard);
             this.txtSearchName.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtSearch_KeyUp);
             // 
             // sbtnClearSearch
@@ -283,6 +286,8 @@ namespace LanviRix.Forms.Modules.Customers
             this.txtFirstName.Name = "txtFirstName";
             this.txtFirstName.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 12F);
             this.txtFirstName.Properties.Appearance.Options.UseFont = true;
+            this.txtFirstName.ToolTip = "First name";
+            this.txtFirstName.Click += new System.EventHandler(this.popupKeyboard);
             // 
             // lblTxtLastName
             // 
@@ -298,6 +303,8 @@ namespace LanviRix.Forms.Modules.Customers
             this.txtLastName.Name = "txtLastName";
             this.txtLastName.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 12F);
             this.txtLastName.Properties.Appearance.Options.UseFont = true;
+            this.txtLastName.ToolTip = "Last name";
+            this.txtLastName.Click += new System.EventHandler(this.popupKeyboard);
             // 
             // lblMTxtCell
             // 
@@ -313,6 +320,9 @@ namespace LanviRix.Forms.Modules.Customers
             this.mTxtCell.Name = "mTxtCell";
             this.mTxtCell.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 12F);
             this.mTxtCell.Properties.Appearance.Options.UseFont = true;
+            this.mTxtCell.Tag = "phone";
+            this.mTxtCell.ToolTip = "Cell";
+            this.mTxtCell.Click += new System.EventHandler(this.popupKeyboard);
             this.mTxtCell.Properties.Mask.EditMask = "(000) 000-0000";
             this.mTxtCell.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Simple;
             // 
@@ -330,6 +340,8 @@ namespace LanviRix.Forms.Modules.Customers
             this.txtEmail.Name = "txtEmail";
             this.txtEmail.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 12F);
             this.txtEmail.Properties.Appearance.Options.UseFont = true;
+            this.txtEmail.ToolTip = "Email";
+            this.txtEmail.Click += new System.EventHandler(this.popupKeyboard);
             // 
             // lblDtDOB
             // 
@@ -360,6 +372,8 @@ namespace LanviRix.Forms.Modules.Customers
             this.txtAddress.Name = "txtAddress";
             this.txtAddress.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 12F);
             this.txtAddress.Properties.Appearance.Options.UseFont = true;
+            this.txtAddress.ToolTip = "Address";
+            this.txtAddress.Click += new System.EventHandler(this.popupKeyboard);
             // 
             // lblTxtPoints
             // 
@@ -375,6 +389,8 @@ namespace LanviRix.Forms.Modules.Customers
             this.txtPoints.Name = "txtPoints";
             this.txtPoints.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 12F);
             this.txtPoints.Properties.Appearance.Options.UseFont = true;
+            this.txtPoints.ToolTip = "Reward points";
+            this.txtPoints.Click += new System.EventHandler(this.popupKeyboard);
             this.txtPoints.Properties.Mask.EditMask = "n2";
             this.txtPoints.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             // 
@@ -416,6 +432,7 @@ namespace LanviRix.Forms.Modules.Customers
             this.txtNote.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 12F);
             this.txtNote.Properties.Appearance.Options.UseFont = true;
             this.txtNote.ToolTip = "Note";
+            this.txtNote.Click += new System.EventHandler(this.popupKeyboard);
             // 
             // sbtnAddNote
             // 

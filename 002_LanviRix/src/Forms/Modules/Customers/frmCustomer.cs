@@ -1,3 +1,4 @@
+using DevExpress.XtraEditors;
 using LanviRix.Forms.Base;
 using LanviRix.Localization;
 using LanviRix.Models.Entity;
@@ -132,6 +133,20 @@ namespace LanviRix.Forms.Modules.Customers
         #endregion List
 
         #region Events
+
+        /// <summary>
+        /// A touch screen has no keyboard: a click opens the on-screen one, the number pad for
+        /// the phones and the points.
+        /// </summary>
+        private void popupKeyboard(object sender, EventArgs e)
+        {
+            var input = (TextEdit)sender;
+            if (input.Tag.GetString() == "phone" || input == txtPoints)
+                input.Text = KeyboardNumber(input.Tag.GetString(), input.Text);
+            else
+                input.Text = KeyboardText(input, input.Text, input.ToolTip);
+            if (input == txtSearchPhone || input == txtSearchName) LoadCustomer();
+        }
 
         private void txtSearch_KeyUp(object sender, KeyEventArgs e)
         {
