@@ -140,25 +140,27 @@ namespace LanviRix.Tests.MainScreens
         public void AnotherStationsChangesReachThisOneOnce()
         {
             var screen = Show(new frmMain2());
-            var sort = _Di._configService.GetList(" WHERE [Key] = 'sort_turn_employee' ").FirstOrDefault();
+            var sort = _Di._configService.GetContent("sort_turn_employee", Globals.Site, Globals.Lang);
             _Di._configService.InsertOrUpdate("sort_turn_employee", Globals.Site, Globals.Lang, "complete", "");
             _Di._configService.InsertOrUpdate(new Config { Key = "data_change_config", Site = "all", Lang = "all", Content = "other-station" });
             Globals.SortTurn = "time";
             var refresh = Globals.RefreshConfig;
 
-            Reload(screen);
+            Func<string> mark = () => _Di._configService.GetList(" WHERE [Key] = 'data_change_config' ").Single().Content;
+            for (int i = 0; i < 100 && !mark().Contains(Tai.Services.Globals.GuidCpuValue); i++) Screen.Pump(100);
 
+            Assert.Contains(Tai.Services.Globals.GuidCpuValue, mark());
             Assert.Equal("complete", Globals.SortTurn);
             Assert.Equal(refresh + 1, Globals.RefreshConfig);
-            Assert.Contains(Tai.Services.Globals.GuidCpuValue, _Di._configService.GetList(" WHERE [Key] = 'data_change_config' ").Single().Content);
             Globals.SortTurn = "time";
             Reload(screen);
             Assert.Equal("time", Globals.SortTurn);
+            _Di._configService.InsertOrUpdate("sort_turn_employee", Globals.Site, Globals.Lang, sort ?? "", "");
             screen.Close();
         }
 
         /// <summary>
-        /// One run of the reload worker every frmBase screen starts on its timer.
+        /// One run of the reload worker that every frmBase screen runs on its timer.
         /// </summary>
         private static void Reload(Form screen)
         {

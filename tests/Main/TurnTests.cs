@@ -116,7 +116,7 @@ namespace LanviRix.Tests.MainScreens
         }
 
         [Fact]
-        public void StatusChangeWithPassCodesTakesOnlyThatTechniciansCode()
+        public void StatusChangeWithPassCodesTakesOnlyThatTechniciansCodeThenTurnsOut()
         {
             Globals.RolesPassCode = new System.Collections.Generic.List<string> { CheckRoles.ChangeTurn.Value };
             var tech = Desk.Technician("Pham", DateTime.Now.AddMinutes(-10), "", "70001");
@@ -130,9 +130,12 @@ namespace LanviRix.Tests.MainScreens
             Assert.Equal(0, opened);
 
             using (Desk.Answer<frmPassCode>(pad => Desk.Type(pad, "70001")))
-            using (Desk.Answer<frmChangeStatus>(status => { opened++; Screen.Click(status, "sbtnClose_Click"); }))
+            using (Desk.Answer<frmChangeStatus>(status => { opened++; Screen.Click(status, "sbtnTurnOut_Click"); }))
                 Desk.ClickStatus(Turns(screen), tech.Id);
             Assert.Equal(1, opened);
+            var stored = Desk.Stored(tech.Id);
+            Assert.True(stored.TurnOut);
+            Assert.NotNull(stored.TurnOutTime);
             screen.Close();
         }
 

@@ -270,7 +270,7 @@ namespace LanviRix.Tests.Owner
                 Field<TextEdit>(form, "txtName").Text = "Half";
                 Field<TextEdit>(form, "txtValue").Text = "5";
                 Screen.Click(form, "sbtnSave_Click");
-                Assert.Contains("Half", ((IList)Field<GridControl>(form, "gridTurnValue").DataSource)[0].ToString());
+                Assert.Contains(((IList)Field<GridControl>(form, "gridTurnValue").DataSource).Cast<object>(), r => r.ToString().Contains("Half"));
             }
             var turn = _Di._categoryService.GetList(" WHERE [Type] = 'turnvalue' ", " ORDER BY [Order] ").Single(i => i.Name == "Half");
             Assert.Equal(5, turn.Order);

@@ -136,16 +136,28 @@ namespace LanviRix.Tests.Restore
         }
 
         /// <summary>
-        /// VD.Restore as it starts: its form's Load opens the file dialog, which is given file.
+        /// VD.Restore as it starts: its form's Load opens the file dialog, which is given file. The
+        /// Application.Exit it ends with is refused by the open forms (its own included), so the
+        /// other tests' forms stay open.
         /// </summary>
         private static frmRestore RunRestore(string file)
         {
             Screen.FileName = file;
             var form = new frmRestore();
-            using (Screen.Answer())
+            FormClosingEventHandler refuse = (s, e) => e.Cancel |= e.CloseReason == CloseReason.ApplicationExitCall;
+            var open = Application.OpenForms.Cast<Form>().Concat(new[] { form }).ToList();
+            open.ForEach(f => f.FormClosing += refuse);
+            try
             {
-                form.Show();
-                Screen.Pump(300);
+                using (Screen.Answer())
+                {
+                    form.Show();
+                    Screen.Pump(300);
+                }
+            }
+            finally
+            {
+                open.ForEach(f => f.FormClosing -= refuse);
             }
             return form;
         }

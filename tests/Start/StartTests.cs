@@ -10,7 +10,6 @@ using LanviRix.Tests.TaiCore;
 using Ninject;
 using Tai;
 using Tai.Core.Domain.License;
-using Tai.Services.Configs;
 using Xunit;
 using Screen = LanviRix.Tests.SalesItem.Screen;
 
@@ -21,17 +20,23 @@ namespace LanviRix.Tests.Start
     /// frmLoadData and builds the screens with _Form.InitForm), and the rules frmLoadData applies.
     /// </summary>
     [Collection("Database")]
-    public class StartTests
+    public class StartTests : IDisposable
     {
+        private readonly DBConfig _dbConfig = Globals.dbConfig;
+        private readonly bool _disableFunction = Globals.DisableFunction;
+        private readonly List<string> _functions = Globals.LisenceRoleFunction;
+
         public StartTests(DatabaseFixture database)
         {
-            // Main's kernel, loaded once for the process (another test may have loaded it first).
-            if (!PublicVariables.NinjectKernel.GetAll<IConfigService>().Any())
-            {
-                PublicVariables.NinjectKernel.Load(new PreBinding());
-                CompositionRoot.Initialize((StandardKernel)PublicVariables.NinjectKernel);
-            }
-            _Di.initAllService();
+            // Main's kernel and _Di, once for the process, as the other screen tests start them.
+            Screen.Start(database);
+        }
+
+        public void Dispose()
+        {
+            Globals.dbConfig = _dbConfig;
+            Globals.DisableFunction = _disableFunction;
+            Globals.LisenceRoleFunction = _functions;
         }
 
         [Fact]
