@@ -100,8 +100,19 @@ namespace LanviRix.Tests.Orders
         /// <summary>Types into a field of a dialog and presses one of its buttons.</summary>
         public static void Type(Form form, string field, string text, string button)
         {
-            Screen.Get<Control>(form, field).Text = text;
-            Screen.Get<Button>(form, button).PerformClick();
+            Field<Control>(form, field).Text = text;
+            Field<Button>(form, button).PerformClick();
+        }
+
+        /// <summary>A control of the form, declared by it or by the form it derives from.</summary>
+        public static T Field<T>(object form, string name)
+        {
+            for (var type = form.GetType(); type != null; type = type.BaseType)
+            {
+                var field = type.GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public);
+                if (field != null) return (T)field.GetValue(form);
+            }
+            throw new MissingFieldException(form.GetType().Name, name);
         }
 
         /// <summary>The ticket screen as a main screen opens it from a technician's tile.</summary>

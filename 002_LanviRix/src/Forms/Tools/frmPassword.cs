@@ -131,7 +131,7 @@ namespace LanviRix.Forms.Tools
             var txtValueEncrypt = txtValue.Text.EncryptBase64();
             if (_KeyRole == "ownerlogin")
             {
-                if (LanviRix.Globals.OwnerPassword == txtValueEncrypt || Globals.MasterPassword == txtValueEncrypt)
+                if (LanviRix.Globals.OwnerPassword == txtValue.Text || Globals.MasterPassword == txtValue.Text)
                 {
                     Globals.IsOwner = true;
                     Globals.IsEmployeeLogin = null;
