@@ -122,17 +122,11 @@ namespace LanviRix.Tests.Restore
         private static List<int> LanviRixRunning()
         {
             var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LanviRix.exe");
-            var found = new List<int>();
-            foreach (var process in Process.GetProcesses())
+            return Process.GetProcesses().Where(p =>
             {
-                try
-                {
-                    if (File.ReadAllText("/proc/" + process.Id + "/cmdline").Split('\0').Contains(exe)) found.Add(process.Id);
-                }
-                catch (IOException) { }
-                catch (UnauthorizedAccessException) { }
-            }
-            return found;
+                try { return File.ReadAllText("/proc/" + p.Id + "/cmdline").Split('\0').Contains(exe); }
+                catch (IOException) { return false; }
+            }).Select(p => p.Id).ToList();
         }
 
         /// <summary>

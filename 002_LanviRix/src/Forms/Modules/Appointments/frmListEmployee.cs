@@ -1340,7 +1340,7 @@ namespace LanviRix.Forms.Modules.Appointments
                 var appoints = _Di._appointmentService.GetList(@" WHERE ([StartDate] >= '{0}' AND [EndDate] <= '{1}')
                                                             OR ([StartDate] >= '{2}' AND [EndDate] >= '{3}' ) 
                                                             OR ([EndDate] >= '{4}' AND [StartDate] <= '{5}')
-                                                            OR ([Company] = 'off' AND ([StartDate] <= '{6}' AND [EndDate] >= '{7}') ".Build(
+                                                            OR ([Company] = 'off' AND ([StartDate] <= '{6}' AND [EndDate] >= '{7}')) ".Build(
                                     from.DateTimeSQL(), to.DateTimeSQL(),
                                     from.DateTimeSQL(), to.DateTimeSQL(),
                                     from.DateTimeSQL(), from.DateTimeSQL(),
