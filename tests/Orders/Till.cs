@@ -38,8 +38,10 @@ namespace LanviRix.Tests.Orders
             var till = new Till();
             till.Technician = new Employee { Type = "", FirstName = name, LastName = "Tech", NickName = name, FullName = name + " Tech", TurnIn = DateTime.Now, CreatedDate = DateTime.Now };
             _Di._employeeService.Insert(till.Technician);
-            var serviceCat = new Category { Name = name + " Nails", Type = "service", Order = 1, Status = Tai.Core.Status.Active };
-            var productCat = new Category { Name = name + " Polish", Type = "product", Order = 1, Status = Tai.Core.Status.Active };
+            // The categories go on the second page of category tiles, out of the way of the tests of
+            // other screens that take the first category shown.
+            var serviceCat = new Category { Name = name + " Nails", Type = "service", Order = 13, Status = Tai.Core.Status.Active };
+            var productCat = new Category { Name = name + " Polish", Type = "product", Order = 13, Status = Tai.Core.Status.Active };
             _Di._categoryService.Insert(serviceCat);
             _Di._categoryService.Insert(productCat);
             till.Service = new Product { Name = name + " Manicure", Type = "service", cID = serviceCat.Id, Price = 30, Order = 1, Status = Tai.Core.Status.Active };
@@ -131,7 +133,9 @@ namespace LanviRix.Tests.Orders
         {
             if (product.Type == "product") Screen.Click(frm, "sbtnProductItems_Click");
             else Screen.Click(frm, "sbtnServiceItems_Click");
-            var category = Screen.Get<TableLayoutPanel>(frm, "tableLayoutCategory").Controls.OfType<ItemCategory>().Single(i => i.Name == "Category_" + product.cID);
+            Func<ItemCategory> find = () => Screen.Get<TableLayoutPanel>(frm, "tableLayoutCategory").Controls.OfType<ItemCategory>().SingleOrDefault(i => i.Name == "Category_" + product.cID);
+            for (int page = 0; page < 5 && find() == null; page++) Screen.Click(frm, "sbtnCatNext_Click");
+            var category = find();
             Screen.Call(frm, "OnSelectedCategory", category.btnItem, EventArgs.Empty);
             var tile = Screen.Get<TableLayoutPanel>(frm, "tableLayoutService").Controls.OfType<ItemProduct>().Single(i => i.Id == product.Id.ToString());
             Screen.Call(frm, "OnSelectedSaleItem", tile.btnItem, EventArgs.Empty);
