@@ -229,7 +229,8 @@ namespace LanviRix.Tests.Appointments
         public void BookingWritesTheAppointmentItsServiceAndTheCustomer()
         {
             var technician = Technician("Anh");
-            using (var book = Open())
+            var book = Open();
+            try
             {
                 Book(book, technician, Today.AddHours(10), "Booking");
 
@@ -244,6 +245,10 @@ namespace LanviRix.Tests.Appointments
                 Assert.Equal(technician.Id, detail.EmployeeID);
                 Assert.NotNull(Scheduler(book).Storage.Appointments.GetAppointmentById(appointment.Id));
             }
+            finally
+            {
+                book.Close();
+            }
         }
 
         [Fact]
@@ -252,7 +257,8 @@ namespace LanviRix.Tests.Appointments
             var first = Technician("Bich");
             var second = Technician("Cuc");
             var booked = Booked(first, Today.AddHours(10));
-            using (var book = Open())
+            var book = Open();
+            try
             {
                 var scheduler = Scheduler(book);
                 Do(() => scheduler.MoveAppointment(scheduler.Storage.Appointments.GetAppointmentById(booked.Id), Today.AddHours(14), second.Id));
@@ -263,6 +269,10 @@ namespace LanviRix.Tests.Appointments
                 Assert.Equal(Today.AddHours(14).AddMinutes(45), moved.EndDate);
                 Assert.All(Details(booked.Id), d => Assert.Equal(second.Id, d.EmployeeID));
             }
+            finally
+            {
+                book.Close();
+            }
         }
 
         [Fact]
@@ -270,7 +280,8 @@ namespace LanviRix.Tests.Appointments
         {
             var technician = Technician("Dao");
             var booked = Booked(technician, Today.AddHours(11));
-            using (var book = Open())
+            var book = Open();
+            try
             {
                 var scheduler = Scheduler(book);
                 var handled = new HashSet<Form>();
@@ -289,13 +300,18 @@ namespace LanviRix.Tests.Appointments
                 Assert.Equal(_service.Name, history.ServiceNames);
                 Assert.Equal(Today.AddHours(11), history.StartDate);
             }
+            finally
+            {
+                book.Close();
+            }
         }
 
         [Fact]
         public void TimeOffBlocksTheTechniciansSlot()
         {
             var technician = Technician("Em");
-            using (var book = Open())
+            var book = Open();
+            try
             {
                 var handled = new HashSet<Form>();
                 Do(() => Press(book, "sbtnOff_Click"), dialog =>
@@ -322,13 +338,18 @@ namespace LanviRix.Tests.Appointments
                 Assert.Contains(Messages, m => m.Contains("is off"));
                 Assert.Single(_Di._appointmentService.GetList(" WHERE [EmployeeID] = " + technician.Id));
             }
+            finally
+            {
+                book.Close();
+            }
         }
 
         [Fact]
         public void ASlotOutsideWorkingHoursIsBookedOnlyWhenConfirmed()
         {
             var technician = Technician("Giang");
-            using (var book = Open())
+            var book = Open();
+            try
             {
                 // Past the technician's 18:00: declined, no customer is asked for.
                 var asked = new List<string>();
@@ -356,6 +377,10 @@ namespace LanviRix.Tests.Appointments
                 Assert.Empty(_Di._appointmentService.GetList(" WHERE [EmployeeID] = " + technician.Id));
                 Assert.Empty(_Di._customerService.GetList(i => i.LastName == "Closing"));
             }
+            finally
+            {
+                book.Close();
+            }
         }
 
         [Fact]
@@ -364,7 +389,8 @@ namespace LanviRix.Tests.Appointments
             var requested = Technician("Hoa");
             var other = Technician("Khanh");
             var booked = Booked(requested, Today.AddHours(12), request: true);
-            using (var book = Open())
+            var book = Open();
+            try
             {
                 var scheduler = Scheduler(book);
                 var asked = new List<string>();
@@ -382,6 +408,10 @@ namespace LanviRix.Tests.Appointments
 
                 Do(() => scheduler.MoveAppointment(scheduler.Storage.Appointments.GetAppointmentById(booked.Id), Today.AddHours(12), other.Id));
                 Assert.Equal(other.Id, _Di._appointmentService.Find(booked.Id).EmployeeID);
+            }
+            finally
+            {
+                book.Close();
             }
         }
 
@@ -411,7 +441,8 @@ namespace LanviRix.Tests.Appointments
                         "\"TimeType\":\"show\",\"RecurrenceType\":\"none\",\"Status\":1,\"StartDate\":\"" + start + "\",\"EndDate\":\"" + end + "\",\"AppointmentDetails\":[{\"PID\":\"" + _service.Id +
                         "\",\"Name\":\"Book Manicure\",\"Request\":true,\"StartTime\":\"" + start + "\",\"EndTime\":\"" + end + "\"}]}");
                 }
-                using (var book = Open())
+                var book = Open();
+                try
                 {
                     var timer = Screen.Get<Timer>(book, "timerAutoSync");
                     Globals.UrlAPI = url;
@@ -440,6 +471,10 @@ namespace LanviRix.Tests.Appointments
                         return true;
                     });
                     Assert.Contains(listed, i => i.Contains("Customer Web Guest") && i.Contains("Technician Linh Book"));
+                }
+                finally
+                {
+                    book.Close();
                 }
             }
             finally

@@ -7,6 +7,8 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using LanviRix.Tests.TaiCore;
 using Tai;
+using Tai.Core;
+using Tai.Core.Domain.Categories;
 using Tai.Core.Domain.Customers;
 using Tai.Core.Domain.Employees;
 using Tai.Core.Domain.Products;
@@ -76,7 +78,10 @@ namespace LanviRix.Tests.MainScreens
 
         public static Product Service(string name, decimal price, string workTime = "30")
         {
-            var product = new Product { Name = name, Type = "service", Price = price, WorkTime = workTime };
+            // In a category, as the service screen adds them (the Excel export names it).
+            var category = _Di._categoryService.GetList(" WHERE [Type] = 'service' AND [Name] = 'Desk' ").FirstOrDefault();
+            if (category == null) _Di._categoryService.Insert(category = new Category { Name = "Desk", Alias = "Desk", Type = "service", Status = Status.Active, Site = Globals.Site, Lang = Globals.Lang });
+            var product = new Product { cID = category.Id, Name = name, Type = "service", Price = price, WorkTime = workTime };
             _Di._productService.Insert(product);
             Reload();
             return product;

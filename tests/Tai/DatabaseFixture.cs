@@ -24,6 +24,9 @@ namespace LanviRix.Tests.TaiCore
 
         public DatabaseFixture()
         {
+            // Mono's file dialogs open on the desktop folder and stop at a message box when it is missing.
+            var desktop = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
+            Directory.CreateDirectory(desktop.Length > 0 ? desktop : Path.Combine(Environment.GetEnvironmentVariable("HOME") ?? "/tmp", "Desktop"));
             var bin = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
             var dir = new DirectoryInfo(bin);
             while (dir != null && !File.Exists(Path.Combine(dir.FullName, "002_LanviRix", "Tai", "Sql", "setup-db.sh"))) dir = dir.Parent;

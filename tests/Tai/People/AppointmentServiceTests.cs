@@ -73,7 +73,7 @@ namespace LanviRix.Tests.People
             _appointmentService.Update(done);
             Book(today.AddDays(7).AddHours(8), "repeat-2");
 
-            var repeats = _appointmentService.GetList(i => i.Location != "" && i.Location.Equals(booking.Location) && i.StartDate >= today && i.Id != booking.Id && !i.Complete);
+            var repeats = _appointmentService.GetList(i => !string.IsNullOrEmpty(i.Location) && i.Location.Equals(booking.Location) && i.StartDate >= today && i.Id != booking.Id && !i.Complete);
             Assert.Equal(new[] { later.Id }, repeats.Select(i => i.Id));
 
             var ordered = _appointmentService.GetListAsync(i => i.StartDate >= today && i.EmployeeID != null, o => o.OrderByDescending(i => i.StartDate)).Result;

@@ -4,6 +4,7 @@ using System.Linq;
 using Dapper;
 using LanviRix.Tests.TaiCore;
 using Tai;
+using Tai.Core.Caching;
 using Tai.Core.Domain.Employees;
 using Tai.Data.Models;
 using Tai.Repositories.Employees;
@@ -22,6 +23,8 @@ namespace LanviRix.Tests.People
         {
             _database = database;
             _employeeService = database.Get<IEmployeeService>();
+            // The program's own EmployeeService shares this cache; its list may predate this test's rows.
+            new InMemoryCache().Clear("Employees_All");
         }
 
         private Employee Add(string name, Action<Employee> set = null)
