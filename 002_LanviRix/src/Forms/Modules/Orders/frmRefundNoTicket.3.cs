@@ -120,9 +120,6 @@ namespace LanviRix.Forms.Modules.Orders
 
         private void Calculator()
         {
-            // Tax here is Price * Tax * Qty with no division by 100, while the payment handlers
-            // use Tax / 100. Labels shown here and the limits used when paying can therefore
-            // differ.
             decimal SubTotal = _productPending.Sum(i => i.Price * i.Qty),
                 Tax = _productPending.Sum(i => i.Price * i.Tax * i.Qty),
                 Total = SubTotal + Tax,
@@ -203,9 +200,7 @@ namespace LanviRix.Forms.Modules.Orders
             frmMoney frmPayment;
 
             var i = _productPending;
-            // Tax is treated as a percent here. Example: Price 10, Tax 8, Qty 2 gives subtotal 20,
-            // tax 1.60, refund total 21.60.
-            decimal subTotal = i.Sum(c => c.Price * c.Qty), tax = i.Sum(c => c.Price * (c.Tax / 100) * c.Qty);
+            decimal subTotal = i.Sum(c => c.Price * c.Qty), tax = i.Sum(c => c.Price * c.Tax * c.Qty);
 
             // The amount offered for cash is the refund total less card, gift card and check
             // payments already recorded. Any existing cash entry is not subtracted because it is
@@ -260,7 +255,7 @@ namespace LanviRix.Forms.Modules.Orders
             ToggleModal(false, this);
 
             var i = _productPending;
-            decimal subTotal = i.Sum(c => c.Price * c.Qty), tax = i.Sum(c => c.Price * (c.Tax / 100) * c.Qty);
+            decimal subTotal = i.Sum(c => c.Price * c.Qty), tax = i.Sum(c => c.Price * c.Tax * c.Qty);
             // Unlike cash, every recorded payment, credit included, is subtracted. The prompt
             // therefore offers only what is still owed.
             decimal total = subTotal + tax - _cashPayment.Sum(c => c.Value) - _creditPayment.Sum(c => c.Value) - _giftCardPayment.Sum(c => c.Value) - _checkPayment.Sum(c => c.Value);

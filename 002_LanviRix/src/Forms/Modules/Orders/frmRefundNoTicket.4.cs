@@ -66,7 +66,7 @@ namespace LanviRix.Forms.Modules.Orders
             }
             ToggleModal(false, this);
             var items = _productPending.Where(i => i.Status != "giftcard");
-            var total = items.Sum(i => i.Price * i.Qty) + items.Sum(i => i.Price * (i.Tax / 100) * i.Qty);
+            var total = items.Sum(i => i.Price * i.Qty) + items.Sum(i => i.Price * i.Tax * i.Qty);
             var balance = total - _cashPayment.Sum(i => i.Value) - _creditPayment.Sum(i => i.Value) - _giftCardPayment.Sum(i => i.Value) - _checkPayment.Sum(i => i.Value);
             var frm = new frmNewGiftCard();
             frm._refund = true;
@@ -91,7 +91,7 @@ namespace LanviRix.Forms.Modules.Orders
         {
             ToggleModal(false, this);
             var items = _productPending;
-            var total = items.Sum(i => i.Price * i.Qty) + items.Sum(i => i.Price * (i.Tax / 100) * i.Qty);
+            var total = items.Sum(i => i.Price * i.Qty) + items.Sum(i => i.Price * i.Tax * i.Qty);
             var balance = total - _cashPayment.Sum(i => i.Value) - _creditPayment.Sum(i => i.Value) - _giftCardPayment.Sum(i => i.Value) - _checkPayment.Sum(i => i.Value);
             var frm = new frmRefundOther()
             {
@@ -216,7 +216,7 @@ namespace LanviRix.Forms.Modules.Orders
         {
             var paid = _cashPayment.Sum(i => i.Value) + _creditPayment.Sum(i => i.Value) + _giftCardPayment.Sum(i => i.Value) + _checkPayment.Sum(i => i.Value);
             var items = _productPending.Where(i => i.Status != "giftcard");
-            var total = items.Sum(i => i.Price * i.Qty) + items.Sum(i => i.Price * (i.Tax / 100) * i.Qty);
+            var total = items.Sum(i => i.Price * i.Qty) + items.Sum(i => i.Price * i.Tax * i.Qty);
 
             if (total > 0 && paid >= total)
             {
@@ -273,7 +273,7 @@ namespace LanviRix.Forms.Modules.Orders
                         Price = group.Key.Price,
                         PC = group.Key.PC,
                         // Kept per unit, as the refund receipt and the reports read it.
-                        Tax = Math.Round(group.Key.Price * group.Key.Tax / 100, 2),
+                        Tax = Math.Round(group.Key.Price * group.Key.Tax, 2),
                         Qualtity = group.Sum(i => i.Qty),
                         EmployeeID = group.Key.EmployeeID,
                         CreatedDate = refund.CreatedDate,
