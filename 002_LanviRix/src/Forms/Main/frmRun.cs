@@ -550,6 +550,10 @@ namespace LanviRix.Forms.Main
                     }
                     lstSync = null;
                 }
+                else
+                {
+                    this.Invoke(new MethodInvoker(RestartSyncTimer));
+                }
                 curDate = DateTime.MinValue;
                 tSQL = null;
                 allDetail = null;
