@@ -287,6 +287,7 @@ namespace LanviRix.Forms.Modules.Employees
             var model = _Di._employeeService.Find(id);
             model.TurnNo = order;
             _Di._employeeService.Update(model);
+            Globals.Employees.Where(i => i.Id == id).ToList().ForEach(i => i.TurnNo = order);
 
             // Marks that turn numbers were saved on this screen.
             _IsOK = true;
