@@ -509,7 +509,7 @@ namespace LanviRix.Forms.Modules.Appointments
                     ID = product.Id,
                     Name = product.Name,
                     Qty = 1,
-                    Type = product.Type.Substring(0, 1),
+                    Type = product.Type.Substring(0, 1).ToUpFirstText(),
                     Price = total,
                     Tax = _typeService == "service" ? 0 : Globals.ProductTax,
                     PC = product.PricePC,

@@ -400,9 +400,9 @@ namespace LanviRix.Forms.Modules.Appointments
                     ID = product.Id,
                     Name = product.Name,
                     Qty = 1,
-                    Type = product.Type.Substring(0, 1),
+                    Type = product.Type.Substring(0, 1).ToUpFirstText(),
                     Price = currentService,
-                    Tax = _typeService == "Service" ? 0 : Globals.ProductTax,
+                    Tax = _typeService == "service" ? 0 : Globals.ProductTax,
                     PC = product.PricePC,
                     Total = currentService,
                     WorkTime = GetMinWorking(product.WorkTime)
