@@ -62,7 +62,7 @@ namespace LanviRix.Forms.Main
                   var list = _Di._appointmentService.GetList($" WHERE ([StartDate] >= '{createDate.DateTimeSQL()}' AND [EndDate] <= '{createDate2.DateTimeSQL()}')" +
                                                               $" OR ([StartDate] >= '{createDate.DateTimeSQL()}' AND [EndDate] >= '{createDate2.DateTimeSQL()}' ) " +
                                                               $" OR ([EndDate] >= '{createDate.DateTimeSQL()}' AND [StartDate] <= '{createDate.DateTimeSQL()}')" +
-                                                              $" OR ([Company] = 'off' AND ([StartDate] <= '{createDate.DateTimeSQL()}' AND [EndDate] >= '{createDate.DateTimeSQL()}') ",
+                                                              $" OR ([Company] = 'off' AND ([StartDate] <= '{createDate.DateTimeSQL()}' AND [EndDate] >= '{createDate.DateTimeSQL()}')) ",
                                                               "").Select(i => i.CloneApi()).ToList();
                   // Details for every appointment are fetched in one IN query and then matched in
                   // memory, instead of one query per appointment.
