@@ -170,11 +170,10 @@ namespace LanviRix.Forms.Main
                                             item.EndDate = appt.EndDate;
                                             item.Subject = appt.Subject;
                                             item.Description = appt.Description;
-                                            // The staff member is matched on the booking's raw
-                                            // Cell value, not on the decrypted cellPhone. When
+                                            // The staff member is matched by initials. When
                                             // nothing matches, EmployeeID is left unset on both
                                             // the appointment and its details.
-                                            var empExist = Emp.Where(a => a.Cell == appt.Cell).Take(1).SingleOrDefault();
+                                            var empExist = Emp.Where(a => a.Initials == appt.Initials).Take(1).SingleOrDefault();
                                             if (empExist != null)
                                             {
                                                 item.EmployeeID = empExist.Id;
@@ -202,7 +201,7 @@ namespace LanviRix.Forms.Main
                                                     AppointID = item.Id,
                                                     PID = details_Item.PID,
                                                     Name = details_Item.Name,
-                                                    Request = details_Item.Request.Equals("True"),
+                                                    Request = details_Item.Request,
                                                     StartTime = details_Item.StartTime,
                                                     EndTime = details_Item.EndTime,
                                                     Type = "S",
@@ -225,7 +224,7 @@ namespace LanviRix.Forms.Main
                                             // IsEmployeeLogin to be set whenever IsOwner is false.
                                             obj.Name = Globals.IsOwner ? "Owner" : Globals.IsEmployeeLogin.FullName + " (id: " + Globals.IsEmployeeLogin.Id + ")";
                                             obj.Url = "sync_appointment";
-                                            obj.Content = string.Format("{0:G}\nCustomer {1}\nTechnician {2}", item.StartDate, item.FullName, string.Join(", ", Emp.Where(a => a.Cell == appt.Cell).Select(a => a.FullName)));
+                                            obj.Content = string.Format("{0:G}\nCustomer {1}\nTechnician {2}", item.StartDate, item.FullName, string.Join(", ", Emp.Where(a => a.Initials == appt.Initials).Select(a => a.FullName)));
                                             obj.CreatedDate = DateTime.Now;
                                             _Di._messageService.Insert(obj);
 
