@@ -4,16 +4,12 @@ CREATE TABLE [ellatra_schedule_task] (
   [Name] VARCHAR(255) NULL,
   [Type] VARCHAR(255) NULL,
   [Seconds] INT NOT NULL DEFAULT 0,
-  [Enabled] TINYINT(1) NOT NULL DEFAULT 0,
-  [LastStart] DATETIME(3) NULL,
-  [LastEnd] DATETIME(3) NULL
+  [Enabled] TINYINT(1) NOT NULL DEFAULT 0
 );
 
 CREATE TABLE [ellatra_todo] (
   [Id] INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   [Title] VARCHAR(255) NULL,
   [Content] LONGTEXT NULL,
-  [IsDone] TINYINT(1) NOT NULL DEFAULT 0,
-  [DueDate] DATETIME(3) NULL,
   [CreatedDate] DATETIME(3) NOT NULL
 );

@@ -5,8 +5,6 @@ CREATE TABLE [ellatra_user] (
   [Password] VARCHAR(255) NULL,
   [FullName] VARCHAR(255) NULL,
   [Email] VARCHAR(255) NULL,
-  [GroupID] INT NULL,
-  [PositionID] INT NULL,
   [Locked] TINYINT(1) NOT NULL DEFAULT 0,
   [CreatedDate] DATETIME(3) NOT NULL
 );

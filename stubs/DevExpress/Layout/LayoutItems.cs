@@ -170,8 +170,6 @@ namespace DevExpress.XtraLayout
             if (initCount == 0) OnLayoutChanged();
         }
 
-        internal bool IsInitializing { get { return initCount > 0; } }
-
         internal void OnLayoutChanged()
         {
             if (initCount > 0) return;

@@ -228,11 +228,6 @@ namespace DevExpress.XtraScheduler
         public DateTime Start { get; private set; }
         public DateTime End { get; private set; }
         public TimeSpan Duration { get { return End - Start; } }
-
-        internal bool IntersectsWith(DateTime start, DateTime end)
-        {
-            return start < End && end > Start || (start == end && start >= Start && start < End);
-        }
     }
 
     public class TimeIntervalCollection : IEnumerable<TimeInterval>

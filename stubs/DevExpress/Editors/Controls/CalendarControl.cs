@@ -88,8 +88,6 @@ namespace DevExpress.XtraEditors.Controls
         /// <summary>The first (and only) day of the selection.</summary>
         public DateTime SelectionStart => date.Date;
 
-        public DateTime SelectionEnd => date.Date;
-
         public event EventHandler EditValueChanged;
 
         protected virtual void OnEditValueChanged(EventArgs e) => EditValueChanged?.Invoke(this, e);

@@ -1,5 +1,3 @@
-using System;
-
 namespace Tai.Core.Domain.Tasks
 {
     /// <summary>
@@ -11,7 +9,5 @@ namespace Tai.Core.Domain.Tasks
         public string Type { get; set; }
         public int Seconds { get; set; }
         public bool Enabled { get; set; }
-        public DateTime? LastStart { get; set; }
-        public DateTime? LastEnd { get; set; }
     }
 }

@@ -9,8 +9,6 @@ namespace Tai.Core.Domain.Tasks
     {
         public string Title { get; set; }
         public string Content { get; set; }
-        public bool IsDone { get; set; }
-        public DateTime? DueDate { get; set; }
         public DateTime CreatedDate { get; set; }
     }
 }

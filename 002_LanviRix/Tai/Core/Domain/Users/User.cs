@@ -11,8 +11,6 @@ namespace Tai.Core.Domain.Users
         public string Password { get; set; }
         public string FullName { get; set; }
         public string Email { get; set; }
-        public int? GroupID { get; set; }
-        public int? PositionID { get; set; }
         public bool Locked { get; set; }
         public DateTime CreatedDate { get; set; }
     }
