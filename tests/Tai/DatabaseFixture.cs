@@ -18,7 +18,7 @@ namespace LanviRix.Tests.TaiCore
     /// (MariaDB started when needed, dbo made anew from Tai/Sql/*.sql, settings.txt written beside
     /// the test assembly), then gives the services over a ConnectionFactory that reads that file.
     /// </summary>
-    public class DatabaseFixture
+    public class DatabaseFixture : IDisposable
     {
         private readonly Dictionary<Type, object> _instances = new Dictionary<Type, object>();
 
@@ -51,6 +51,22 @@ namespace LanviRix.Tests.TaiCore
             _instances[typeof(IConnectionFactory)] = ConnectionFactory;
             _instances[typeof(IUnitOfWork)] = UnitOfWork;
         }
+
+        /// <summary>
+        /// After the last test: Mono's test host, its results sent, now and then hangs while it shuts
+        /// the forms' runtime down; it is ended a minute later.
+        /// </summary>
+        public void Dispose()
+        {
+            new System.Threading.Thread(() =>
+            {
+                System.Threading.Thread.Sleep(TimeSpan.FromMinutes(1));
+                _exit(0);
+            }) { IsBackground = true }.Start();
+        }
+
+        [System.Runtime.InteropServices.DllImport("libc")]
+        private static extern void _exit(int status);
 
         public ConnectionFactory ConnectionFactory { get; private set; }
 
