@@ -14,7 +14,7 @@ CREATE TABLE [ellatra_employee] (
   [NickNameNumber] VARCHAR(255) NULL,
   [Initials] VARCHAR(50) NULL,
   [Email] VARCHAR(255) NULL,
-  [Path] VARCHAR(500) NULL,
+  [Path] LONGTEXT NULL,
   [IDCard] VARCHAR(50) NULL,
   [SSN] VARCHAR(50) NULL,
   [DOB] DATETIME(3) NULL,
