@@ -28,13 +28,14 @@ namespace LanviRix.Tests.Employees
         }
 
         [Fact]
-        public void MailToTwoCustomersReachesTheReceiverWithThePlaceholdersFilled()
+        public void MailFromTheCustomerScreenReachesTheSearchedCustomersWithThePlaceholdersFilled()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             var port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
             var mailbox = Path.Combine(Path.GetTempPath(), "mail-" + Guid.NewGuid().ToString("N"));
+            var inbox = Path.Combine(mailbox, "new");
             // Debian's python3-aiosmtpd keeps each message it receives as a file in mailbox/new.
             var receiver = Process.Start(new ProcessStartInfo("/usr/bin/python3",
                 $"-m aiosmtpd -n -l 127.0.0.1:{port} -c aiosmtpd.handlers.Mailbox {mailbox}") { UseShellExecute = false });
@@ -43,18 +44,31 @@ namespace LanviRix.Tests.Employees
                 var customers = Staff.Show(new frmCustomer());
                 CustomerScreenTests.AddCustomer(customers, "Mailan", "Pham", "(555) 201-0001", "mailan@example.com");
                 CustomerScreenTests.AddCustomer(customers, "Mailinh", "Do", "(555) 201-0002", "mailinh@example.com");
+                Assert.False(Screen.Get<SimpleButton>(customers, "sbtnSendMail").Enabled);
                 customers.Close();
                 foreach (var setting in new[] { "smtp_server=127.0.0.1", "smtp_port=" + port, "smtp_email=salon@example.com", "smtp_displayname=Salon", "smtp_ssl=false" })
                     _Di._configService.InsertOrUpdate(setting.Split('=')[0], Globals.Site, Globals.Lang, setting.Split('=')[1]);
                 var template = new Category { Type = "template", Name = "Thanks", Alias = "Hello {first_name}", Content = "Dear {first_name} {last_name},\nsee you soon at {email}" };
                 _Di._categoryService.Insert(template);
 
-                var mail = Staff.Show(new frmSendMail());
-                Screen.Get<LookUpEdit>(mail, "lueTemplate").EditValue = template.Id;
-                Screen.Get<TextEdit>(mail, "txtNameFilter").Text = "Mail";
-                mail.GetType().GetMethod("txtNameFilter_KeyUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(mail, new object[] { null, null });
-                var inbox = Path.Combine(mailbox, "new");
-                Staff.Click(mail, "sbtnSendMail_Click", null, () => Directory.Exists(inbox) && Directory.GetFiles(inbox).Length >= 2);
+                Globals.LisenceRoleFunction = new[] { "customer_sendmail" }.ToList();
+                customers = Staff.Show(new frmCustomer());
+                Screen.Get<TextEdit>(customers, "txtSearchName").Text = "Mail";
+                var sent = DateTime.MaxValue;
+                // The mail screen opens on the searched customers, all selected: the template is sent
+                // to them, then the screen is closed once both messages are in (or half a minute on).
+                Staff.Click(customers, "sbtnSendMail_Click", dialog =>
+                {
+                    if (!(dialog is frmSendMail mail)) return;
+                    if (sent == DateTime.MaxValue)
+                    {
+                        sent = DateTime.Now;
+                        Screen.Get<LookUpEdit>(mail, "lueTemplate").EditValue = template.Id;
+                        Screen.Click(mail, "sbtnSendMail_Click");
+                    }
+                    else if (Directory.Exists(inbox) && Directory.GetFiles(inbox).Length >= 2 || DateTime.Now > sent.AddSeconds(30)) mail.Close();
+                });
+                customers.Close();
 
                 var received = Directory.GetFiles(inbox).Select(File.ReadAllText).ToList();
                 Assert.Equal(2, received.Count);
@@ -62,10 +76,10 @@ namespace LanviRix.Tests.Employees
                 Assert.Contains("Subject: Hello Mailan", lan);
                 Assert.Contains("Dear Mailan Pham,<br>see you soon at mailan@example.com", Body(lan));
                 Assert.Contains("Subject: Hello Mailinh", received.Single(m => m.Contains("To: mailinh@example.com")));
-                mail.Close();
             }
             finally
             {
+                Globals.LisenceRoleFunction.Clear();
                 receiver.Kill();
             }
         }

@@ -10,7 +10,7 @@ using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using LanviRix.Forms.Main;
+using LanviRix.Forms;
 using LanviRix.Forms.Modules.Owner;
 using LanviRix.Forms.Modules.Owner.Clover;
 using LanviRix.Forms.Tools;
@@ -421,22 +421,37 @@ namespace LanviRix.Tests.Owner
         }
 
         [Fact]
-        public void LanguageSwitchTogglesBetweenEnglishAndVietnamese()
+        public void SwitchLanguageTogglesTheCultureKeepsItInTheClientFileAndOffersTheRestart()
         {
             Globals.Culture = new System.Globalization.CultureInfo("en-US");
+            var asked = new List<string>();
+            // The restart is declined: Yes would end the test host.
+            var answer = new System.Windows.Forms.Timer { Interval = 50 };
+            answer.Tick += (s, e) =>
+            {
+                foreach (var box in Application.OpenForms.OfType<frmYesNo>().Where(f => f.Visible && f.Modal).ToList())
+                {
+                    asked.Add(Field<string>(box, "_message"));
+                    box.Close();
+                }
+            };
             try
             {
-                using (var form = Screen.Show(new frmChangeLanguage()))
+                using (new KeepSettings())
+                using (var form = Screen.Show(new frmConfig()))
                 {
-                    Screen.Click(form, "sbtnTranslate_Click");
+                    answer.Start();
+                    Field<SimpleButton>(form, "sbtnSwitchLanguage").PerformClick();
                     Assert.Equal("vi-VN", Globals.Culture.Name);
-                    Assert.Equal("vi-VN", Thread.CurrentThread.CurrentUICulture.Name);
-                    Screen.Click(form, "sbtnTranslate_Click");
-                    Assert.Equal("en-US", Globals.Culture.Name);
+                    Assert.Equal("vi-VN", Helpers.FileSerializer.Deserialize(Globals.currentFilePath).Culture);
+                    Field<SimpleButton>(form, "sbtnSwitchLanguage").PerformClick();
+                    Assert.Equal("en-US", Helpers.FileSerializer.Deserialize(Globals.currentFilePath).Culture);
+                    Assert.Equal(2, asked.Count(m => m.Contains("restart")));
                 }
             }
             finally
             {
+                answer.Dispose();
                 Globals.Culture = new System.Globalization.CultureInfo("en-US");
                 Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = Globals.Culture;
             }

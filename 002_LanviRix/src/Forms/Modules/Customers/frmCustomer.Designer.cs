@@ -63,6 +63,7 @@ namespace LanviRix.Forms.Modules.Customers
             this.sbtnDelete = new DevExpress.XtraEditors.SimpleButton();
             this.sbtnSave = new DevExpress.XtraEditors.SimpleButton();
             this.sbtnAddNew = new DevExpress.XtraEditors.SimpleButton();
+            this.sbtnSendMail = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.txtSearchPhone.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSearchName.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtFirstName.Properties)).BeginInit();
@@ -494,6 +495,7 @@ namespace LanviRix.Forms.Modules.Customers
             this.panelButtons.Controls.Add(this.sbtnDelete);
             this.panelButtons.Controls.Add(this.sbtnSave);
             this.panelButtons.Controls.Add(this.sbtnAddNew);
+            this.panelButtons.Controls.Add(this.sbtnSendMail);
             this.panelButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panelButtons.Location = new System.Drawing.Point(0, 690);
             this.panelButtons.Name = "panelButtons";
@@ -559,6 +561,18 @@ namespace LanviRix.Forms.Modules.Customers
             this.sbtnAddNew.TabIndex = 4;
             this.sbtnAddNew.Text = "Add New";
             this.sbtnAddNew.Click += new System.EventHandler(this.sbtnAddNew_Click);
+            // 
+            // sbtnSendMail
+            // 
+            this.sbtnSendMail.Appearance.Font = new System.Drawing.Font("Tahoma", 14F, System.Drawing.FontStyle.Bold);
+            this.sbtnSendMail.Appearance.Options.UseFont = true;
+            this.sbtnSendMail.Dock = System.Windows.Forms.DockStyle.Right;
+            this.sbtnSendMail.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Style3D;
+            this.sbtnSendMail.Name = "sbtnSendMail";
+            this.sbtnSendMail.Size = new System.Drawing.Size(150, 78);
+            this.sbtnSendMail.TabIndex = 5;
+            this.sbtnSendMail.Text = "Send Mail";
+            this.sbtnSendMail.Click += new System.EventHandler(this.sbtnSendMail_Click);
             // 
             // frmCustomer
             // 
@@ -644,5 +658,6 @@ namespace LanviRix.Forms.Modules.Customers
         private DevExpress.XtraEditors.SimpleButton sbtnDelete;
         private DevExpress.XtraEditors.SimpleButton sbtnSave;
         private DevExpress.XtraEditors.SimpleButton sbtnAddNew;
+        private DevExpress.XtraEditors.SimpleButton sbtnSendMail;
     }
 }

@@ -58,6 +58,7 @@ namespace LanviRix.Forms.Modules.Customers
             lblTitle.Text = _IsSignIn ? "Sign in: choose or add the customer" : _IsAppointment ? "Choose a customer" : Lang.customer;
             // A search for bookings only picks a customer.
             sbtnAddNew.Visible = sbtnSave.Visible = sbtnDelete.Visible = !_IsFilter;
+            sbtnSendMail.Enabled = Globals.LisenceRoleFunction.Contains("customer_sendmail");
             LoadCustomer();
             ShowCustomer(_IdCurrent);
             if (_IsFilter) txtSearchName.Focus(); else txtSearchPhone.Focus();
@@ -295,6 +296,18 @@ namespace LanviRix.Forms.Modules.Customers
             _CustomerAddNew = _addedIds.Contains(_IdCurrent);
             _IsOK = true;
             Close();
+        }
+
+        /// <summary>
+        /// Opens the mail screen on the customers of the search: the typed phone, else the typed
+        /// name, else all.
+        /// </summary>
+        private void sbtnSendMail_Click(object sender, EventArgs e)
+        {
+            var frm = new frmSendMail();
+            if (GetPhone(txtSearchPhone.Text).HasValue()) frm._typeFilter = new KeyValuePair<string, string>("filter", txtSearchPhone.Text);
+            else if (txtSearchName.Text.HasValue()) frm._typeFilter = new KeyValuePair<string, string>("alpha", txtSearchName.Text.Trim());
+            frm.ShowDialog();
         }
 
         private void sbtnClose_Click(object sender, EventArgs e)

@@ -50,6 +50,8 @@ namespace LanviRix.Forms.Modules.Customers
             lueTemplate.Properties.DataSource = templates;
             lueTemplate.Properties.DisplayMember = "Name";
             lueTemplate.Properties.ValueMember = "ID";
+            // The list starts on the caller's filter.
+            LoadCustomerList();
         }
 
         private void lueTemplate_EditValueChanged(object sender, EventArgs e)

@@ -352,6 +352,7 @@ namespace LanviRix.Forms.Modules.Owner
             this.sbtnSwitchLanguage.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Style3D;
             this.sbtnSwitchLanguage.Name = "sbtnSwitchLanguage";
             this.sbtnSwitchLanguage.Tag = "";
+            this.sbtnSwitchLanguage.Click += new System.EventHandler(this.sbtnSwitchLanguage_Click);
             // 
             // sbtnPrinterJobs
             // 

@@ -399,6 +399,32 @@ namespace LanviRix.Forms.Modules.Owner
             Application.Exit();
         }
 
+        /// <summary>
+        /// Toggles vi-VN / en-US, keeps the culture in dbconfig.dat for the next start and offers the
+        /// restart that shows it.
+        /// </summary>
+        private void sbtnSwitchLanguage_Click(object sender, EventArgs e)
+        {
+            var current = Thread.CurrentThread.CurrentCulture.Name;
+            if (current == "vi-VN") current = "en-US";
+            else if (current == "en-US") current = "vi-VN";
+            Globals.Culture = new System.Globalization.CultureInfo(current);
+            Globals.ChangeCulture();
+            Globals.dbConfig.Culture = current;
+            FileSerializer.Serialize(Globals.currentFilePath, Globals.dbConfig);
+            var frm = new frmYesNo(Lang.switch_language_restart, "");
+            frm.ShowDialog();
+            if (frm._IsOK)
+            {
+                new Thread(() =>
+                {
+                    var process = new Process { StartInfo = new ProcessStartInfo(DirFile.GetRootPath(Globals.ApplicationRestartName)) };
+                    process.Start();
+                }).Start();
+                Application.Exit();
+            }
+        }
+
         private void chkOpenMon_CheckedChanged(object sender, EventArgs e)
         {
             timeOpenMon.Enabled = timeCloseMon.Enabled = chkOpenMon.Checked;
