@@ -85,10 +85,7 @@ namespace LanviRix.Tests.Appointments
 
         private static frmAppointment Open()
         {
-            var book = new frmAppointment();
-            book.Show();
-            book.WindowState = FormWindowState.Normal;
-            book.Bounds = new System.Drawing.Rectangle(0, 0, 1400, 1000);
+            var book = Screen.Show(new frmAppointment());
             Screen.Pump(1500);
             return book;
         }

@@ -37,8 +37,6 @@ namespace LanviRix.Tests.Employees
             using (Screen.Answer())
             {
                 Screen.Show(form);
-                form.WindowState = FormWindowState.Normal;
-                form.Bounds = new System.Drawing.Rectangle(0, 0, 1400, 1000);
                 Screen.Pump(300);
             }
             return form;

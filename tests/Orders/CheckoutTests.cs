@@ -159,6 +159,34 @@ namespace LanviRix.Tests.Orders
         }
 
         [Fact]
+        public void FiveLinesForTwoTechnicians_AllShowInTheReceipt()
+        {
+            using (var till = Till.Open(_database, "Lines"))
+            {
+                var second = MainScreens.Desk.Technician("Lines", DateTime.Now);
+                var pedicure = new Tai.Core.Domain.Products.Product { Name = "Lines Pedicure", Type = "service", cID = till.Service.cID, Price = 20, Order = 2, Status = Tai.Core.Status.Active };
+                _Di._productService.Insert(pedicure);
+                Screen.ReloadLists();
+                var frm = till.Ticket();
+                till.Tap(frm, till.Service);
+                till.Tap(frm, till.Product);
+                till.Answer<frmTechnician>(f => MainScreens.Desk.ClickTile(f, second.Id));
+                Screen.Click(frm, "sbtnChangeTechnician_Click");
+                till.Tap(frm, till.Service);
+                till.Tap(frm, till.Product);
+                till.Tap(frm, pedicure);
+
+                // The receipt list takes the height of the maximised screen: every line is on the page and in sight.
+                var receipt = Screen.Get<FlowLayoutPanel>(frm, "flowLayoutReceipt");
+                var lines = receipt.Controls.OfType<Item>().ToList();
+                Assert.Equal(2, receipt.Controls.OfType<Technician>().Count());
+                Assert.Equal(5, lines.Count);
+                Assert.All(lines, line => Assert.True(line.Bottom <= receipt.ClientSize.Height));
+                frm.Close();
+            }
+        }
+
+        [Fact]
         public void PriceChange_NeedsTheChangePriceRole()
         {
             using (var till = Till.Open(_database, "Price"))

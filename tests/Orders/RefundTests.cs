@@ -25,9 +25,6 @@ namespace LanviRix.Tests.Orders
         private static frmRefund RefundOne(Till till, Order order)
         {
             var frm = new frmRefund { _orderID = order.Id };
-            // The receipt list as tall as on the maximized screen: the DevExpress stand-in keeps
-            // the designer's item sizes (388x114), where frmRefund's page of rows would be 0.
-            Screen.Get<DevExpress.XtraLayout.LayoutControlItem>(frm, "layoutControlItem26").Size = new System.Drawing.Size(388, 480);
             Screen.Show(frm);
             var line = Screen.Get<FlowLayoutPanel>(frm, "flowLayoutReceipt").Controls.OfType<Forms.Controls.RefundItem.Item>().Single();
             till.Answer<Forms.Tools.frmNumber>(f => Till.Type(f, "txtValue", "1", "sbtnEnter"));

@@ -75,8 +75,21 @@ namespace LanviRix.Tests.SalesItem
         public static T Show<T>(T form) where T : Form
         {
             form.Show();
+            Maximise(form);
             Pump();
             return form;
+        }
+
+        /// <summary>
+        /// What a window manager does with a maximised window: it gets the screen's working area.
+        /// Without one (Xvfb) Mono reads a shown window's state back from X as Normal, so the state
+        /// the form was given is taken from Mono's own field.
+        /// </summary>
+        public static void Maximise(Form form)
+        {
+            var area = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea;
+            var state = (FormWindowState)typeof(Form).GetField("window_state", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            if (state == FormWindowState.Maximized && form.Bounds != area) form.Bounds = area;
         }
 
         public static object Call(object target, string method, params object[] args)
@@ -124,8 +137,9 @@ namespace LanviRix.Tests.SalesItem
         }
 
         /// <summary>
-        /// While it lives, the program's OK and Yes/No boxes are answered OK / Yes as they open
-        /// (a timer of the UI thread, so it also runs inside their modal loops).
+        /// While it lives, the program's OK and Yes/No boxes are answered OK / Yes as they open and
+        /// maximised windows fill the screen (a timer of the UI thread, so it also runs inside their
+        /// modal loops).
         /// </summary>
         public static IDisposable Answer()
         {
@@ -134,6 +148,7 @@ namespace LanviRix.Tests.SalesItem
             {
                 foreach (var form in Application.OpenForms.Cast<Form>().ToList())
                 {
+                    if (form.Visible) Maximise(form);
                     if (!form.Visible || !form.Modal) continue;
                     if (form is frmOK)
                     {

@@ -1,7 +1,8 @@
 // Stand-in for DevExpress (DevExpress.XtraLayout items and DevExpress.XtraLayout.Utils): not the
-// vendor's library. Layout items keep the designer's geometry (Location/Size relative to their
-// group), caption settings and visibility; the LayoutControl that owns the root group places the
-// items' controls from them. A change made after initialisation is applied at once.
+// vendor's library. Layout items hold the designer's geometry (Location/Size relative to their
+// group, size constraints), caption settings and visibility; the LayoutControl that owns the root
+// group lays them out over its client area from these and places the items' controls. A change made
+// after initialisation is applied at once.
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
