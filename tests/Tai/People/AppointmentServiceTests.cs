@@ -84,7 +84,7 @@ namespace LanviRix.Tests.People
         public void NewCustomerIsFoundThroughCustomerFromCacheWithItsNotes()
         {
             var customerService = _database.Get<ICustomerService>();
-            Assert.Null(customerService.CustomerFromCache(null));
+            Assert.Equal(0, customerService.CustomerFromCache(null).Id);   // a walk-in: an empty customer
             var customer = new Customer { FirstName = "Lan", LastName = "Vi", FullName = "Lan Vi", Cell = "4085551234".EncryptPhone() };
             customerService.Insert(customer);
             _database.Get<ICustomerNoteService>().Insert(new CustomerNote { CustomerID = customer.Id, Note = "likes red" });

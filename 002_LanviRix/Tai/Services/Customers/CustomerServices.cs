@@ -8,7 +8,7 @@ namespace Tai.Services.Customers
     public interface ICustomerService : IService<Customer>
     {
         /// <summary>
-        /// The customer of this id, from cache; null for no id or an unknown one.
+        /// The customer of this id, from cache; an empty Customer (Id 0) for no id or an unknown one.
         /// </summary>
         Customer CustomerFromCache(int? id);
     }
@@ -31,8 +31,8 @@ namespace Tai.Services.Customers
 
         public Customer CustomerFromCache(int? id)
         {
-            if (!id.HasValue) return null;
-            return FromCache("Customer_" + id.Value, () => Find(id.Value));
+            if (!id.HasValue) return new Customer();
+            return FromCache("Customer_" + id.Value, () => Find(id.Value)) ?? new Customer();
         }
 
         public override Customer Find(int id)

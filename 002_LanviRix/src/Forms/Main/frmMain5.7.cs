@@ -164,9 +164,8 @@ namespace LanviRix.Forms.Main {
                     Customer customer = _Di._customerService.CustomerFromCache(Bapp.CustomerID);
                     List<string> AppStatus = new List<string>();
                     i.StatusKey = 0;
-                    // If customer data exists but the customer is missing from the cache, customer
-                    // is null and this line throws into the catch below. The catch reports the
-                    // error after the rows were already saved.
+                    // A customer id with no customer behind it gives an empty customer (not
+                    // blacklisted).
                     if (Bapp.CustomerID != null && customer.CustomerType.Equals(1))
                     {
                         AppStatus.Add("BL");

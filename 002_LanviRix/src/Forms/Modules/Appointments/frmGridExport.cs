@@ -47,13 +47,13 @@ namespace LanviRix.Forms.Modules.Appointments
             var details = _Di._appointmentDetailService.GetList(" WHERE [AppointID] IN ( " + ids.JoinSQL() + " ) ").ToList();
             _rows = appointments.Select(i =>
             {
-                var customer = i.CustomerID.HasValue ? _Di._customerService.CustomerFromCache(i.CustomerID) : null;
+                var customer = _Di._customerService.CustomerFromCache(i.CustomerID);
                 return new AppointmentRow
                 {
                     StartDate = i.StartDate,
                     EndDate = i.EndDate,
-                    Customer = customer != null ? customer.FullName : i.FullName,
-                    Phone = customer != null ? customer.Cell.DecryptPhone() : "",
+                    Customer = customer.Id > 0 ? customer.FullName : i.FullName,
+                    Phone = customer.Cell.DecryptPhone(),
                     Technician = i.EmployeeID.HasValue ? DisplayName(i.EmployeeID) : "",
                     Services = string.Join(", ", details.Where(d => d.AppointID == i.Id).Select(d => d.Name)),
                     Status = i.Complete ? "Complete" : i.Working ? "Working" : i.CheckIn ? "Check In" : i.NoShow ? "No Show" : i.Confirm ? "Confirm" : ""

@@ -50,7 +50,7 @@ namespace LanviRix.Forms.Modules.Appointments
                 if (signIn != null && signIn.CustomerID.HasValue)
                 {
                     var customer = _Di._customerService.CustomerFromCache(signIn.CustomerID);
-                    if (customer != null)
+                    if (customer.Id > 0)
                     {
                         row.Customer = customer.FullName;
                         row.Phone = customer.Cell.DecryptPhone();

@@ -241,9 +241,9 @@ namespace LanviRix.Forms.Modules.Orders
             {
                 var customer = _Di._customerService.CustomerFromCache(lblCustomer.Tag.GetString().ToInt());
                 var refund = _refund ?? new Refund();
-                refund.CustomerID = customer == null ? (int?)null : customer.Id;
-                refund.CustomerName = customer == null ? "" : customer.FullName;
-                refund.CustomerPhone = customer == null ? "" : customer.Phone.DecryptPhone();
+                refund.CustomerID = customer.Id == 0 ? (int?)null : customer.Id;
+                refund.CustomerName = customer.Id == 0 ? "" : customer.FullName;
+                refund.CustomerPhone = customer.Phone.DecryptPhone();
                 if (refund.Id == 0)
                 {
                     refund.EmployeeCreatedID = Globals.IsEmployeeLogin != null ? Globals.IsEmployeeLogin.Id : Globals.SystemID;
