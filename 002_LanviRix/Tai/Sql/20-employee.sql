@@ -94,6 +94,10 @@ CREATE TABLE [ellatra_employee] (
   [UpdatedByID] VARCHAR(128) NULL
 );
 
+-- The store's one employee of Type 'system' (Globals.System), whose name the owner settings change.
+INSERT INTO [ellatra_employee] ([Type], [FirstName], [LastName], [FullName], [CreatedDate])
+VALUES ('system', 'System', '', 'System', NOW(3));
+
 CREATE TABLE [ellatra_employee_history] (
   [Id] INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   [EmployeeID] INT NULL,
