@@ -333,9 +333,7 @@ namespace LanviRix.Forms.Modules.Orders
                             }
 
                             Calculator();
-                            // Called here with the terminal result, and again after the overrun
-                            // check below. CheckPay can therefore run twice for one card refund.
-                            CheckPay(true);
+                            // CheckPay runs once for the card refund, after the overrun check below.
                         }
                         else
                         {
