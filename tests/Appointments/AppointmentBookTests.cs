@@ -415,27 +415,68 @@ namespace LanviRix.Tests.Appointments
             }
         }
 
+        /// <summary>
+        /// The store's web API stand-in (stubs/StoreApi) on a port of its own, once it answers at url.
+        /// </summary>
+        private static System.Diagnostics.Process Website(out string url)
+        {
+            var folder = new System.IO.DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!System.IO.Directory.Exists(System.IO.Path.Combine(folder.FullName, "stubs", "StoreApi"))) folder = folder.Parent;
+            var port = 5100 + new Random().Next(800);
+            url = "http://127.0.0.1:" + port + "/";
+            var website = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono",
+                "\"" + System.IO.Path.Combine(folder.FullName, "stubs/StoreApi/bin/Debug/net48/StoreApiStandIn.exe") + "\" " + port) { UseShellExecute = false, RedirectStandardOutput = true });
+            using (var web = new System.Net.WebClient())
+                for (int i = 0; i < 50; i++)
+                {
+                    try { web.DownloadString(url + "api/soft/appointments/"); break; }
+                    catch (System.Net.WebException) { System.Threading.Thread.Sleep(200); }
+                }
+            return website;
+        }
+
+        [Fact]
+        public void UpcomingBookingsWithAWalkInTurnArePushedToTheStore()
+        {
+            var technician = Technician("Thu");
+            var turn = new Appointment
+            {
+                EmployeeID = technician.Id, FullName = "", StartDate = Today.AddHours(16), EndDate = Today.AddHours(16).AddMinutes(45),
+                Company = "", Location = "", RecurrenceType = "none", TimeType = "show", Status = 1
+            };
+            _Di._appointmentService.Insert(turn);
+            string url;
+            var website = Website(out url);
+            var run = new LanviRix.Forms.Main.frmRun();
+            try
+            {
+                Globals.UrlAPI = url;
+                GC.KeepAlive(run.Handle);   // the push Invokes back on frmRun's window
+                // The push of the 5-minute timer, as its tick starts it.
+                Func<string> held = () => new System.Net.WebClient().DownloadString(url + "api/soft/syncappointment/");
+                Do(() => Press(run, "timerSyncAll_Tick"), done: () => held() != "[]");
+                Assert.Contains("\"Id\":" + turn.Id + ",", held());
+            }
+            finally
+            {
+                run.Dispose();
+                website.Kill();
+                Globals.UrlAPI = "";
+            }
+        }
+
         [Fact]
         public void AnOnlineBookingFromTheWebsiteBecomesOneAppointment()
         {
             var technician = Technician("Linh", "LQ");
-            var folder = new System.IO.DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!System.IO.Directory.Exists(System.IO.Path.Combine(folder.FullName, "stubs", "StoreApi"))) folder = folder.Parent;
-            var port = 5100 + new Random().Next(800);
-            var url = "http://127.0.0.1:" + port + "/";
-            var website = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono",
-                "\"" + System.IO.Path.Combine(folder.FullName, "stubs/StoreApi/bin/Debug/net48/StoreApiStandIn.exe") + "\" " + port) { UseShellExecute = false, RedirectStandardOutput = true });
+            string url;
+            var website = Website(out url);
             try
             {
                 var start = Today.AddHours(15).ToString("yyyy-MM-ddTHH:mm:ss");
                 var end = Today.AddHours(15).AddMinutes(45).ToString("yyyy-MM-ddTHH:mm:ss");
                 using (var web = new System.Net.WebClient())
                 {
-                    for (int i = 0; i < 50; i++)
-                    {
-                        try { web.DownloadString(url + "api/soft/appointments/"); break; }
-                        catch (System.Net.WebException) { System.Threading.Thread.Sleep(200); }
-                    }
                     web.Headers[System.Net.HttpRequestHeader.ContentType] = "application/json";
                     web.UploadString(url + "api/soft/appointments/", "{\"FirstName\":\"Web\",\"LastName\":\"Guest\",\"FullName\":\"Guest\",\"Cell\":\"5559990001\",\"Initials\":\"LQ\"," +
                         "\"TimeType\":\"show\",\"RecurrenceType\":\"none\",\"Status\":1,\"StartDate\":\"" + start + "\",\"EndDate\":\"" + end + "\",\"AppointmentDetails\":[{\"PID\":\"" + _service.Id +

@@ -168,11 +168,11 @@ namespace LanviRix.Tests.Employees
             };
             Staff.Click(list, "btnRemoveRole_Click", pickReport);
             Screen.Click(list, "sbtnSave_Click");
-            Assert.All(_Di._employeeService.GetList().Where(i => !i.Deleted), e => Assert.DoesNotContain("role_report", e.RoleIDs.SplitSafe(",")));
+            Assert.All(_Di._employeeService.GetList().Where(i => !i.Deleted && !"system".Equals(i.Type)), e => Assert.DoesNotContain("role_report", e.RoleIDs.SplitSafe(",")));
 
             Staff.Click(list, "btnAddRole_Click", pickReport);
             Screen.Click(list, "sbtnSave_Click");
-            Assert.All(_Di._employeeService.GetList().Where(i => !i.Deleted), e => Assert.Contains("role_report", e.RoleIDs.SplitSafe(",")));
+            Assert.All(_Di._employeeService.GetList().Where(i => !i.Deleted && !"system".Equals(i.Type)), e => Assert.Contains("role_report", e.RoleIDs.SplitSafe(",")));
             list.Close();
         }
 

@@ -13,7 +13,8 @@ using Screen = LanviRix.Tests.SalesItem.Screen;
 namespace LanviRix.Tests.Orders
 {
     /// <summary>
-    /// Gift cards (issue 16): import from Excel, balance check, and a card with nothing left.
+    /// Gift cards (issue 16): import from Excel, balance check, a card with nothing left, and a
+    /// walk-in ticket's payment changed to a card (issue 26).
     /// </summary>
     [Collection("Database")]
     public class GiftCardTests
@@ -69,6 +70,25 @@ namespace LanviRix.Tests.Orders
 
                 Assert.Contains("Balance: $37.50", Screen.Get<Control>(frm, "lblBalance").Text);
                 frm.Close();
+            }
+        }
+
+        [Fact]
+        public void WalkInPaymentChangedToGiftCard_SavesOnceWithItsHistory()
+        {
+            using (var till = Till.Open(_database, "Swap"))
+            {
+                var order = till.PaidTicket(walkIn: true);
+                var card = Card("SWAP-60", 100, 0);
+                var frm = Screen.Show(new frmChangePaymentType { OrderID = order.Id });
+                till.Answer<frmPayGiftCard>(f => Till.Type(f, "txtCode", "SWAP-60", "sbtnEnter"));
+                Screen.Click(frm, "sbtnPayGift_Click");
+                Screen.Click(frm, "sbtnOK_Click");
+
+                Assert.True(frm._IsOK);
+                Assert.Equal("giftcard", Assert.Single(_Di._orderPaymentService.GetList($" WHERE [OID] = {order.Id} ")).Type);
+                Assert.Equal(60m, _Di._giftCardService.Find(card.Id).Used);
+                Assert.Equal(60m, Assert.Single(_Di._giftCardHistoryService.GetList($" WHERE [OrderID] = {order.Id} ")).Spent);
             }
         }
 

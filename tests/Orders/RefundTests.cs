@@ -1,7 +1,12 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
+using LanviRix.Forms.Main;
+using LanviRix.Forms.Modules.Employees;
 using LanviRix.Forms.Modules.Orders;
 using LanviRix.Tests.TaiCore;
+using LanviRix.UControl;
+using Tai.Core.Domain.Employees;
 using Tai.Core.Domain.Orders;
 using Xunit;
 using Screen = LanviRix.Tests.SalesItem.Screen;
@@ -10,7 +15,8 @@ namespace LanviRix.Tests.Orders
 {
     /// <summary>
     /// Refunds of a paid ticket (issue 16) on frmRefund, opened as the void/edit and recall
-    /// screens open it: one of two services ticked for refund, then paid back.
+    /// screens open it: one of two services ticked for refund, then paid back; walk-in tickets and
+    /// the refund without a ticket (issue 26).
     /// </summary>
     [Collection("Database")]
     public class RefundTests
@@ -71,6 +77,61 @@ namespace LanviRix.Tests.Orders
                 Assert.Equal(30m, payment.Value);
                 Assert.True(payment.Complete);
                 Assert.False(string.IsNullOrEmpty(payment.AuthCode));
+            }
+        }
+
+        /// <summary>The tile of an employee on a technician picker.</summary>
+        private static ItemEmployee Tile(Form picker, int employeeID)
+        {
+            return Screen.Get<TableLayoutPanel>(picker, "tableLayoutEmployee").Controls.OfType<ItemEmployee>().First(i => i.Name == "Employee_" + employeeID);
+        }
+
+        [Fact]
+        public void WalkInTicket_IsRefundedInCashAndItsCreditMoved()
+        {
+            using (var till = Till.Open(_database, "WalkIn"))
+            {
+                var order = till.PaidTicket(walkIn: true);
+                var frm = RefundOne(till, order);
+                till.PayCash(frm, "30.00");
+                Assert.True(frm._isOK);
+                Assert.Equal(30m, Assert.Single(_Di._refundService.FindByKey("OID", order.Id.ToString()).RefundPayments).Value);
+
+                // The service left on the ticket goes to another technician on duty.
+                var other = new Employee { Type = "", FirstName = "Moved", LastName = "Tech", FullName = "Moved Tech", TurnIn = DateTime.Now, CreatedDate = DateTime.Now };
+                _Di._employeeService.Insert(other);
+                Globals.EmployeeTodays = _Di._employeeService.GetListToday(true);
+                var move = Screen.Show(new frmRefund { _orderID = order.Id });
+                till.Answer<frmTechnician>(f => Screen.Call(f, "OnSelectedEmployee", Tile(f, other.Id).btnItem, EventArgs.Empty));
+                Screen.Click(move, "sbtnTransferCredit_Click_1");
+                Screen.Click(move, "sbtnSave_Click");
+
+                Assert.True(move._isOK);
+                Assert.Single(_Di._refundDetailService.GetList($" WHERE [Status] = 'transferto' AND [EmployeeID] = {other.Id} "));
+            }
+        }
+
+        [Fact]
+        public void RefundWithoutATicket_OnAFreshDatabase_SavesOneCardRefund()
+        {
+            Screen.Start(_database);
+            // The start reads the store's system employee, the first cell of the technician picker.
+            Assert.Equal(DialogResult.OK, new frmLoadData().ShowDialog());
+            using (var till = Till.Open(_database, "NoTicket"))
+            {
+                Till.UseTerminal();
+                till.Answer<frmOrderRefund>(f => Screen.Call(f, "OnSelectedEmployee", Tile(f, Globals.SystemID).btnItem, EventArgs.Empty));
+                frmRefundNoTicket frm;
+                using (Screen.Answer()) frm = Screen.Show(new frmRefundNoTicket());
+                till.Tap(frm, till.Product);
+                var shown = Screen.Messages.Count;
+                till.PayCard(frm, "11.00");
+
+                Assert.Equal(new[] { "Refund Complete!" }, Screen.Messages.Skip(shown));
+                var detail = Assert.Single(_Di._refundDetailService.GetList($" WHERE [PID] = {till.Product.Id} "));
+                Assert.Equal(Globals.SystemID, detail.EmployeeID);
+                Assert.Single(_Di._refundPaymentService.GetList($" WHERE [RID] = {detail.RID} "));
+                Assert.Equal(6, _Di._productService.Find(till.Product.Id).Qualtity);
             }
         }
 

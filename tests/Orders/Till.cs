@@ -129,9 +129,10 @@ namespace LanviRix.Tests.Orders
             return Screen.Show(frm);
         }
 
-        public void Tap(frmOrder frm, Product product)
+        /// <summary>A tile tapped on the ticket screen or on the refund without a ticket.</summary>
+        public void Tap(Form frm, Product product)
         {
-            if (product.Type == "product") Screen.Click(frm, "sbtnProductItems_Click");
+            if (product.Type == "product") Screen.Click(frm, frm is frmOrder ? "sbtnProductItems_Click" : "sbtnProducts_Click");
             else Screen.Click(frm, "sbtnServiceItems_Click");
             Func<ItemCategory> find = () => Screen.Get<TableLayoutPanel>(frm, "tableLayoutCategory").Controls.OfType<ItemCategory>().SingleOrDefault(i => i.Name == "Category_" + product.cID);
             for (int page = 0; page < 5 && find() == null; page++) Screen.Click(frm, "sbtnCatNext_Click");
@@ -168,20 +169,20 @@ namespace LanviRix.Tests.Orders
             System.IO.File.WriteAllText("commsetting.ini", setting);
         }
 
-        /// <summary>A paid ticket: the service (quantity 2) for the customer, in cash.</summary>
-        public Order PaidTicket()
+        /// <summary>A paid ticket: the service (quantity 2) for the customer or a walk-in, in cash.</summary>
+        public Order PaidTicket(bool walkIn = false)
         {
             var frm = Ticket();
             Tap(frm, Service);
             Tap(frm, Service);
-            ChooseCustomer(frm);
+            if (!walkIn) ChooseCustomer(frm);
             PayCash(frm, "60.00");
             return LastOrder();
         }
 
         public Order LastOrder()
         {
-            return _Di._orderService.GetList($" WHERE [CustomerID] = {Customer.Id} ", " ORDER BY [Id] DESC ").FirstOrDefault();
+            return _Di._orderService.GetList($" WHERE [EmployeeOpenID] = {Technician.Id} ", " ORDER BY [Id] DESC ").FirstOrDefault();
         }
 
         public void Dispose()
