@@ -8,6 +8,7 @@ using LanviRix.Forms;
 using LanviRix.Forms.Modules.Appointments;
 using LanviRix.Forms.Modules.Customers;
 using LanviRix.Forms.Modules.Employees;
+using LanviRix.Forms.Modules.Orders;
 using LanviRix.Forms.Tools;
 using LanviRix.Models.Entity;
 using LanviRix.Tests.MainScreens;
@@ -408,6 +409,72 @@ namespace LanviRix.Tests.Appointments
 
                 Do(() => scheduler.MoveAppointment(scheduler.Storage.Appointments.GetAppointmentById(booked.Id), Today.AddHours(12), other.Id));
                 Assert.Equal(other.Id, _Di._appointmentService.Find(booked.Id).EmployeeID);
+            }
+            finally
+            {
+                book.Close();
+            }
+        }
+
+        [Fact]
+        public void ASignInMadeABookingChecksOutEachServiceAtItsPrice()
+        {
+            var technician = Technician("Mai");
+            var pedicure = Desk.Service("Book Pedicure", 35m, "30");
+            var customer = Desk.Customer("Lan", "Signed", "5556200001");
+            var signIn = new SignIn
+            {
+                CustomerID = customer.Id, EmployeeID = technician.Id, ServiceIDs = _service.Id + "," + pedicure.Id,
+                TimeSignin = DateTime.Now, StartDate = DateTime.Now, EndDate = DateTime.Now.AddMinutes(15)
+            };
+            _Di._signInService.Insert(signIn);
+            Globals.PrinterReceiptEnable = false;
+            Globals.POSLinkEnable = false;
+            var book = Open();
+            try
+            {
+                // The waiting list's tick, then Make Appointment and OK on the booking form.
+                var waiting = Screen.Get<DevExpress.XtraGrid.Views.Grid.GridView>(book, "myGridView1");
+                var row = Enumerable.Range(0, waiting.DataRowCount).Single(i => Equals(waiting.GetRowCellValue(i, "Id"), signIn.Id));
+                var handled = new HashSet<Form>();
+                Do(() => Desk.ClickCell(waiting, row, "Choose"), dialog =>
+                {
+                    if (!(dialog is frmTurnList) && !(dialog is CustomAppointmentForm)) return false;
+                    if (IsTop(dialog) && handled.Add(dialog)) Later(dialog, () => Press(dialog, dialog is frmTurnList ? "sbtnMakeAppointment_Click" : "OnBtnOkClick"));
+                    return true;
+                });
+                var appointment = _Di._appointmentService.GetList(" WHERE [CustomerID] = " + customer.Id).Single();
+
+                // The booking marked Working (which offers Check Out), then Check Out, paid in cash.
+                var scheduler = Scheduler(book);
+                Do(() => scheduler.ShowEditAppointmentForm(scheduler.Storage.Appointments.GetAppointmentById(appointment.Id)), dialog =>
+                {
+                    if (!(dialog is CustomAppointmentForm)) return false;
+                    if (IsTop(dialog) && handled.Add(dialog)) Later(dialog, () =>
+                    {
+                        Screen.Get<CheckEdit>(dialog, "chkWorking").Checked = true;
+                        Press(dialog, "OnBtnOkClick");
+                    });
+                    return true;
+                });
+                Do(() => scheduler.ShowEditAppointmentForm(scheduler.Storage.Appointments.GetAppointmentById(appointment.Id)), dialog =>
+                {
+                    if (!(dialog is CustomAppointmentForm) && !(dialog is frmOrder) && !(dialog is frmMoney)) return false;
+                    if (!IsTop(dialog)) return true;
+                    // A ticket still open once its payment was asked for took none (nothing to pay).
+                    if (!handled.Add(dialog)) { if (!(dialog is CustomAppointmentForm)) dialog.Close(); return true; }
+                    Later(dialog, () =>
+                    {
+                        if (dialog is CustomAppointmentForm) Screen.Get<SimpleButton>(dialog, "sbtnCheckIn").PerformClick();
+                        else if (dialog is frmMoney) Orders.Till.Type(dialog, "txtValue", "55.00", "sbtnEnter");
+                        else Press(dialog, "sbtnPayCash_Click");
+                    });
+                    return true;
+                }, () => _Di._orderService.GetList(" WHERE [CustomerID] = " + customer.Id).Any());
+
+                var order = _Di._orderService.GetList(" WHERE [CustomerID] = " + customer.Id).Single();
+                Assert.Equal(new[] { _service.Id + " 20.00", pedicure.Id + " 35.00" }, order.OrderDetails.Where(i => i.Type == "S").OrderBy(i => i.PID).Select(i => i.PID + " " + i.Price.ToString("0.00")));
+                Assert.Equal(55m, order.Total);
             }
             finally
             {

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraScheduler.Drawing;
 using LanviRix.Forms.Main;
 using LanviRix.Forms.Modules.Appointments;
 using LanviRix.Forms.Modules.Customers;
@@ -248,6 +249,80 @@ namespace LanviRix.Tests.MainScreens
             Assert.False(Desk.Stored(tech.Id).TurnWork);
             Assert.Empty(_Di._appointmentService.GetList(string.Format(" WHERE [CustomerID] = {0} ", customer.Id)));
             screen.Close();
+        }
+
+        [Fact]
+        public void BookScreenCopiesABookingAndPastesItOnAnEmptyCell()
+        {
+            var service = Desk.Service("Main Copy", 15m);
+            var tech = Desk.Technician("Sao", DateTime.Today.AddHours(1));
+            var customer = Desk.Customer("Ha", "Copied", "5555020002");
+            Globals.MonHourOpen = DateTime.Today.AddHours(9);
+            Globals.MonHourClose = DateTime.Today.AddHours(19);
+            var start = DateTime.Today.AddHours(10);
+            var booked = new Appointment
+            {
+                CustomerID = customer.Id, FullName = customer.FullName, EmployeeID = tech.Id, StartDate = start, EndDate = start.AddMinutes(30),
+                Company = "", Location = "", RecurrenceType = "none", TimeType = "show", Status = 1
+            };
+            _Di._appointmentService.Insert(booked);
+            _Di._appointmentDetailService.Insert(new AppointmentDetail { AppointID = booked.Id, EmployeeID = tech.Id, PID = "," + service.Id + ",", Name = service.Name, StartTime = start, EndTime = start.AddMinutes(30), Type = "S", Qualtity = 1 });
+            var screen = Show(new frmMain5());
+            var book = Screen.Get<DevExpress.XtraScheduler.SchedulerControl>(screen, "schedulerControlV7");
+            // The menu a right click raises is read here and not shown; its entries are clicked by caption.
+            var offered = new System.Collections.Generic.List<object>();
+            book.PopupMenuShowing += (s, e) => { offered = e.Menu.Items.Cast<object>().ToList(); e.Menu.Items.Clear(); };
+            Action<string> choose = caption =>
+            {
+                var item = offered.Single(i => Member<string>(i, "Caption") == caption);
+                Screen.Call(Member<EventHandler>(item, "Click"), "Invoke", item, EventArgs.Empty);
+            };
+
+            var onBooking = Spot(book, hit => (hit.ViewInfo as AppointmentViewInfo)?.Appointment.Id.ToString() == booked.Id.ToString());
+            RightClick(book, onBooking);
+            choose("Copy");
+            var empty = Spot(book, hit => hit.HitTest == SchedulerHitTest.Cell && Equals(hit.ViewInfo.Resource.Id, tech.Id) && hit.ViewInfo.Interval.Start >= start.AddMinutes(30));
+            var at = book.ActiveView.ViewInfo.CalcHitInfo(empty, false).ViewInfo.Interval.Start;
+            RightClick(book, empty);
+            choose("Paste");
+
+            var copy = _Di._appointmentService.GetList(string.Format(" WHERE [CustomerID] = {0} AND [Id] <> {1} ", customer.Id, booked.Id)).Single();
+            Assert.Equal(at, copy.StartDate);
+            Assert.Equal(tech.Id, copy.EmployeeID);
+            Assert.Equal(service.Name, _Di._appointmentDetailService.GetList(string.Format(" WHERE [AppointID] = {0} ", copy.Id)).Single().Name);
+            screen.Close();
+        }
+
+        /// <summary>
+        /// A point of the book where the hit test finds what is asked; the book's scroll bars are moved
+        /// as a user does until one shows.
+        /// </summary>
+        private static System.Drawing.Point Spot(DevExpress.XtraScheduler.SchedulerControl book, Func<SchedulerHitInfo, bool> wanted)
+        {
+            var across = book.Controls.OfType<HScrollBar>().Single();
+            var down = book.Controls.OfType<VScrollBar>().Single();
+            for (int h = 0; h <= (across.Visible ? across.Maximum : 0); h++)
+                for (int v = 0; v <= (down.Visible ? down.Maximum : 0); v += Math.Max(1, down.LargeChange - 1))
+                {
+                    if (across.Visible) across.Value = h;
+                    if (down.Visible) down.Value = v;
+                    for (int y = 0; y < book.Height; y += 6)
+                        for (int x = 0; x < book.Width; x += 20)
+                            if (wanted(book.ActiveView.ViewInfo.CalcHitInfo(new System.Drawing.Point(x, y), false))) return new System.Drawing.Point(x, y);
+                }
+            throw new InvalidOperationException("Not in the book");
+        }
+
+        /// <summary>The mouse over a point of the book, then a right click there.</summary>
+        private static void RightClick(Control book, System.Drawing.Point at)
+        {
+            foreach (var step in new[] { "OnMouseMove", "OnMouseDown", "OnMouseUp" })
+                Screen.Call(book, step, new MouseEventArgs(step == "OnMouseMove" ? MouseButtons.None : MouseButtons.Right, step == "OnMouseMove" ? 0 : 1, at.X, at.Y, 0));
+        }
+
+        private static T Member<T>(object item, string name)
+        {
+            return (T)item.GetType().GetProperty(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(item);
         }
     }
 }

@@ -396,9 +396,9 @@ namespace LanviRix.Forms.Main
             // All built-in menu items are removed, so only the copy, paste and clear entries added
             // here appear.
             e.Menu.Items.Clear();
-            // The default menu offers Copy. Other menus offer Paste, and only while something is
-            // copied.
-            if (e.Menu.Id == SchedulerMenuItemId.DefaultMenu)
+            // The appointment menu offers Copy. Other menus offer Paste, and only while something
+            // is copied.
+            if (e.Menu.Id == SchedulerMenuItemId.AppointmentMenu)
             {
                 e.Menu.Items.Add(new SchedulerMenuItem(Lang.copy, new EventHandler(CopyHandler)));
                 // A stored id of 0 means nothing is copied.

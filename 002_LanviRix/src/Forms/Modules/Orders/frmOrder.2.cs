@@ -112,15 +112,18 @@ namespace LanviRix.Forms.Modules.Orders
         }
 
         /// <summary>
-        /// An appointment line holds its products in QtyPrice ("id|qty|price,...") or, without
-        /// it, in PID (",id,id,") at the catalogue price.
+        /// An appointment line holds its products in QtyPrice ("id|qty|price,..."), or their ids in
+        /// PID (",id,id,") with the prices alone in QtyPrice ("price,price", in PID's order), or,
+        /// without QtyPrice, in PID at the catalogue price.
         /// </summary>
         private void AddAppointmentLines(Tai.Core.Domain.Appointments.AppointmentDetail detail)
         {
-            var records = detail.QtyPrice.GetString().Split(',').Where(i => i.HasValue()).Select(i => i.Split('|')).ToList();
+            var ids = detail.PID.GetString().Split(',').Where(i => i.ToInt() > 0).ToList();
+            var records = detail.QtyPrice.GetString().Split(',').Where(i => i.HasValue())
+                .Select((i, n) => i.Contains("|") ? i.Split('|') : new[] { n < ids.Count ? ids[n] : "0", "1", i }).ToList();
             if (!records.Any())
             {
-                records = detail.PID.GetString().Split(',').Where(i => i.ToInt() > 0).Select(i => new[] { i }).ToList();
+                records = ids.Select(i => new[] { i }).ToList();
             }
             foreach (var cells in records)
             {
