@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using LanviRix.Forms.Controls.ReceiptItem;
@@ -7,6 +8,7 @@ using LanviRix.Forms.Tools;
 using Screen = LanviRix.Tests.SalesItem.Screen;
 using LanviRix.Tests.TaiCore;
 using Tai;
+using Tai.Core.Domain.Orders;
 using Xunit;
 
 namespace LanviRix.Tests.Orders
@@ -68,6 +70,32 @@ namespace LanviRix.Tests.Orders
                 Assert.Equal("3000", payment.ApprovedAmount);
                 Assert.False(string.IsNullOrEmpty(payment.AuthCode));
                 Assert.False(string.IsNullOrEmpty(payment.TransID));
+            }
+        }
+
+        [Fact]
+        public void TipAdjustedOnTheTerminal_AddsTheTipAndKeepsTheSaleApproval()
+        {
+            using (var till = Till.Open(_database, "Adjust"))
+            {
+                Till.UseTerminal();
+                var sale = till.Ticket();
+                till.Tap(sale, till.Service);
+                till.ChooseCustomer(sale);
+                till.PayCard(sale, "30.00");
+
+                // The paid ticket opened again, as the void/edit list opens it, and tipped.
+                var frm = new frmOrder();
+                frm.Reset();
+                frm._orderID = till.LastOrder().Id;
+                Screen.Show(frm);
+                till.Answer<frmMoney>(f => Till.Type(f, "txtValue", "3.00", "sbtnEnter"));
+                Screen.Click(frm, "sbtnTip_Click");
+                Screen.Pump(500);
+
+                var payment = Assert.Single(till.LastOrder().OrderPayments);
+                Assert.Equal(33m, payment.Value);
+                Assert.Equal("3000", payment.ApprovedAmount);
             }
         }
 
@@ -138,6 +166,60 @@ namespace LanviRix.Tests.Orders
                 Assert.Equal(32m, order.Total);
                 Assert.Equal(-3m, order.OrderDetails.Single(i => i.Type == "D").Price);
                 Assert.Equal(5m, order.OrderDetails.Single(i => i.Type == "T").Price);
+            }
+        }
+
+        [Fact]
+        public void HeldTicketCombinedIntoTheOpenOne_IsPaidWithIt()
+        {
+            using (var till = Till.Open(_database, "Combine"))
+            {
+                var held = till.Ticket();
+                till.Tap(held, till.Service);
+                till.ChooseCustomer(held);
+                Screen.Click(held, "sbtnSave_Click");
+                var heldOrder = till.LastOrder();
+
+                var frm = till.Ticket();
+                till.Tap(frm, till.Product);
+                till.Owner();
+                till.Answer<frmPendingCombine>(f =>
+                {
+                    var index = Screen.Get<List<Order>>(f, "_orders").FindIndex(o => o.Id == heldOrder.Id);
+                    Screen.Get<CheckedListBox>(f, "chkTickets").SetItemChecked(index, true);
+                    Screen.Click(f, "sbtnCombine_Click");
+                    if (f.Visible) f.Close();
+                });
+                Screen.Click(frm, "sbtnCombine_Click");
+                till.PayCash(frm, "41.00");
+
+                Assert.True(frm._isOK);
+                Assert.Equal(new[] { "P", "S" }, till.LastOrder().OrderDetails.Select(i => i.Type).OrderBy(i => i));
+                Assert.Null(_Di._orderService.Find(heldOrder.Id));
+            }
+        }
+
+        [Fact]
+        public void TicketOpenedFromChangeStatusDone_HasItsTilesAndNoPlaceholders()
+        {
+            using (var till = Till.Open(_database, "Done"))
+            {
+                Globals.CheckOutAppointmentComplete = false;
+                MainScreens.Desk.Working(till.Technician, till.Service);
+                string labels = null;
+                Exception tap = null;
+                till.Answer<frmOrder>(f =>
+                {
+                    labels = Screen.Get<Control>(f, "lblTicket").Text + Screen.Get<Control>(f, "lblTransID").Text;
+                    tap = Record.Exception(() => till.Tap(f, till.Product));
+                    till.ChooseCustomer(f);
+                    till.PayCash(f, "41.00");
+                });
+                Screen.Click(Screen.Show(new Forms.Main.frmChangeStatus { _technicianID = till.Technician.Id }), "sbtnTurnIn_Click");
+
+                Assert.Equal("", labels);
+                Assert.Null(tap);
+                Assert.Equal(new[] { "P", "S" }, till.LastOrder().OrderDetails.Select(i => i.Type).OrderBy(i => i));
             }
         }
 

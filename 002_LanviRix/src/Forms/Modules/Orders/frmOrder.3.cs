@@ -351,8 +351,8 @@ namespace LanviRix.Forms.Modules.Orders
                     if (adjust._response != null) new frmOK(adjust._response.ResultCode + ": " + adjust._response.ResultTxt, "").ShowDialog();
                     return;
                 }
+                // ADJUST answers the tip alone: the sale keeps its approved amount.
                 card.Value += tip;
-                card.ApprovedAmount = adjust._response.ApprovedAmount;
                 new frmOK(Lang.adjust_tip_success, "").ShowDialog();
             }
 

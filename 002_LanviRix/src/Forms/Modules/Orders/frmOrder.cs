@@ -178,7 +178,8 @@ namespace LanviRix.Forms.Modules.Orders
             InitializeComponent();
             WindownState();
             this.FormBorderStyle = FormBorderStyle.None;
-            InitTableCell();
+            // A screen its caller opens without Reset starts cleared too (no designer placeholders).
+            Reset();
             // The shared instance is shown again and again; each showing after Reset loads the
             // ticket the caller set.
             VisibleChanged += (s, e) => { if (Visible) LoadTicket(); };
@@ -244,6 +245,12 @@ namespace LanviRix.Forms.Modules.Orders
             if (_loaded) return;
             _loaded = true;
             SuspendUpdate.SuspendTN(this);
+            // A screen its caller built itself, not the shared one InitForm fills, builds its tiles here.
+            if (!_buttonServices.Any() && !_buttonProducts.Any())
+            {
+                InitButtonServices();
+                InitButtonProducts();
+            }
             _isOK = false;
             _employeeID = _employeeCurrentID;
             LoadOrder();

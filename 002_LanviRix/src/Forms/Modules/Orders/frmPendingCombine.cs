@@ -56,9 +56,10 @@ namespace LanviRix.Forms.Modules.Orders
 
         private void sbtnCombine_Click(object sender, EventArgs e)
         {
-            // Merging needs two tickets; checking out a single one is allowed.
+            // Merging needs two tickets, the caller's open one (IgrId, id 0 while unsaved)
+            // counting; checking out a single one is allowed.
             var ids = Checked();
-            if (ids.Count + IgrId.Count(i => i > 0) < 2)
+            if (ids.Count + IgrId.Count < 2)
             {
                 new frmOK(Lang.ticket_select, "").ShowDialog();
                 return;
