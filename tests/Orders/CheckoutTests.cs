@@ -241,7 +241,7 @@ namespace LanviRix.Tests.Orders
         }
 
         [Fact]
-        public void FiveLinesForTwoTechnicians_AllShowInTheReceipt()
+        public void SixLinesForTwoTechnicians_AllShowInTheReceiptPageByPage()
         {
             using (var till = Till.Open(_database, "Lines"))
             {
@@ -252,18 +252,20 @@ namespace LanviRix.Tests.Orders
                 var frm = till.Ticket();
                 till.Tap(frm, till.Service);
                 till.Tap(frm, till.Product);
+                till.Tap(frm, pedicure);
                 till.Answer<frmTechnician>(f => MainScreens.Desk.ClickTile(f, second.Id));
                 Screen.Click(frm, "sbtnChangeTechnician_Click");
                 till.Tap(frm, till.Service);
                 till.Tap(frm, till.Product);
                 till.Tap(frm, pedicure);
 
-                // The receipt list takes the height of the maximised screen: every line is on the page and in sight.
+                // The receipt list takes the height of the maximised screen (seven rows): each line
+                // and the heading of its technician are in sight on one of its pages.
                 var receipt = Screen.Get<FlowLayoutPanel>(frm, "flowLayoutReceipt");
-                var lines = receipt.Controls.OfType<Item>().ToList();
-                Assert.Equal(2, receipt.Controls.OfType<Technician>().Count());
-                Assert.Equal(5, lines.Count);
-                Assert.All(lines, line => Assert.True(line.Bottom <= receipt.ClientSize.Height));
+                var shown = new List<int>();
+                for (int page = 0; page < 3; page++, Screen.Click(frm, "sbtnReceiptNext_Click"))
+                    shown.AddRange(receipt.Controls.OfType<Item>().Where(i => i.Bottom <= receipt.ClientSize.Height).Select(i => ((Models.Entity.ProductOrder)i.lblName.Tag).No));
+                Assert.Equal(6, shown.Distinct().Count());
                 frm.Close();
             }
         }

@@ -523,8 +523,9 @@ namespace LanviRix.Forms.Modules.Orders
             var header = new TableHeader { Margin = new Padding(0), Width = flowLayoutReceipt.Width };
             flowLayoutReceipt.Controls.Add(header);
 
-            // Rows are taken as 41 pixels high; at least one row fits on a page.
-            int sizeRow = Math.Max(1, (flowLayoutReceipt.Height - header.Height) / 41);
+            // Rows are taken as 41 pixels high, less a heading row for each technician of the
+            // ticket (a page shows one above its lines); at least one line fits on a page.
+            int sizeRow = Math.Max(1, (flowLayoutReceipt.Height - header.Height) / 41 - pendingGroup.Select(i => i.EmployeeID).Distinct().Count());
             int totalCount = pendingGroup.Count;
             _pageReceiptTotal = totalCount / sizeRow + (totalCount % sizeRow > 0 ? 1 : 0);
             if (_pageReceiptCurrent > _pageReceiptTotal) _pageReceiptCurrent = _pageReceiptTotal;
