@@ -182,7 +182,7 @@ namespace LanviRix.Tests.Orders
 
         public Order LastOrder()
         {
-            return _Di._orderService.GetList($" WHERE [EmployeeOpenID] = {Technician.Id} ", " ORDER BY [Id] DESC ").FirstOrDefault();
+            return _Di._orderService.GetList($" WHERE [CustomerID] = {Customer.Id} OR [EmployeeOpenID] = {Technician.Id} ", " ORDER BY [Id] DESC ").FirstOrDefault();
         }
 
         public void Dispose()

@@ -367,6 +367,8 @@ namespace LanviRix.Tests.Owner
         {
             using (new KeepSettings())
             {
+                // The form starts from what a terminal test before left there.
+                File.Delete("commsetting.ini");
                 PaxSettings();
                 Assert.Equal(new[] { "CommType=TCP", "IP=127.0.0.1", "PORT=10009", "SERIALPORT=", "BAUDRATE=", "TIMEOUT=" }, File.ReadAllLines("commsetting.ini"));
                 Globals.POSLinkEnable = false;
