@@ -159,6 +159,21 @@ namespace LanviRix.Tests.MainScreens
             screen.Close();
         }
 
+        [Fact]
+        public void AnotherStationsTechnicianChangeReachesTodaysTechnicians()
+        {
+            var tech = Desk.Technician("Remote");
+            var screen = Show(new frmMain2());
+            // Another station turns the technician in: the row changes, not this station's cache.
+            _Di._configService.ExecuteSQL(string.Format(" UPDATE [ellatra_employee] SET [TurnIn] = NOW() WHERE [Id] = {0} ", tech.Id));
+            _Di._configService.InsertOrUpdate(new Config { Key = "data_change_employee", Site = "all", Lang = "all", Content = "other-station" });
+
+            Reload(screen);
+
+            Assert.Contains(Globals.EmployeeTodays, i => i.Id == tech.Id);
+            screen.Close();
+        }
+
         /// <summary>
         /// One run of the reload worker that every frmBase screen runs on its timer.
         /// </summary>

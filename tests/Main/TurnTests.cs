@@ -112,6 +112,27 @@ namespace LanviRix.Tests.MainScreens
             Assert.Single(_Di._salaryService.GetList(string.Format(" WHERE [EmployeeID] = {0} ", tech.Id)));
             Assert.Single(_Di._employeeTurnService.GetList(string.Format(" WHERE [EmployeeID] = {0} ", tech.Id)));
             Assert.Equal(tech.Id, ticket._employeeCurrentID);
+
+            // Turn Out and Turn In list the technician as the tile stored them.
+            Func<string, bool> listed = button =>
+            {
+                var found = false;
+                using (Desk.Answer<frmChangeTurn>(picker => { found = Desk.Tile(picker, tech.Id) != null; picker.Close(); }))
+                    Screen.Click(screen, button);
+                return found;
+            };
+            Assert.True(listed("sbtnTurnOut_Click"));
+            Assert.False(listed("sbtnTurnIn_Click"));
+
+            // At work (as a saved ticket leaves them) they can't be turned out.
+            stored.TurnWork = true;
+            _Di._employeeService.Update(stored);
+            Screen.Messages.Clear();
+            // The tile is clicked after the answering tick, so the message it raises is answered.
+            using (Desk.Answer<frmChangeTurn>(picker => picker.BeginInvoke(new Action(() => { Desk.ClickTile(picker, tech.Id); if (picker.Visible) picker.Close(); }))))
+                Screen.Click(screen, "sbtnTurnOut_Click");
+            Assert.Contains("Technician is working, can't clock out.", Screen.Messages);
+            Assert.True(Desk.Stored(tech.Id).TurnIn.HasValue);
             screen.Close();
         }
 

@@ -59,6 +59,27 @@ namespace LanviRix.Tests.SalesItem
         }
 
         [Fact]
+        public void SavedCategoryShowsWithItsProductsWhoseStockAndBarcodeAreEdited()
+        {
+            var category = NewCategory("Polish", "product");
+            var product = NewProduct(category, "Top coat");
+            Screen.ReloadLists();
+            _Form.frmOrder = new frmOrder();
+            using (var form = Screen.Show(new frmProduct()))
+            {
+                var tile = Screen.Get<TableLayoutPanel>(form, "tableLayoutCategory").Controls.OfType<ItemCategory>().Single(i => i.Name == "Category_" + category.Id);
+                Screen.Call(form, "OnSelectedCategory", tile.btnItem, EventArgs.Empty);
+                var item = Screen.Get<TableLayoutPanel>(form, "tableLayoutService").Controls.OfType<ItemProduct>().Single();
+                Screen.Call(form, "OnSelectedSaleItem", item.btnItem, EventArgs.Empty);
+                Screen.Get<TextEdit>(form, "txtQualtity").Text = "3";
+                Screen.Get<TextEdit>(form, "txtCode").Text = "5012345678900";
+                Screen.Click(form, "sbtnSave_Click");
+            }
+            var stored = _Di._productService.Find(product.Id);
+            Assert.Equal(new object[] { 3, "5012345678900" }, new object[] { stored.Qualtity, stored.Code });
+        }
+
+        [Fact]
         public void ProductsExportedToExcelComeBackThroughTheProductImport()
         {
             var category = NewCategory("Retail", "product");

@@ -10,6 +10,7 @@ using LanviRix.Forms.Modules.Orders;
 using LanviRix.Tests.TaiCore;
 using LanviRix.UControl;
 using LanviRix.Forms.Modules.SalesItem;
+using LanviRix.Forms.Tools;
 using Xunit;
 using ServiceList = LanviRix.Forms.Modules.SalesItem.frmList;
 
@@ -49,6 +50,57 @@ namespace LanviRix.Tests.SalesItem
             Assert.Equal(new[] { "Color", "Cut" }, tiles.Where(i => ((Product)i.Tag).cID == category.Id).Select(i => i.ItemName).OrderBy(i => i));
         }
     
+
+        [Fact]
+        public void CategoryNamedOnTheKeyboardIsSavedAndRenamed()
+        {
+            _Form.frmOrder = new frmOrder();
+            Globals.DisableKeyboard = false;
+            var before = _Di._categoryService.GetList(" WHERE [Type] = 'service' ", "").Select(i => i.Id).ToList();
+            int id;
+            try
+            {
+                using (var form = Screen.Show(new ServiceList()))
+                {
+                    using (Keys("Nails"))
+                        Screen.Call(form, "sbtnAddCategory_Click", 0, 0);
+                    Screen.Click(form, "sbtnSave_Click");
+                    var saved = _Di._categoryService.GetList(" WHERE [Type] = 'service' ", "").Single(i => !before.Contains(i.Id));
+                    Assert.Equal("Nails", saved.Name);
+                    id = saved.Id;
+
+                    var tile = Screen.Get<TableLayoutPanel>(form, "tableLayoutCategory").Controls.OfType<ItemCategory>().Single(i => i.Name == "Category_" + id);
+                    Screen.Call(form, "OnSelectedCategory", tile.btnItem, EventArgs.Empty);
+                    using (Keys("Toes"))
+                        Screen.Click(form, "sbtnKBCategory_Click");
+                    Screen.Click(form, "sbtnSave_Click");
+                }
+            }
+            finally
+            {
+                Globals.DisableKeyboard = true;
+            }
+            Assert.Equal("Toes", _Di._categoryService.Find(id).Name);
+        }
+
+        /// <summary>
+        /// Answers the on-screen keyboard as a user does: Clear, the keys (Shift for a capital), Enter.
+        /// </summary>
+        private static IDisposable Keys(string text)
+        {
+            return MainScreens.Desk.Answer<frmKeyBoard>(keyboard =>
+            {
+                Screen.Get<DevExpress.XtraEditors.SimpleButton>(keyboard, "sbtnClear").PerformClick();
+                var shift = Screen.Get<DevExpress.XtraEditors.CheckButton>(keyboard, "sbtnShift");
+                var keys = Screen.Get<FlowLayoutPanel>(keyboard, "pnlKeys").Controls.OfType<Button>().ToList();
+                foreach (var c in text)
+                {
+                    if (char.IsUpper(c) != shift.Checked) shift.PerformClick();
+                    keys.Single(k => (string)k.Tag == char.ToLower(c).ToString()).PerformClick();
+                }
+                Screen.Get<DevExpress.XtraEditors.SimpleButton>(keyboard, "sbtnEnter").PerformClick();
+            });
+        }
 
         [Fact]
         public void ServicesExportedToExcelComeBackThroughImport()

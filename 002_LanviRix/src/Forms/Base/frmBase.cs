@@ -540,6 +540,7 @@ namespace LanviRix.Forms.Base
                         var itemConfig = dataConfigs.Where(i => i.Key.Equals("data_change_employee")).Take(1).SingleOrDefault();
                         if (itemConfig != null)
                         {
+                            _Di._employeeService.ClearCache();
                             Globals.RefreshEmployee += 1;
                             itemConfig.Content += "," + Tai.Services.Globals.GuidCpuValue;
                             _Di._configService.Update(itemConfig);

@@ -9,8 +9,9 @@ namespace LanviRix.Forms.Tools
     /// <summary>
     /// On-screen keyboard for one line of text. The box starts from _textReturn under the title
     /// _title; every change is passed to OnDataAvailable (the sender is the text), so a caller can
-    /// show it live in its own box. Enter puts the text in _textReturn and sets _isOk; Close
-    /// leaves both as they were. The caller places it (Location, Width) at the foot of its form.
+    /// show it live in its own box. Enter gives that box back the starting text, puts the text in
+    /// _textReturn and sets _isOk; Close leaves both as they were. The caller places it (Location,
+    /// Width) at the foot of its form.
     /// </summary>
     public partial class frmKeyBoard : frmBaseTool
     {
@@ -138,6 +139,10 @@ namespace LanviRix.Forms.Tools
 
         private void sbtnEnter_Click(object sender, EventArgs e)
         {
+            // The caller's box gets back the text it started from: while this dialog is modal its
+            // form reads as disabled (Mono), so a change handler there that checks Enabled drops the
+            // live text, and only a change made by the opener's setting of the returned text is taken.
+            OnDataAvailable?.Invoke(_textReturn, EventArgs.Empty);
             _textReturn = txtText.Text;
             _isOk = true;
             Close();

@@ -65,6 +65,9 @@ namespace LanviRix.Forms.Modules.Employees
         private void LoadEmployee()
         {
             var employees = new List<Employee>();
+            // Read again from the service's cache, which every save through the service drops, so
+            // a technician changed on another screen is listed and checked as stored.
+            Globals.Employees = _Di._employeeService.GetListFromCache();
             if (IsTurnIn) {
                 // Clock-out lists staff with a turn-in time or the clock-in flag; clock-in lists
                 // the rest. Someone with only one of the two set shows in both.

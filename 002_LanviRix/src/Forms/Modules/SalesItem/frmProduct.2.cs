@@ -51,12 +51,13 @@ namespace LanviRix.Forms.Modules.SalesItem
         /// </summary>
         public void LoadCategory(bool AddCat = false)
         {
-            List<int> arrayBox = Globals.ProductCats.Where(i => i.Status == Tai.Core.Status.Active).Select(i => i.Id).ToList();
-            // Pending categories that are not active, plus inactive categories that are not
-            // pending, make up the tiles shown.
+            List<int> arrayBox = Globals.ProductCats.Where(i => i.Status == Tai.Core.Status.Inactive).Select(i => i.Id).ToList();
+            // Pending categories override stored ones, unless the stored copy is inactive.
             var dataCachePending = _categoryPending.Where(i => !arrayBox.Contains(i.Id.ToInt())).OrderBy(i => i.Order).ToList();
             var arrayID = arrayBox.Union(_categoryPending.Select(i => (i.Id).ToInt())).ToList();
-            var listPending = Globals.ProductCats.Where(i => i.Status == Tai.Core.Status.Inactive && !arrayID.Contains(i.Id)).Select(i => new CategoryView
+            // Stored categories that are inactive or already in _categoryPending are left out, so
+            // the union below lists each category once.
+            var listPending = Globals.ProductCats.Where(i => i.Status == Tai.Core.Status.Active && !arrayID.Contains(i.Id)).Select(i => new CategoryView
             {
                 Id = i.Id.ToString(),
                 Name = i.Name,
