@@ -92,7 +92,8 @@ namespace LanviRix.Tests.MainScreens
         /// </summary>
         public static Tai.Core.Domain.Appointments.Appointment Working(Employee tech, Product service)
         {
-            var start = DateTime.Now.AddMinutes(-15);
+            // Started today: the screens look for today's working appointment.
+            var start = DateTime.Now.AddMinutes(-15) < DateTime.Today ? DateTime.Today : DateTime.Now.AddMinutes(-15);
             var appointment = new Tai.Core.Domain.Appointments.Appointment
             {
                 RecurrenceType = "none", Location = Guid.NewGuid().ToString(), CheckIn = true, Working = true,

@@ -272,8 +272,11 @@ namespace LanviRix.Tests.MainScreens
             var service = Desk.Service("Main Copy", 15m);
             var tech = Desk.Technician("Sao", DateTime.Today.AddHours(1));
             var customer = Desk.Customer("Ha", "Copied", "5555020002");
-            Globals.MonHourOpen = DateTime.Today.AddHours(9);
-            Globals.MonHourClose = DateTime.Today.AddHours(19);
+            // The store is open 09:00-19:00 every day.
+            Globals.MonHourOpen = Globals.TueHourOpen = Globals.WedHourOpen = Globals.ThurHourOpen =
+                Globals.FriHourOpen = Globals.SatHourOpen = Globals.SunHourOpen = DateTime.Today.AddHours(9);
+            Globals.MonHourClose = Globals.TueHourClose = Globals.WedHourClose = Globals.ThurHourClose =
+                Globals.FriHourClose = Globals.SatHourClose = Globals.SunHourClose = DateTime.Today.AddHours(19);
             var start = DateTime.Today.AddHours(10);
             var booked = new Appointment
             {
