@@ -410,6 +410,33 @@ namespace LanviRix.Tests.Owner
         }
 
         [Fact]
+        public void ChangeButtonOpensTheChooserAndButtonsMadeAfterwardsTakeTheChoice()
+        {
+            using (new KeepSettings())
+            {
+                Button chosen = null;
+                Screen.Dialog = f =>
+                {
+                    if (!(f is frmChangeButton) || chosen != null) return;
+                    chosen = Field<Button>(f, "buttonChoose5");
+                    chosen.PerformClick();
+                };
+                try
+                {
+                    using (var form = Screen.Show(new frmConfig())) Screen.Click(form, "sbtnChangeButton_Click");
+                }
+                finally
+                {
+                    Screen.Dialog = null;
+                }
+                using (var clover = Screen.Show(new frmColverConfig()))
+                {
+                    Assert.Same(chosen.BackgroundImage, Field<Control>(clover, "btnClose").BackgroundImage);
+                }
+            }
+        }
+
+        [Fact]
         public void ChosenButtonStyleIsUsedAndTheClientFileWritten()
         {
             var file = Tai.Core.Utilities.DirFile.GetRootPath(Globals.currentFilePath);

@@ -225,6 +225,26 @@ namespace LanviRix.Tests.SalesItem
         }
 
         [Fact]
+        public void ServiceDroppedOnACellOfTheBoxTakesThatCellsOrder()
+        {
+            NewService(NewCategory("Feet"), "Pedicure");
+            using (var form = Screen.Show(new ServiceList()))
+            {
+                Screen.Click(form, "sbtnBox_Click");
+                var box = Application.OpenForms.OfType<frmBox>().Single();
+                Screen.Pump();
+                var table = Screen.Get<TableLayoutPanel>(box, "tableLayoutService");
+                var tile = table.Controls.OfType<ItemProduct>().First();
+                // The middle of the third cell of the second row of the 5 x 5 grid: order 8 on page 1.
+                var point = table.PointToScreen(new System.Drawing.Point(table.ClientSize.Width / 2, table.ClientSize.Height * 3 / 10));
+                Screen.Call(box, "tableLayoutService_DragDrop", table, new DragEventArgs(new DataObject("MyData", tile), 0, point.X, point.Y, DragDropEffects.All, DragDropEffects.Move));
+                for (var i = 0; i < 100 && !Screen.Get<Control>(box, "sbtnClose").Enabled; i++) Screen.Pump(100);
+                box.Close();
+                Assert.Equal(8, _Di._productService.Find(int.Parse(((Models.Entity.ProductView)tile.Tag).Id)).Order);
+            }
+        }
+
+        [Fact]
         public void ServiceLayoutEditedInTheTableIsSaved()
         {
             var service = NewService(NewCategory("Kids"), "Kids cut");

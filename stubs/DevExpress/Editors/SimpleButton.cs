@@ -119,7 +119,7 @@ namespace DevExpress.XtraEditors
                     ImageAlign = imageLocation == ImageLocation.TopLeft ? ContentAlignment.TopLeft : imageLocation == ImageLocation.TopRight ? ContentAlignment.TopRight : ContentAlignment.TopCenter;
                     break;
                 case ImageLocation.BottomCenter:
-                    TextImageRelation = TextImageRelation.TextAboveImage;
+                    TextImageRelation = Image == null ? TextImageRelation.Overlay : TextImageRelation.TextAboveImage;
                     ImageAlign = ContentAlignment.BottomCenter;
                     break;
                 case ImageLocation.MiddleLeft:

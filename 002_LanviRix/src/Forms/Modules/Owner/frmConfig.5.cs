@@ -384,6 +384,7 @@ namespace LanviRix.Forms.Modules.Owner
 
         private void sbtnChangeButton_Click(object sender, EventArgs e)
         {
+            new frmChangeButton().ShowDialog();
         }
 
         /// <summary>
