@@ -83,6 +83,38 @@ namespace LanviRix.Tests.Employees
         }
 
         [Fact]
+        public void PhoneTypedOnThePadIsStoredAsTyped()
+        {
+            var screen = Staff.Show(new frmCustomer());
+            Screen.Click(screen, "sbtnAddNew_Click");
+            Screen.Get<TextEdit>(screen, "txtFirstName").Text = "Pad";
+            Screen.Dialog = pad =>
+            {
+                foreach (var digit in "5552223333") Staff.Controls(pad).OfType<SimpleButton>().First(b => b.Text == digit.ToString()).PerformClick();
+                Staff.Press(pad, "sbtnEnter_Click");
+            };
+            try { Screen.Call(screen, "popupKeyboard", Screen.Get<TextEdit>(screen, "mTxtCell"), EventArgs.Empty); }
+            finally { Screen.Dialog = null; }
+            Screen.Click(screen, "sbtnSave_Click");
+            Assert.Equal("(555) 222-3333", _Di._customerService.Find(screen._IdCurrent).Cell.DecryptPhone());
+            screen.Close();
+        }
+
+        [Fact]
+        public void DeleteAfterASearchRemovesTheHighlightedCustomer()
+        {
+            var screen = Staff.Show(new frmCustomer());
+            var mia = AddCustomer(screen, "Mia", "Lark", "(555) 801-0001", "");
+            var leo = AddCustomer(screen, "Leo", "Stone", "(555) 801-0002", "");
+            Screen.Get<TextEdit>(screen, "txtSearchName").Text = "lark";
+            Screen.Call(screen, "txtSearch_KeyUp", null, null);
+            Screen.Click(screen, "sbtnDelete_Click");
+            Assert.Null(_Di._customerService.Find(mia));
+            Assert.NotNull(_Di._customerService.Find(leo));
+            screen.Close();
+        }
+
+        [Fact]
         public void PhoneSearchPointsNotesAndDelete()
         {
             var screen = Staff.Show(new frmCustomer());

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -6,6 +7,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
 using LanviRix.Forms.Modules.Customers;
 using LanviRix.Tests.TaiCore;
 using Tai.Core.Domain.Categories;
@@ -81,6 +83,33 @@ namespace LanviRix.Tests.Employees
             {
                 Globals.LisenceRoleFunction.Clear();
                 receiver.Kill();
+            }
+        }
+
+        [Fact]
+        public void MailScreenListsTheCustomersANameSearchShowed()
+        {
+            Globals.LisenceRoleFunction = new[] { "customer_sendmail" }.ToList();
+            try
+            {
+                var customers = Staff.Show(new frmCustomer());
+                CustomerScreenTests.AddCustomer(customers, "Mia", "Park", "(555) 601-0001", "mia@example.com");
+                Screen.Get<TextEdit>(customers, "txtSearchName").Text = "park";
+                Screen.Call(customers, "txtSearch_KeyUp", null, null);
+                var listed = new List<string>();
+                Staff.Click(customers, "sbtnSendMail_Click", dialog =>
+                {
+                    if (!(dialog is frmSendMail mail)) return;
+                    var rows = Screen.Get<GridView>(mail, "gridView1");
+                    for (int i = 0; i < rows.DataRowCount; i++) listed.Add(rows.GetRowCellValue(i, "FirstName") + " " + rows.GetRowCellValue(i, "LastName"));
+                    mail.Close();
+                });
+                customers.Close();
+                Assert.Equal(new[] { "Mia Park" }, listed);
+            }
+            finally
+            {
+                Globals.LisenceRoleFunction.Clear();
             }
         }
 

@@ -143,22 +143,24 @@ namespace LanviRix.Forms.Modules.Customers
         {
             var input = (TextEdit)sender;
             if (input.Tag.GetString() == "phone" || input == txtPoints)
-                input.Text = KeyboardNumber(input.Tag.GetString(), input.Text);
+                input.Text = KeyboardNumber(input.Tag.GetString(), input == txtPoints ? input.Text : GetPhone(input.Text));
             else
                 input.Text = KeyboardText(input, input.Text, input.ToolTip);
-            if (input == txtSearchPhone || input == txtSearchName) LoadCustomer();
+            if (input == txtSearchPhone || input == txtSearchName) txtSearch_KeyUp(null, null);
         }
 
         private void txtSearch_KeyUp(object sender, KeyEventArgs e)
         {
             LoadCustomer();
+            // The editor shows the customer highlighted in the reloaded grid.
+            ShowCustomer(gvCustomer.GetFocusedRowCellValue("Id").ToInt());
         }
 
         private void sbtnClearSearch_Click(object sender, EventArgs e)
         {
             txtSearchPhone.Text = "";
             txtSearchName.Text = "";
-            LoadCustomer();
+            txtSearch_KeyUp(null, null);
         }
 
         private void gvCustomer_RowClick(object sender, DevExpress.XtraGrid.Views.Grid.RowClickEventArgs e)
@@ -299,14 +301,16 @@ namespace LanviRix.Forms.Modules.Customers
         }
 
         /// <summary>
-        /// Opens the mail screen on the customers of the search: the typed phone, else the typed
-        /// name, else all.
+        /// Opens the mail screen on the customers of the search: the typed phone, else the start
+        /// the first names listed share (the mail screen's name filter), else all.
         /// </summary>
         private void sbtnSendMail_Click(object sender, EventArgs e)
         {
             var frm = new frmSendMail();
             if (GetPhone(txtSearchPhone.Text).HasValue()) frm._typeFilter = new KeyValuePair<string, string>("filter", txtSearchPhone.Text);
-            else if (txtSearchName.Text.HasValue()) frm._typeFilter = new KeyValuePair<string, string>("alpha", txtSearchName.Text.Trim());
+            else if (txtSearchName.Text.HasValue()) frm._typeFilter = new KeyValuePair<string, string>("alpha", Enumerable.Range(0, gvCustomer.DataRowCount)
+                .Select(i => gvCustomer.GetRowCellValue(i, "FirstName").GetString()).DefaultIfEmpty(txtSearchName.Text.Trim())
+                .Aggregate((a, b) => new string(a.TakeWhile((c, i) => i < b.Length && b[i] == c).ToArray())));
             frm.ShowDialog();
         }
 
