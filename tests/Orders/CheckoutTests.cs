@@ -74,7 +74,7 @@ namespace LanviRix.Tests.Orders
         }
 
         [Fact]
-        public void TipAdjustedOnTheTerminal_AddsTheTipAndKeepsTheSaleApproval()
+        public void TipAdjustedTwiceOnTheTerminal_TheCardCarriesTheLastTipAndKeepsTheSaleApproval()
         {
             using (var till = Till.Open(_database, "Adjust"))
             {
@@ -84,18 +84,23 @@ namespace LanviRix.Tests.Orders
                 till.ChooseCustomer(sale);
                 till.PayCard(sale, "30.00");
 
-                // The paid ticket opened again, as the void/edit list opens it, and tipped.
-                var frm = new frmOrder();
-                frm.Reset();
-                frm._orderID = till.LastOrder().Id;
-                Screen.Show(frm);
-                till.Answer<frmMoney>(f => Till.Type(f, "txtValue", "3.00", "sbtnEnter"));
-                Screen.Click(frm, "sbtnTip_Click");
-                Screen.Pump(500);
+                // The paid ticket opened again, as the void/edit list opens it, and tipped 3, then 2.
+                foreach (var tip in new[] { "3.00", "2.00" })
+                {
+                    var frm = new frmOrder();
+                    frm.Reset();
+                    frm._orderID = till.LastOrder().Id;
+                    Screen.Show(frm);
+                    till.Answer<frmMoney>(f => Till.Type(f, "txtValue", tip, "sbtnEnter"));
+                    Screen.Click(frm, "sbtnTip_Click");
+                    Screen.Pump(500);
+                }
 
-                var payment = Assert.Single(till.LastOrder().OrderPayments);
-                Assert.Equal(33m, payment.Value);
+                var order = till.LastOrder();
+                var payment = Assert.Single(order.OrderPayments);
+                Assert.Equal(32m, payment.Value);
                 Assert.Equal("3000", payment.ApprovedAmount);
+                Assert.Equal(2m, order.OrderDetails.Single(i => i.Type == "T").Price);
             }
         }
 

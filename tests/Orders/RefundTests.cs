@@ -28,11 +28,11 @@ namespace LanviRix.Tests.Orders
             _database = database;
         }
 
-        private static frmRefund RefundOne(Till till, Order order)
+        private static frmRefund RefundOne(Till till, Order order, string name = null)
         {
             var frm = new frmRefund { _orderID = order.Id };
             Screen.Show(frm);
-            var line = Screen.Get<FlowLayoutPanel>(frm, "flowLayoutReceipt").Controls.OfType<Forms.Controls.RefundItem.Item>().Single();
+            var line = Screen.Get<FlowLayoutPanel>(frm, "flowLayoutReceipt").Controls.OfType<Forms.Controls.RefundItem.Item>().Single(i => name == null || i.Service == name);
             till.Answer<Forms.Tools.frmNumber>(f => Till.Type(f, "txtValue", "1", "sbtnEnter"));
             Screen.Call(line.chkRefund, "set_Checked", true);
             Screen.Click(frm, "sbtnRefund_Click");
@@ -74,6 +74,26 @@ namespace LanviRix.Tests.Orders
                 Assert.Equal(30m, payment.Value);
                 Assert.True(payment.Complete);
                 Assert.False(string.IsNullOrEmpty(payment.AuthCode));
+            }
+        }
+
+        [Fact]
+        public void ProductRefundedOneAtATime_ReturnsOneToStockEachTime()
+        {
+            using (var till = Till.Open(_database, "Restock"))
+            {
+                var sale = till.Ticket();
+                till.Tap(sale, till.Service);
+                till.Tap(sale, till.Product);
+                till.Tap(sale, till.Product);
+                till.ChooseCustomer(sale);
+                till.PayCash(sale, "52.00");
+                var order = till.LastOrder();
+
+                till.PayCash(RefundOne(till, order, till.Product.Name), "11.00");
+                Assert.Equal(4, _Di._productService.Find(till.Product.Id).Qualtity);
+                till.PayCash(RefundOne(till, order, till.Product.Name), "11.00");
+                Assert.Equal(5, _Di._productService.Find(till.Product.Id).Qualtity);
             }
         }
 

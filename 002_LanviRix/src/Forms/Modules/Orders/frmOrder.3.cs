@@ -324,7 +324,8 @@ namespace LanviRix.Forms.Modules.Orders
 
         /// <summary>
         /// A tip is a "T" line for the current technician; a new amount replaces the technician's
-        /// tip. When a card was charged on the terminal the tip is added to that charge (ADJUST).
+        /// tip. When a card was charged on the terminal that charge carries the new tip in place of
+        /// the technician's earlier one (ADJUST).
         /// </summary>
         private void sbtnTip_Click(object sender, EventArgs e)
         {
@@ -352,7 +353,7 @@ namespace LanviRix.Forms.Modules.Orders
                     return;
                 }
                 // ADJUST answers the tip alone: the sale keeps its approved amount.
-                card.Value += tip;
+                card.Value += tip - _productPending.Where(i => i.Type == "T" && i.EmployeeID == employee.Id).Sum(i => i.Total ?? 0);
                 new frmOK(Lang.adjust_tip_success, "").ShowDialog();
             }
 

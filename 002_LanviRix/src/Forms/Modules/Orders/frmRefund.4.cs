@@ -215,12 +215,13 @@ namespace LanviRix.Forms.Modules.Orders
                     else if (productOrder.Key.Type == "P" || productOrder.Key.Type == "p")
                     {
 
-                        // Lines of type "P" or "p" return their summed quantity to stock. A
-                        // product that no longer exists is skipped.
+                        // Lines of type "P" or "p" that this save refunds (status "refund", not
+                        // refunded before) return their quantity to stock. A product that no longer
+                        // exists is skipped.
                         var _productDB = _Di._productService.Find(productOrder.Key.ID);
                         if (_productDB != null)
                         {
-                            _productDB.Qualtity = _productDB.Qualtity + _pAdd.Qualtity;
+                            _productDB.Qualtity = _productDB.Qualtity + productOrder.Where(p => !p.IsRefund && p.Status == "refund").Sum(p => p.Qty);
                             _Di._productService.Update(_productDB);
                         }
                     }
