@@ -175,6 +175,29 @@ namespace LanviRix.Tests.MainScreens
             screen.Close();
         }
 
+        [Fact]
+        public void ATechnicianSavedHereReachesOtherStationsOnly()
+        {
+            var tech = Desk.Technician("Marked");
+            var screen = Show(new frmMain2());
+            tech.TurnIn = DateTime.Now;
+            _Di._employeeService.Update(tech);
+            Assert.Equal(Tai.Services.Globals.GuidCpuValue, _Di._configService.GetList(" WHERE [Key] = 'data_change_employee' ").Single().Content);
+            var refresh = Globals.RefreshEmployee;
+            Reload(screen);
+            Assert.Equal(refresh, Globals.RefreshEmployee);
+
+            // The same reload on another station: its mark (Tai.Services.Globals.GuidCpuValue) differs.
+            var mark = typeof(Tai.Services.Globals).GetField("_guidCpuValue", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
+            var own = mark.GetValue(null);
+            mark.SetValue(null, "station-two");
+            try { Reload(screen); }
+            finally { mark.SetValue(null, own); }
+            Assert.Equal(refresh + 1, Globals.RefreshEmployee);
+            Assert.Contains(Globals.EmployeeTodays, i => i.Id == tech.Id);
+            screen.Close();
+        }
+
         /// <summary>
         /// One run of the reload worker that every frmBase screen runs on its timer.
         /// </summary>

@@ -7,6 +7,7 @@ using Tai.Core;
 using Tai.Core.Caching;
 using Tai.Data;
 using Tai.Data.Models;
+using Tai.Services.Configs;
 
 namespace Tai.Services
 {
@@ -22,9 +23,24 @@ namespace Tai.Services
         protected readonly InMemoryCache _cache = new InMemoryCache();
         private readonly HashSet<string> _cacheKeys = new HashSet<string>();
 
-        protected Service(IRepository<T> repository)
+        private readonly IConfigService _configService;
+        private readonly string _changeKey;
+
+        /// <summary>
+        /// With a changeKey (data_change_*), every write through the service marks it changed by
+        /// this station (IConfigService.SetChangeDB), so the other stations reload.
+        /// </summary>
+        protected Service(IRepository<T> repository, IConfigService configService = null, string changeKey = null)
         {
             _repository = repository;
+            _configService = configService;
+            _changeKey = changeKey;
+        }
+
+        private void Written()
+        {
+            ClearCache();
+            if (_changeKey != null) _configService.SetChangeDB(_changeKey, Globals.GuidCpuValue);
         }
 
         /// <summary>
@@ -84,7 +100,7 @@ namespace Tai.Services
             }
             finally
             {
-                ClearCache();
+                Written();
             }
         }
 
@@ -96,56 +112,56 @@ namespace Tai.Services
             }
             finally
             {
-                ClearCache();
+                Written();
             }
         }
 
         public virtual void Insert(T entity)
         {
             _repository.Insert(entity);
-            ClearCache();
+            Written();
         }
 
         public virtual void Update(T entity)
         {
             _repository.Update(entity);
-            ClearCache();
+            Written();
         }
 
         public virtual void Updates(IEnumerable<T> entities)
         {
             _repository.Updates(entities);
-            ClearCache();
+            Written();
         }
 
         public virtual void Delete(T entity)
         {
             _repository.Delete(entity);
-            ClearCache();
+            Written();
         }
 
         public virtual void Deletes(IEnumerable<T> entities)
         {
             _repository.Deletes(entities);
-            ClearCache();
+            Written();
         }
 
         public virtual void RemoveByID(int id)
         {
             _repository.RemoveByID(id);
-            ClearCache();
+            Written();
         }
 
         public virtual void RemoveByKey(string column, string value)
         {
             _repository.RemoveByKey(column, value);
-            ClearCache();
+            Written();
         }
 
         public virtual void RemoveBySQL(string where)
         {
             _repository.RemoveBySQL(where);
-            ClearCache();
+            Written();
         }
 
         public virtual void ExecuteProcedueList(List<StoreProcedueExecModel> procedues)
@@ -156,7 +172,7 @@ namespace Tai.Services
             }
             finally
             {
-                ClearCache();
+                Written();
             }
         }
 
@@ -168,14 +184,14 @@ namespace Tai.Services
             }
             finally
             {
-                ClearCache();
+                Written();
             }
         }
 
         public virtual void Save()
         {
             _repository.Save();
-            ClearCache();
+            Written();
         }
     }
 }

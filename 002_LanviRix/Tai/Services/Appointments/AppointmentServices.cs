@@ -94,7 +94,8 @@ namespace Tai.Services.Appointments
 
     public class SignInService : Service<SignIn>, ISignInService
     {
-        public SignInService(ISignInRepository signInRepository) : base(signInRepository)
+        public SignInService(ISignInRepository signInRepository, IConfigService configService)
+            : base(signInRepository, configService, "data_change_signin")
         {
         }
     }

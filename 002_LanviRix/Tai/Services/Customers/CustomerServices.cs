@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Tai.Core.Domain.Customers;
 using Tai.Repositories.Customers;
+using Tai.Services.Configs;
 
 namespace Tai.Services.Customers
 {
@@ -22,8 +23,8 @@ namespace Tai.Services.Customers
         private readonly ICustomerRepository _customerRepository;
         private readonly ICustomerNoteRepository _customerNoteRepository;
 
-        public CustomerService(ICustomerRepository customerRepository, ICustomerNoteRepository customerNoteRepository)
-            : base(customerRepository)
+        public CustomerService(ICustomerRepository customerRepository, ICustomerNoteRepository customerNoteRepository, IConfigService configService)
+            : base(customerRepository, configService, "data_change_customer")
         {
             _customerRepository = customerRepository;
             _customerNoteRepository = customerNoteRepository;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Tai.Core.Domain.Employees;
 using Tai.Repositories.Employees;
+using Tai.Services.Configs;
 
 namespace Tai.Services.Employees
 {
@@ -33,7 +34,8 @@ namespace Tai.Services.Employees
 
     public class EmployeeService : Service<Employee>, IEmployeeService
     {
-        public EmployeeService(IEmployeeRepository employeeRepository) : base(employeeRepository)
+        public EmployeeService(IEmployeeRepository employeeRepository, IConfigService configService)
+            : base(employeeRepository, configService, "data_change_employee")
         {
         }
 

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Tai.Core.Domain.Orders;
 using Tai.Repositories.Orders;
+using Tai.Services.Configs;
 
 namespace Tai.Services.Orders
 {
@@ -31,8 +32,8 @@ namespace Tai.Services.Orders
         public OrderService(IOrderRepository orderRepository, IOrderDetailRepository orderDetailRepository,
             IOrderPaymentRepository orderPaymentRepository, IOrderDetailCombineRepository orderDetailCombineRepository,
             IOrderDetailHistoryRepository orderDetailHistoryRepository, IRefundRepository refundRepository,
-            IRefundDetailRepository refundDetailRepository, IRefundPaymentRepository refundPaymentRepository)
-            : base(orderRepository)
+            IRefundDetailRepository refundDetailRepository, IRefundPaymentRepository refundPaymentRepository, IConfigService configService)
+            : base(orderRepository, configService, "data_change_ticket")
         {
             _orderDetailRepository = orderDetailRepository;
             _orderPaymentRepository = orderPaymentRepository;

@@ -3,6 +3,7 @@ using System.Linq;
 using Tai.Core.Domain.Products;
 using Tai.Repositories.Categories;
 using Tai.Repositories.Products;
+using Tai.Services.Configs;
 
 namespace Tai.Services.Products
 {
@@ -32,7 +33,8 @@ namespace Tai.Services.Products
         private readonly IProductRepository _productRepository;
         private readonly ICategoryRepository _categoryRepository;
 
-        public ProductService(IProductRepository productRepository, ICategoryRepository categoryRepository) : base(productRepository)
+        public ProductService(IProductRepository productRepository, ICategoryRepository categoryRepository, IConfigService configService)
+            : base(productRepository, configService, "data_change_product")
         {
             _productRepository = productRepository;
             _categoryRepository = categoryRepository;
