@@ -660,7 +660,8 @@ namespace LanviRix.Helpers.CloverApi
                     };
                     using (var response = await client.SendAsync(request))
                     {
-                        frmClover.Close();
+                        // Mono ignores a Close() while the ticket's modal form is the active one.
+                        frmClover.Dispose();
                         if (response.IsSuccessStatusCode)
                         {
                             response.EnsureSuccessStatusCode();

@@ -270,32 +270,37 @@ namespace LanviRix.Forms.Modules.POSLinks
 				var myDelegate = new myDelegate1(threadTrans);
 				result = pg.ProcessTrans();
 				Invoke(myDelegate);
-				if (result.Code == POSLink.ProcessTransResultCode.OK)
+				Invoke((MethodInvoker)(() =>
 				{
-					POSLink.PaymentResponse paymentResponse = pg.PaymentResponse;
-					if ((paymentResponse != null) && paymentResponse.ResultCode != null)
+					if (result.Code == POSLink.ProcessTransResultCode.OK)
 					{
-						_response = paymentResponse;
-						PerformLayout();
-						Close();
+						POSLink.PaymentResponse paymentResponse = pg.PaymentResponse;
+						if ((paymentResponse != null) && paymentResponse.ResultCode != null)
+						{
+							_response = paymentResponse;
+							PerformLayout();
+							// Ends ShowDialog even while the caller's modal form is still the active
+							// one, where Mono ignores a Close().
+							DialogResult = DialogResult.OK;
+						}
+						else
+						{
+							new frmOK("Unknown error: pg.PaymentResponse is null.", "").ShowDialog();
+							Close();
+	                    }
 					}
-					else
-					{
-						new frmOK("Unknown error: pg.PaymentResponse is null.", "").ShowDialog();
+					else if (result.Code == POSLink.ProcessTransResultCode.TimeOut)
+	                {
+	                    new frmOK("Action Timeout.", "").ShowDialog();
 						Close();
-                    }
-				}
-				else if (result.Code == POSLink.ProcessTransResultCode.TimeOut)
-                {
-                    new frmOK("Action Timeout.", "").ShowDialog();
-					Close();
-                }
-				else
-                {
-                    new frmOK("Error Processing Payment: \n" + result.Msg, "").ShowDialog();
-					Close();
-                }
-				Focus();
+	                }
+					else
+	                {
+	                    new frmOK("Error Processing Payment: \n" + result.Msg, "").ShowDialog();
+						Close();
+	                }
+					Focus();
+				}));
 			}
 			catch
 			{
