@@ -210,7 +210,9 @@ namespace LanviRix.Forms.Modules.POSLinks {
 						// "not adjusted".
 						_response = pr;
 						this.PerformLayout();
-						this.Close();
+						// On the form's thread, and ends ShowDialog even while the caller's modal form
+						// is still the active one, where Mono ignores a Close().
+						this.Invoke((MethodInvoker)(() => DialogResult = DialogResult.OK));
 					} else {
 						new frmOK("Unknown error: pg.PaymentResponse is null.", "").ShowDialog();
 						this.Close();
