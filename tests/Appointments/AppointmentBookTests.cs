@@ -471,7 +471,8 @@ namespace LanviRix.Tests.Appointments
             var customer = Desk.Customer("Lan", "Signed", "5556200001");
             var signIn = new SignIn
             {
-                CustomerID = customer.Id, EmployeeID = technician.Id, ServiceIDs = _service.Id + "," + pedicure.Id,
+                // Picked Pedicure, then Manicure: not the order the product query returns them in.
+                CustomerID = customer.Id, EmployeeID = technician.Id, ServiceIDs = pedicure.Id + "," + _service.Id,
                 TimeSignin = DateTime.Now, StartDate = DateTime.Now, EndDate = DateTime.Now.AddMinutes(15)
             };
             _Di._signInService.Insert(signIn);

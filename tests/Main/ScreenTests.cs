@@ -287,22 +287,22 @@ namespace LanviRix.Tests.MainScreens
             _Di._appointmentDetailService.Insert(new AppointmentDetail { AppointID = booked.Id, EmployeeID = tech.Id, PID = "," + service.Id + ",", Name = service.Name, StartTime = start, EndTime = start.AddMinutes(30), Type = "S", Qualtity = 1 });
             var screen = Show(new frmMain5());
             var book = Screen.Get<DevExpress.XtraScheduler.SchedulerControl>(screen, "schedulerControlV7");
-            // The menu a right click raises is read here and not shown; its entries are clicked by caption.
-            var offered = new System.Collections.Generic.List<object>();
-            book.PopupMenuShowing += (s, e) => { offered = e.Menu.Items.Cast<object>().ToList(); e.Menu.Items.Clear(); };
-            Action<string> choose = caption =>
+            // An entry is clicked on the menu the right click showed (the one Mono holds open), after the
+            // move Mono raises where the button was let go.
+            Action<System.Drawing.Point, string> choose = (where, caption) =>
             {
-                var item = offered.Single(i => Member<string>(i, "Caption") == caption);
-                Screen.Call(Member<EventHandler>(item, "Click"), "Invoke", item, EventArgs.Empty);
+                Screen.Call(book, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, where.X, where.Y, 0));
+                var menu = Assert.IsAssignableFrom<ToolStrip>(typeof(Application).GetProperty("KeyboardCapture", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null));
+                Screen.Call(menu.Items.Cast<ToolStripItem>().Single(i => i.Text == caption), "PerformClick");
             };
 
             var onBooking = Spot(book, hit => (hit.ViewInfo as AppointmentViewInfo)?.Appointment.Id.ToString() == booked.Id.ToString());
             RightClick(book, onBooking);
-            choose("Copy");
+            choose(onBooking, "Copy");
             var empty = Spot(book, hit => hit.HitTest == SchedulerHitTest.Cell && Equals(hit.ViewInfo.Resource.Id, tech.Id) && hit.ViewInfo.Interval.Start >= start.AddMinutes(30));
             var at = book.ActiveView.ViewInfo.CalcHitInfo(empty, false).ViewInfo.Interval.Start;
             RightClick(book, empty);
-            choose("Paste");
+            choose(empty, "Paste");
 
             var copy = _Di._appointmentService.GetList(string.Format(" WHERE [CustomerID] = {0} AND [Id] <> {1} ", customer.Id, booked.Id)).Single();
             Assert.Equal(at, copy.StartDate);
@@ -336,11 +336,6 @@ namespace LanviRix.Tests.MainScreens
         {
             foreach (var step in new[] { "OnMouseMove", "OnMouseDown", "OnMouseUp" })
                 Screen.Call(book, step, new MouseEventArgs(step == "OnMouseMove" ? MouseButtons.None : MouseButtons.Right, step == "OnMouseMove" ? 0 : 1, at.X, at.Y, 0));
-        }
-
-        private static T Member<T>(object item, string name)
-        {
-            return (T)item.GetType().GetProperty(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(item);
         }
     }
 }

@@ -756,6 +756,22 @@ namespace DevExpress.XtraScheduler
             base.OnMouseLeave(e);
         }
 
+        /// <summary>
+        /// The hint of its ToolTipController (the form's own ShowHint calls too) hides with the control:
+        /// when it is hidden, and when its window goes (Mono destroys a closed dialog's windows).
+        /// </summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            if (!Visible && ToolTipController != null) ToolTipController.HideHint();
+            base.OnVisibleChanged(e);
+        }
+
+        protected override void OnHandleDestroyed(EventArgs e)
+        {
+            if (ToolTipController != null) ToolTipController.HideHint();
+            base.OnHandleDestroyed(e);
+        }
+
         private void CancelDrag()
         {
             bool repaint = dragStarted;

@@ -1,9 +1,10 @@
 // Stand-in for DevExpress (DevExpress.Utils tooltips: ToolTipController, SuperToolTip and their
 // arguments): not the vendor's library. ShowHint raises BeforeShow and then shows the hint in a
-// small borderless window at the given screen point; HideHint closes it.
+// small borderless popup at the given screen point, which takes no pointer input; HideHint hides it.
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
 
@@ -96,9 +97,18 @@ namespace DevExpress.Utils
         public AppearanceObject Appearance { get { return appearance; } }
         public AppearanceObject AppearanceTitle { get { return appearanceTitle; } }
 
-        /// <summary>Raises BeforeShow, then shows the hint at <paramref name="location"/> (screen coordinates).</summary>
+        /// <summary>
+        /// Raises BeforeShow, then shows the hint at <paramref name="location"/> (screen coordinates).
+        /// A hint the code asks for is for no object: ActiveObject is none, not the last one hovered.
+        /// </summary>
         public void ShowHint(ToolTipControllerShowEventArgs e, Point location)
         {
+            ShowHint(e, location, null);
+        }
+
+        private void ShowHint(ToolTipControllerShowEventArgs e, Point location, object activeObject)
+        {
+            ActiveObject = activeObject;
             BeforeShow?.Invoke(this, e);
 
             string title = e.Title, text = e.ToolTip;
@@ -128,8 +138,7 @@ namespace DevExpress.Utils
         /// <summary>Shows a hint for <paramref name="activeObject"/>: ActiveObject is set for the BeforeShow handlers.</summary>
         internal void ShowHint(object activeObject, Point location)
         {
-            ActiveObject = activeObject;
-            ShowHint(new ToolTipControllerShowEventArgs { ToolTipType = ToolTipType, ToolTipStyle = ToolTipStyle }, location);
+            ShowHint(new ToolTipControllerShowEventArgs { ToolTipType = ToolTipType, ToolTipStyle = ToolTipStyle }, location, activeObject);
         }
 
         public void HideHint()
@@ -144,22 +153,52 @@ namespace DevExpress.Utils
             base.Dispose(disposing);
         }
 
-        private sealed class HintWindow : Form
+        /// <summary>
+        /// A popup, no Form: it is never activated and its moves and sizes are no window manager's
+        /// business (X11 makes a popup without caption override-redirect), so a shown menu stays
+        /// open; and it takes no pointer input, so presses go to what lies under it.
+        /// </summary>
+        private sealed class HintWindow : Control
         {
             private string title = string.Empty, text = string.Empty;
             private Font titleFont, textFont;
 
             public HintWindow()
             {
-                FormBorderStyle = FormBorderStyle.None;
-                ShowInTaskbar = false;
-                StartPosition = FormStartPosition.Manual;
-                TopMost = true;
+                Visible = false;
                 BackColor = SystemColors.Info;
                 ForeColor = SystemColors.InfoText;
             }
 
-            protected override bool ShowWithoutActivation { get { return true; } }
+            protected override CreateParams CreateParams
+            {
+                get
+                {
+                    CreateParams cp = base.CreateParams;
+                    cp.Style = unchecked((int)0x80000000);  // WS_POPUP
+                    cp.ExStyle = 0x88;                      // WS_EX_TOOLWINDOW | WS_EX_TOPMOST
+                    return cp;
+                }
+            }
+
+            // X11: an empty input shape (shape extension) on its frame, the X parent of its window.
+            protected override void OnHandleCreated(EventArgs e)
+            {
+                base.OnHandleCreated(e);
+                IntPtr display = XOpenDisplay(IntPtr.Zero), root, frame, children;
+                int count;
+                XQueryTree(display, Handle, out root, out frame, out children, out count);
+                if (children != IntPtr.Zero) XFree(children);
+                XShapeCombineRectangles(display, frame, ShapeInput, 0, 0, IntPtr.Zero, 0, ShapeSet, 0);
+                XCloseDisplay(display);
+            }
+
+            private const int ShapeSet = 0, ShapeInput = 2;
+            [DllImport("libX11.so.6")] private static extern IntPtr XOpenDisplay(IntPtr name);
+            [DllImport("libX11.so.6")] private static extern int XCloseDisplay(IntPtr display);
+            [DllImport("libX11.so.6")] private static extern int XFree(IntPtr data);
+            [DllImport("libX11.so.6")] private static extern int XQueryTree(IntPtr display, IntPtr window, out IntPtr root, out IntPtr parent, out IntPtr children, out int count);
+            [DllImport("libXext.so.6")] private static extern void XShapeCombineRectangles(IntPtr display, IntPtr window, int kind, int x, int y, IntPtr rectangles, int count, int operation, int ordering);
 
             public void SetContent(string title, Font titleFont, string text, Font textFont)
             {

@@ -424,10 +424,10 @@ namespace LanviRix.Forms.Modules.Appointments
                 if (!serviceIds.Any())
                     serviceIds.Add(0);
 
-                var services = _Di._productService.GetList(String.Format(" WHERE [Id] IN ( {0} ) ", string.Join(",", serviceIds))).ToList();
+                var services = _Di._productService.GetList(String.Format(" WHERE [Id] IN ( {0} ) ", string.Join(",", serviceIds))).OrderBy(i => serviceIds.IndexOf(i.Id)).ToList();
                 string name = string.Join(", ", services.Select(i => i.Name));
-                // Prices follow the order in which the product query returns the rows, and the
-                // names are joined in the same order.
+                // Names and prices follow the order the services were picked in, as PID lists
+                // them, so the n-th price is the n-th service's.
                 string qtyP = string.Join(",", services.Select(i => i.Price));
 
                 this._appointmentDetail.Add(new AppointmentDetailView()
