@@ -115,6 +115,17 @@ namespace LanviRix.Tests.Employees
         }
 
         [Fact]
+        public void SaveUnderASearchHighlightsTheSavedCustomer()
+        {
+            var screen = Staff.Show(new frmCustomer());
+            Screen.Get<TextEdit>(screen, "txtSearchName").Text = "Saved";
+            AddCustomer(screen, "Leo", "Saved", "(555) 802-0001", "");
+            var mia = AddCustomer(screen, "Mia", "Saved", "(555) 802-0002", "");
+            Assert.Equal(mia, Screen.Get<GridView>(screen, "gvCustomer").GetFocusedRowCellValue("Id"));
+            screen.Close();
+        }
+
+        [Fact]
         public void PhoneSearchPointsNotesAndDelete()
         {
             var screen = Staff.Show(new frmCustomer());

@@ -24,7 +24,7 @@ namespace DevExpress.XtraGrid
         public const int NewItemRowHandle = -2147483647;
 
         /// <summary>The handle that names no row.</summary>
-        internal const int InvalidRowHandle = -2147483648;
+        public const int InvalidRowHandle = -2147483648;
 
         private object dataSource;
         private BaseView mainView;

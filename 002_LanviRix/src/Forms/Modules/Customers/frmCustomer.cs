@@ -229,6 +229,9 @@ namespace LanviRix.Forms.Modules.Customers
                 Globals.Customers.RemoveAll(i => i.Id == customer.Id);
                 Globals.Customers.Add(customer);
                 LoadCustomer();
+                // The grid highlights the saved customer (none when the search leaves it out).
+                gvCustomer.FocusedRowHandle = Enumerable.Range(0, gvCustomer.DataRowCount).Where(i => gvCustomer.GetRowCellValue(i, "Id").ToInt() == customer.Id)
+                    .DefaultIfEmpty(DevExpress.XtraGrid.GridControl.InvalidRowHandle).First();
                 ShowCustomer(customer.Id);
                 return true;
             }
