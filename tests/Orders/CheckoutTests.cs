@@ -276,6 +276,25 @@ namespace LanviRix.Tests.Orders
         }
 
         [Fact]
+        public void ServiceTile_StandsAtTheCellItsOrderNumbers()
+        {
+            using (var till = Till.Open(_database, "Cells"))
+            {
+                // As the Excel import or the Box leaves it: an Order and no Page/Row/Col.
+                var waxing = new Tai.Core.Domain.Products.Product { Name = "Cells Waxing", Type = "service", cID = till.Service.cID, Price = 15, Order = 8, Status = Tai.Core.Status.Active };
+                _Di._productService.Insert(waxing);
+                Screen.ReloadLists();
+                var frm = till.Ticket();
+                till.Tap(frm, till.Service);
+
+                var table = Screen.Get<TableLayoutPanel>(frm, "tableLayoutService");
+                var cell = table.GetCellPosition(table.Controls.OfType<UControl.ItemProduct>().Single(i => i.Id == waxing.Id.ToString()));
+                Assert.Equal(8, cell.Row * Globals.Grid_SaleItem_Column + cell.Column + 1);
+                frm.Close();
+            }
+        }
+
+        [Fact]
         public void PriceChange_NeedsTheChangePriceRole()
         {
             using (var till = Till.Open(_database, "Price"))

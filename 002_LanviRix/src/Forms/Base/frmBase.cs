@@ -565,6 +565,7 @@ namespace LanviRix.Forms.Base
                             Globals.ServiceCats = _Di._categoryService.GetList(" WHERE [Type] = 'service' ", "").ToList();
                             Globals.Products = _Di._productService.GetList(" WHERE [Type] = 'product' ", "").ToList();
                             Globals.ProductCats = _Di._categoryService.GetList(" WHERE [Type] = 'product' ", "").ToList();
+                            Globals.FlagEditService = true;
                         }
                     }
 

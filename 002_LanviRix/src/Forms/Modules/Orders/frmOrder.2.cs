@@ -243,9 +243,9 @@ namespace LanviRix.Forms.Modules.Orders
         }
 
         /// <summary>
-        /// Shows the tiles of the selected category. Tiles placed by the product editor (Page,
-        /// Row, Col) go to their cell; a page with none placed lays out the unplaced tiles in
-        /// order.
+        /// Shows the tiles of the selected category, each at the cell of its Order, the number
+        /// every editor writes: (page - 1) * cells per page + row * columns + col + 1. Tiles with
+        /// no Order are numbered in turn.
         /// </summary>
         private void LoadItems()
         {
@@ -264,32 +264,16 @@ namespace LanviRix.Forms.Modules.Orders
             ButtonArrow(ref sbtnNext, _pageItemCurrent < _pageItemTotal);
             ButtonArrow(ref sbtnPrev, _pageItemCurrent > 1);
 
-            var placed = buttons.Where(i => ((Product)i.Tag).Page == _pageItemCurrent
-                                            && ((Product)i.Tag).Row < Globals.Grid_SaleItem_Row
-                                            && ((Product)i.Tag).Col < Globals.Grid_SaleItem_Column).ToList();
-
             SuspendUpdate.SuspendTN(tableLayoutService);
             tableLayoutService.Controls.Clear();
-            if (placed.Any())
+            int unnumbered = 0;
+            foreach (var button in buttons)
             {
-                foreach (var button in placed)
-                {
-                    var product = (Product)button.Tag;
-                    tableLayoutService.Controls.Add(button, product.Col, product.Row);
-                    button.SetLocation();
-                }
-            }
-            else
-            {
-                var unplaced = buttons.OrderBy(i => ((Product)i.Tag).Order).ThenBy(i => ((Product)i.Tag).Id)
-                                      .Skip((_pageItemCurrent - 1) * _pageSize).Take(_pageSize).ToList();
-                int index = 0;
-                foreach (var button in unplaced)
-                {
-                    tableLayoutService.Controls.Add(button, index % Globals.Grid_SaleItem_Column, index / Globals.Grid_SaleItem_Column);
-                    button.SetLocation();
-                    index++;
-                }
+                int order = ((Product)button.Tag).Order > 0 ? ((Product)button.Tag).Order : ++unnumbered;
+                int cell = order - 1 - (_pageItemCurrent - 1) * _pageSize;
+                if (cell < 0 || cell >= _pageSize) continue;
+                tableLayoutService.Controls.Add(button, cell % Globals.Grid_SaleItem_Column, cell / Globals.Grid_SaleItem_Column);
+                button.SetLocation();
             }
             SuspendUpdate.ResumeTN(tableLayoutService);
         }

@@ -245,8 +245,9 @@ namespace LanviRix.Forms.Modules.Orders
             if (_loaded) return;
             _loaded = true;
             SuspendUpdate.SuspendTN(this);
-            // A screen its caller built itself, not the shared one InitForm fills, builds its tiles here.
-            if (!_buttonServices.Any() && !_buttonProducts.Any())
+            // A screen its caller built itself, not the shared one InitForm fills, builds its tiles
+            // here, as does one whose services were changed (Globals.FlagEditService) while it was closed.
+            if (Globals.FlagEditService || (!_buttonServices.Any() && !_buttonProducts.Any()))
             {
                 InitButtonServices();
                 InitButtonProducts();

@@ -146,6 +146,7 @@ namespace LanviRix.Forms.Modules.SalesItem
                                     item2.Status = Status.Active;
                                     item2.Order = order;
                                 }
+                                Globals.FlagEditService = true;
                                 Invoke(((MethodInvoker)delegate
                                 {
                                     sbtnClose.Enabled = true;
