@@ -74,7 +74,7 @@ namespace LanviRix.Tests.Orders
         }
 
         [Fact]
-        public void TipAdjustedTwiceOnTheTerminal_TheCardCarriesTheLastTipAndKeepsTheSaleApproval()
+        public void TipAdjustedTwiceThenToNoneOnTheTerminal_TheCardCarriesTheLastTipAndKeepsTheSaleApproval()
         {
             using (var till = Till.Open(_database, "Adjust"))
             {
@@ -84,8 +84,8 @@ namespace LanviRix.Tests.Orders
                 till.ChooseCustomer(sale);
                 till.PayCard(sale, "30.00");
 
-                // The paid ticket opened again, as the void/edit list opens it, and tipped 3, then 2.
-                foreach (var tip in new[] { "3.00", "2.00" })
+                // The paid ticket opened again, as the void/edit list opens it, and tipped 3, 2, then none (Enter on an empty pad).
+                foreach (var tip in new[] { "3.00", "2.00", "" })
                 {
                     var frm = new frmOrder();
                     frm.Reset();
@@ -98,9 +98,9 @@ namespace LanviRix.Tests.Orders
 
                 var order = till.LastOrder();
                 var payment = Assert.Single(order.OrderPayments);
-                Assert.Equal(32m, payment.Value);
+                Assert.Equal(30m, payment.Value);
                 Assert.Equal("3000", payment.ApprovedAmount);
-                Assert.Equal(2m, order.OrderDetails.Single(i => i.Type == "T").Price);
+                Assert.DoesNotContain(order.OrderDetails, i => i.Type == "T");
             }
         }
 

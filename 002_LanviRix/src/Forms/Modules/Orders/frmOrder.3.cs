@@ -343,7 +343,7 @@ namespace LanviRix.Forms.Modules.Orders
             var tip = frm._Value;
 
             var card = _creditPayment.Where(i => i.Complete && i.TransID.HasValue()).LastOrDefault();
-            if (tip > 0 && card != null && Globals.POSLinkEnable)
+            if ((tip > 0 || _productPending.Any(i => i.Type == "T" && i.EmployeeID == employee.Id)) && card != null && Globals.POSLinkEnable)
             {
                 var adjust = new frmAdjust { OrigRefNum = card.TransID, TipPay = tip };
                 adjust.ShowDialog();
