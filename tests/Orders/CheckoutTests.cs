@@ -125,6 +125,43 @@ namespace LanviRix.Tests.Orders
         }
 
         [Fact]
+        public void ErrorAnswersOfTheTerminal_CloseTheirWindowsAndTheTicketKeepsItsCards()
+        {
+            using (var till = Till.Open(_database, "Unreached"))
+            {
+                Till.UseTerminal();
+                var frm = till.Ticket();
+                till.Tap(frm, till.Service);
+                till.ChooseCustomer(frm);
+                till.PayCard(frm, "10.00");
+                // The terminal out of reach: the SDK answers "No communication setting." at once.
+                const string unreached = "IP=127.0.0.1\nPORT=10009\n", error = "Error Processing Payment: \nNo communication setting.";
+                System.IO.File.WriteAllText("commsetting.ini", unreached);
+                var shown = Screen.Messages.Count;
+                till.PayCard(frm, "10.00");
+                Assert.Empty(Application.OpenForms.OfType<Forms.Modules.POSLinks.frmPayment>());
+                Till.UseTerminal();
+                till.PayCard(frm, "20.00");
+
+                // A tip on the paid ticket that the terminal refuses to adjust.
+                System.IO.File.WriteAllText("commsetting.ini", unreached);
+                var edit = new frmOrder();
+                edit.Reset();
+                edit._orderID = till.LastOrder().Id;
+                Screen.Show(edit);
+                till.Answer<frmMoney>(f => Till.Type(f, "txtValue", "3.00", "sbtnEnter"));
+                Screen.Click(edit, "sbtnTip_Click");
+
+                Assert.Equal(new[] { error, "Sale completed.", error }, Screen.Messages.Skip(shown));
+                Assert.Empty(Application.OpenForms.OfType<Forms.Modules.POSLinks.frmAdjust>());
+                var order = till.LastOrder();
+                Assert.Equal(new[] { 10m, 20m }, order.OrderPayments.Select(i => i.Value).OrderBy(i => i));
+                Assert.DoesNotContain(order.OrderDetails, i => i.Type == "T");
+                edit.Close();
+            }
+        }
+
+        [Fact]
         public void GiftCardSoldThenUsedToPay_ChangesItsBalance()
         {
             using (var till = Till.Open(_database, "Gift"))

@@ -40,7 +40,7 @@ namespace DevExpress.XtraWaitForm
         public string Caption { get { return caption; } set { caption = value ?? string.Empty; Repaint(); } }
 
         /// <summary>The line under the caption; may be set from a worker thread.</summary>
-        public string Description { get { return description; } set { description = value ?? string.Empty; Repaint(); } }
+        public string Description { get { return description; } set { if (value == description) return; description = value ?? string.Empty; Repaint(); } }
 
         public WaitingAnimatorType WaitAnimationType { get; set; }
         public float AnimationSpeed { get; set; }

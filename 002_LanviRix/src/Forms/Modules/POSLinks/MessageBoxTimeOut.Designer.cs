@@ -1,6 +1,6 @@
 namespace LanviRix.Forms.Modules.POSLinks
 {
-    partial class MessageBoxTimeOut
+    partial class MessageBoxTimeOutForm
     {
         /// <summary>
         /// Required designer variable.

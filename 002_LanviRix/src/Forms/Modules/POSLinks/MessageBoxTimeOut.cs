@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 using LanviRix.Forms.Base;
 
 namespace LanviRix.Forms.Modules.POSLinks
@@ -6,11 +7,22 @@ namespace LanviRix.Forms.Modules.POSLinks
     /// <summary>
     /// A message box that closes itself: Show(text, caption, ms) shows the text and returns once
     /// the given milliseconds have passed (or the box was closed sooner). The card-terminal forms
-    /// call it from their status-polling thread, so it blocks only that thread.
+    /// make one on every turn of their status-polling thread and call it there, so it blocks only
+    /// that thread; a struct, so those turns allocate nothing. The box is made and shown on the
+    /// program's UI thread: under Mono a form made on another thread draws through X alongside the
+    /// UI thread, which corrupts libgdiplus's heap.
     /// </summary>
-    public partial class MessageBoxTimeOut : frmBaseTool
+    public struct MessageBoxTimeOut
     {
-        public MessageBoxTimeOut()
+        public void Show(string text, string caption, int timeout)
+        {
+            Application.OpenForms[0].Invoke((MethodInvoker)(() => new MessageBoxTimeOutForm().Show(text, caption, timeout)));
+        }
+    }
+
+    public partial class MessageBoxTimeOutForm : frmBaseTool
+    {
+        public MessageBoxTimeOutForm()
         {
             InitializeComponent();
         }

@@ -203,6 +203,9 @@ namespace LanviRix.Forms.Modules.POSLinks {
 				// with InitPOS and is overwritten here.
 				result = pg.ProcessTrans();
 				this.Invoke(del);
+				// Run on the form's thread: under Mono, Load (which starts this thread) runs before the
+				// form knows its thread, so an Invoke this soon would run here.
+				this.EndInvoke(this.BeginInvoke((MethodInvoker)(() => {
 				if (result.Code == ProcessTransResultCode.OK) {
 					POSLink.PaymentResponse pr = pg.PaymentResponse;
 					if (pr != null && pr.ResultCode != null) {
@@ -215,16 +218,17 @@ namespace LanviRix.Forms.Modules.POSLinks {
 						this.Invoke((MethodInvoker)(() => DialogResult = DialogResult.OK));
 					} else {
 						new frmOK("Unknown error: pg.PaymentResponse is null.", "").ShowDialog();
-						this.Close();
+						DialogResult = DialogResult.Cancel;
 					}
 				} else if (result.Code == ProcessTransResultCode.TimeOut) {
 					new frmOK("Action Timeout.", "").ShowDialog();
-					this.Close();
+					DialogResult = DialogResult.Cancel;
 				} else {
 					new frmOK("Error Processing Payment: \n" + result.Msg, "").ShowDialog();
-					this.Close();
+					DialogResult = DialogResult.Cancel;
 				}
 				this.Focus();
+				})));
 			} catch { }
 			// Run2 never ends on its own, so Run1 stops it once the transaction finishes, whatever
 			// the outcome.

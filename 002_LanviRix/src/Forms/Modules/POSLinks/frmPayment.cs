@@ -270,7 +270,9 @@ namespace LanviRix.Forms.Modules.POSLinks
 				var myDelegate = new myDelegate1(threadTrans);
 				result = pg.ProcessTrans();
 				Invoke(myDelegate);
-				Invoke((MethodInvoker)(() =>
+				// Run on the form's thread: under Mono, Load (which starts this thread) runs before the
+				// form knows its thread, so an Invoke this soon would run here.
+				EndInvoke(BeginInvoke((MethodInvoker)(() =>
 				{
 					if (result.Code == POSLink.ProcessTransResultCode.OK)
 					{
@@ -286,21 +288,21 @@ namespace LanviRix.Forms.Modules.POSLinks
 						else
 						{
 							new frmOK("Unknown error: pg.PaymentResponse is null.", "").ShowDialog();
-							Close();
+							DialogResult = DialogResult.Cancel;
 	                    }
 					}
 					else if (result.Code == POSLink.ProcessTransResultCode.TimeOut)
 	                {
 	                    new frmOK("Action Timeout.", "").ShowDialog();
-						Close();
+						DialogResult = DialogResult.Cancel;
 	                }
 					else
 	                {
 	                    new frmOK("Error Processing Payment: \n" + result.Msg, "").ShowDialog();
-						Close();
+						DialogResult = DialogResult.Cancel;
 	                }
 					Focus();
-				}));
+				})));
 			}
 			catch
 			{
