@@ -332,6 +332,64 @@ namespace LanviRix.Tests.Orders
         }
 
         [Fact]
+        public void ServicesImportedWhileTheTicketScreenIsOpen_ShowThereEachAtTheCellTheImportGaveIt()
+        {
+            using (var till = Till.Open(_database, "Import"))
+            {
+                till.Service.Page = 1;   // as Add Services places it: Order 1 on page 1, row 0, col 0
+                _Di._productService.Update(till.Service);
+                Screen.ReloadLists();
+                var frm = till.Ticket();
+                Globals.LisenceRoleFunction = new List<string> { "product_import" };
+                Screen.FileName = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "import-" + Guid.NewGuid().ToString("N") + ".xlsx");
+                using (var book = new ClosedXML.Excel.XLWorkbook())
+                {
+                    // Columns 2 category, 3 name, 6 price; Order (5) empty. A page, a row and two
+                    // more of lashes in a new category, and one service into the till's category.
+                    var sheet = book.AddWorksheet("Services");
+                    sheet.Cell(1, 2).Value = "Category";
+                    sheet.Cell(2, 2).Value = "Import Nails";
+                    sheet.Cell(2, 3).Value = "Import Dip Powder";
+                    for (int i = 1; i <= Globals.Grid_SaleItem_Column * (Globals.Grid_SaleItem_Row + 1) + 2; i++)
+                    {
+                        sheet.Cell(i + 2, 2).Value = "Import Lashes";
+                        sheet.Cell(i + 2, 3).Value = "Import Lash " + i;
+                        sheet.Cell(i + 2, 6).Value = 10;
+                    }
+                    book.SaveAs(Screen.FileName);
+                }
+                try
+                {
+                    using (var list = Screen.Show(new LanviRix.Forms.Modules.SalesItem.frmList()))
+                        Screen.Click(list, "sbtnImport_Click");
+                }
+                finally
+                {
+                    System.IO.File.Delete(Screen.FileName);
+                    Screen.FileName = null;
+                }
+                Screen.Pump(3500);   // the ticket screen's timer
+
+                var categories = _Di._categoryService.GetList(" WHERE [Type] = 'service' ", "").Where(i => i.Name == "Import Nails" || i.Name == "Import Lashes").ToList();
+                var stored = categories.SelectMany(c => c.Products).Select(p => p.Name + " " + p.Page + "/" + p.Row + "/" + p.Col);
+                var table = Screen.Get<TableLayoutPanel>(frm, "tableLayoutService");
+                var shown = new List<string>();
+                foreach (var category in categories)
+                {
+                    Screen.Set(frm, "_pageItemCurrent", 1);
+                    Screen.Call(frm, "SelectCategory", category.Id.ToString());
+                    for (int page = 1; page <= 3; page++, Screen.Click(frm, "sbtnNext_Click"))
+                    {
+                        if (Screen.Get<int>(frm, "_pageItemCurrent") != page) break;
+                        shown.AddRange(table.Controls.OfType<UControl.ItemProduct>().Select(i => i.ItemName + " " + page + "/" + table.GetPositionFromControl(i).Row + "/" + table.GetPositionFromControl(i).Column));
+                    }
+                }
+                Assert.Equal(stored.OrderBy(i => i), shown.OrderBy(i => i));
+                frm.Close();
+            }
+        }
+
+        [Fact]
         public void PriceChange_NeedsTheChangePriceRole()
         {
             using (var till = Till.Open(_database, "Price"))

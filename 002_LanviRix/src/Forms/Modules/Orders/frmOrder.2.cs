@@ -244,16 +244,18 @@ namespace LanviRix.Forms.Modules.Orders
 
         /// <summary>
         /// Shows the tiles of the selected category, each at the cell of its Order, the number
-        /// every editor writes: (page - 1) * cells per page + row * columns + col + 1. Tiles with
-        /// no Order are numbered in turn.
+        /// every editor writes: (page - 1) * cells per page + row * columns + col + 1. A tile with
+        /// no Order stands at the cell its Page/Row/Col name (the Excel import places so); tiles
+        /// with neither are numbered in turn.
         /// </summary>
         private void LoadItems()
         {
             int catID = _categoryID.ToInt();
             var buttons = (_typeService == "service" ? _buttonServices : _buttonProducts)
                 .Where(i => ((Product)i.Tag).cID.HasValue && ((Product)i.Tag).cID.Value.Equals(catID)).ToList();
+            Func<Product, int> orderOf = p => p.Order > 0 ? p.Order : p.Page > 0 ? (p.Page - 1) * _pageSize + p.Row * Globals.Grid_SaleItem_Column + p.Col + 1 : 0;
 
-            int max = buttons.Count > 0 ? buttons.Max(i => ((Product)i.Tag).Order) : 0;
+            int max = buttons.Count > 0 ? buttons.Max(i => orderOf((Product)i.Tag)) : 0;
             _pageItemTotal = max == 0 ? buttons.Count : max;
             if (_pageItemTotal > 0)
             {
@@ -269,7 +271,7 @@ namespace LanviRix.Forms.Modules.Orders
             int unnumbered = 0;
             foreach (var button in buttons)
             {
-                int order = ((Product)button.Tag).Order > 0 ? ((Product)button.Tag).Order : ++unnumbered;
+                int order = orderOf((Product)button.Tag) > 0 ? orderOf((Product)button.Tag) : ++unnumbered;
                 int cell = order - 1 - (_pageItemCurrent - 1) * _pageSize;
                 if (cell < 0 || cell >= _pageSize) continue;
                 tableLayoutService.Controls.Add(button, cell % Globals.Grid_SaleItem_Column, cell / Globals.Grid_SaleItem_Column);

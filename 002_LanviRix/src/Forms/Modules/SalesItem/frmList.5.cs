@@ -237,8 +237,9 @@ namespace LanviRix.Forms.Modules.SalesItem
                                     // starts on page 3.
                                     var maxPage = (items.Count > 0 ? items.Max(i => i.Page) : 0) + 1;
 
-                                    // Items fill a page left to right and move to the next row
-                                    // when col reaches Grid_SaleItem_Column.
+                                    // Items fill a page left to right, move to the next row
+                                    // when col reaches Grid_SaleItem_Column and to the next page
+                                    // when row reaches Grid_SaleItem_Row.
                                     var row = 0;
                                     var col = 0;
 
@@ -253,7 +254,7 @@ namespace LanviRix.Forms.Modules.SalesItem
                                             col = 0;
                                             row++;
                                         }
-                                        if(row > Globals.Grid_SaleItem_Column || col > Globals.Grid_SaleItem_Row)
+                                        if(row >= Globals.Grid_SaleItem_Row || col >= Globals.Grid_SaleItem_Column)
                                         {
                                             row = 0;
                                             col = 0;
@@ -266,6 +267,8 @@ namespace LanviRix.Forms.Modules.SalesItem
                                 }
                                 SplashScreenManager.CloseForm(false);
                             }
+                            // The open ticket screen rebuilds its tiles on its timer, as after Save.
+                            Globals.FlagEditService = true;
                             LoadCategory(false);
                         }
                     }

@@ -467,6 +467,7 @@ namespace LanviRix.Forms.Modules.SalesItem
                                             std.Col = colIndex;
                                             std.IsDelete = false;
                                         }
+                                        Globals.FlagEditService = true;
                                     }
                                     this.Invoke(new MethodInvoker(() =>
                                     {
