@@ -3,7 +3,7 @@
 // answered from the request itself (approved amount = requested amount, result code "000000"); a
 // request it can't read is declined with another code, and a transaction without a connection
 // setting fails as the SDK does when it can't reach a terminal. BATCHCLOSE totals what this stand-in
-// approved since the last close.
+// approved since the last close, each sale with its latest tip (an ADJUST of a sale's reference sets its tip).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -169,6 +169,7 @@ namespace POSLink
 
         private static readonly object Sync = new object();
         private static readonly List<long> ApprovedSinceClose = new List<long>();
+        private static readonly Dictionary<string, long> SaleTipsSinceClose = new Dictionary<string, long>();
         private static int _nextRef = 1;
         private static int _batchNum = 1;
 
@@ -238,9 +239,12 @@ namespace POSLink
             if (!readable)
                 return new PaymentResponse { ResultCode = Declined, ResultTxt = "DECLINE", Message = "Request not accepted", Timestamp = stamp };
             TryCents(request.Amount, out amount);
-            var signed = kind == "RETURN" ? -(amount + tip) : amount + tip;
+            var signed = kind == "RETURN" ? -(amount + tip) : amount;
             if (kind != "ADJUST") ApprovedSinceClose.Add(signed);
             var reference = (_nextRef++).ToString("D6");
+            // A sale's tip is kept by its reference: an ADJUST of that reference replaces it with the amount it approves.
+            if (kind == "SALE") SaleTipsSinceClose[reference] = tip;
+            else if (kind == "ADJUST" && SaleTipsSinceClose.ContainsKey(request.OrigRefNum)) SaleTipsSinceClose[request.OrigRefNum] = amount + tip;
             return new PaymentResponse
             {
                 ResultCode = Approved,
@@ -265,8 +269,9 @@ namespace POSLink
             if (request.TransTypeName != "BATCHCLOSE")
                 return new BatchResponse { ResultCode = Declined, ResultTxt = "DECLINE", Message = "Request not accepted", Timestamp = stamp };
             var count = ApprovedSinceClose.Count.ToString(CultureInfo.InvariantCulture);
-            var amount = ApprovedSinceClose.Sum().ToString(CultureInfo.InvariantCulture);
+            var amount = (ApprovedSinceClose.Sum() + SaleTipsSinceClose.Values.Sum()).ToString(CultureInfo.InvariantCulture);
             ApprovedSinceClose.Clear();
+            SaleTipsSinceClose.Clear();
             return new BatchResponse
             {
                 ResultCode = Approved,

@@ -74,33 +74,50 @@ namespace LanviRix.Tests.Orders
         }
 
         [Fact]
-        public void TipAdjustedTwiceThenToNoneOnTheTerminal_TheCardCarriesTheLastTipAndKeepsTheSaleApproval()
+        public void TipsOfTwoTechniciansAdjustedOnTheTerminal_TheCardAndTheBatchCloseCarryTheTicketsTips()
         {
             using (var till = Till.Open(_database, "Adjust"))
             {
                 Till.UseTerminal();
+                var second = MainScreens.Desk.Technician("Adjust", DateTime.Now);
+                Func<PAXBathRequest> closeBatch = () =>
+                {
+                    using (var batch = Screen.Show(new Forms.Modules.Owner.frmBatchRequest())) Screen.Click(batch, "sbtnAddTicket_Click");
+                    return _Di._paxBathRequestService.GetList("", " ORDER BY [Id] DESC ", "").First();
+                };
+                closeBatch();   // the sales of the tests before settled
                 var sale = till.Ticket();
                 till.Tap(sale, till.Service);
+                till.Answer<frmTechnician>(f => MainScreens.Desk.ClickTile(f, second.Id));
+                Screen.Click(sale, "sbtnChangeTechnician_Click");
+                till.Tap(sale, till.Service);
                 till.ChooseCustomer(sale);
-                till.PayCard(sale, "30.00");
+                till.PayCard(sale, "60.00");
 
-                // The paid ticket opened again, as the void/edit list opens it, and tipped 3, 2, then none (Enter on an empty pad).
-                foreach (var tip in new[] { "3.00", "2.00", "" })
+                // The paid ticket opened again, as the void/edit list opens it (on the first technician): tips 1, then 2 for the
+                // second technician, then none for the first (Enter on an empty pad).
+                foreach (var tip in new[] { "1.00", "2.00", "" })
                 {
                     var frm = new frmOrder();
                     frm.Reset();
                     frm._orderID = till.LastOrder().Id;
                     Screen.Show(frm);
+                    if (tip == "2.00")
+                    {
+                        till.Answer<frmTechnician>(f => MainScreens.Desk.ClickTile(f, second.Id));
+                        Screen.Click(frm, "sbtnChangeTechnician_Click");
+                    }
                     till.Answer<frmMoney>(f => Till.Type(f, "txtValue", tip, "sbtnEnter"));
                     Screen.Click(frm, "sbtnTip_Click");
                     Screen.Pump(500);
                 }
 
-                var order = till.LastOrder();
-                var payment = Assert.Single(order.OrderPayments);
-                Assert.Equal(30m, payment.Value);
-                Assert.Equal("3000", payment.ApprovedAmount);
-                Assert.DoesNotContain(order.OrderDetails, i => i.Type == "T");
+                var payment = Assert.Single(till.LastOrder().OrderPayments);
+                Assert.Equal(62m, payment.Value);
+                Assert.Equal("6000", payment.ApprovedAmount);
+                var closed = closeBatch();
+                Assert.Equal("1", closed.CreditCount);
+                Assert.Equal("6200", closed.CreditAmount);
             }
         }
 

@@ -325,7 +325,8 @@ namespace LanviRix.Forms.Modules.Orders
         /// <summary>
         /// A tip is a "T" line for the current technician; a new amount replaces the technician's
         /// tip. When a card was charged on the terminal that charge carries the new tip in place of
-        /// the technician's earlier one (ADJUST).
+        /// the technician's earlier one; the ADJUST sends the card's whole tip after the change (the
+        /// terminal sets the sale's tip to it).
         /// </summary>
         private void sbtnTip_Click(object sender, EventArgs e)
         {
@@ -343,9 +344,10 @@ namespace LanviRix.Forms.Modules.Orders
             var tip = frm._Value;
 
             var card = _creditPayment.Where(i => i.Complete && i.TransID.HasValue()).LastOrDefault();
+            var change = tip - _productPending.Where(i => i.Type == "T" && i.EmployeeID == employee.Id).Sum(i => i.Total ?? 0);
             if ((tip > 0 || _productPending.Any(i => i.Type == "T" && i.EmployeeID == employee.Id)) && card != null && Globals.POSLinkEnable)
             {
-                var adjust = new frmAdjust { OrigRefNum = card.TransID, TipPay = tip };
+                var adjust = new frmAdjust { OrigRefNum = card.TransID, TipPay = card.Value + change - card.ApprovedAmount.ToDecimal() / 100 };
                 adjust.ShowDialog();
                 if (adjust._response == null || adjust._response.ResultCode != "000000")
                 {
@@ -353,7 +355,7 @@ namespace LanviRix.Forms.Modules.Orders
                     return;
                 }
                 // ADJUST answers the tip alone: the sale keeps its approved amount.
-                card.Value += tip - _productPending.Where(i => i.Type == "T" && i.EmployeeID == employee.Id).Sum(i => i.Total ?? 0);
+                card.Value += change;
                 new frmOK(Lang.adjust_tip_success, "").ShowDialog();
             }
 
