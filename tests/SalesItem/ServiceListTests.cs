@@ -52,6 +52,32 @@ namespace LanviRix.Tests.SalesItem
     
 
         [Fact]
+        public void LastServiceTypedBeforeANewCategoryIsSavedWithIt()
+        {
+            _Form.frmOrder = new frmOrder();
+            using (var form = Screen.Show(new ServiceList()))
+            {
+                Screen.Call(form, "sbtnAddCategory_Click", 0, 1);
+                Screen.Get<DevExpress.XtraEditors.TextEdit>(form, "txtCategory").Text = "Gel";
+                Screen.Call(form, "sbtnAddItem_Click", 0, 0);
+                Screen.Get<DevExpress.XtraEditors.TextEdit>(form, "txtItemName").Text = "Gel Polish";
+                Screen.Get<DevExpress.XtraEditors.TextEdit>(form, "numPrice").Text = "25.00";
+                Screen.Call(form, "sbtnAddItem_Click", 1, 0);
+                Screen.Get<DevExpress.XtraEditors.TextEdit>(form, "txtItemName").Text = "Nail Art";
+                Screen.Get<DevExpress.XtraEditors.TextEdit>(form, "numPrice").Text = "10.00";
+                Screen.Call(form, "sbtnAddCategory_Click", 1, 1);
+                Screen.Get<DevExpress.XtraEditors.TextEdit>(form, "txtCategory").Text = "Facials";
+                Screen.Call(form, "sbtnAddItem_Click", 0, 0);
+                Screen.Get<DevExpress.XtraEditors.TextEdit>(form, "txtItemName").Text = "Facial";
+                Screen.Get<DevExpress.XtraEditors.TextEdit>(form, "numPrice").Text = "45.00";
+                Screen.Click(form, "sbtnSave_Click");
+            }
+            var categories = _Di._categoryService.GetList(" WHERE [Type] = 'service' ", "");
+            Assert.Equal(new[] { "Gel Polish:25.00", "Nail Art:10.00" }, categories.Single(i => i.Name == "Gel").Products.OrderBy(i => i.Name).Select(i => i.Name + ":" + i.Price.ToString("0.00")));
+            Assert.Equal(new[] { "Facial:45.00" }, categories.Single(i => i.Name == "Facials").Products.Select(i => i.Name + ":" + i.Price.ToString("0.00")));
+        }
+
+        [Fact]
         public void CategoryNamedOnTheKeyboardIsSavedAndRenamed()
         {
             _Form.frmOrder = new frmOrder();

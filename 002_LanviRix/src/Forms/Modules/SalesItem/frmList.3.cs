@@ -79,10 +79,11 @@ namespace LanviRix.Forms.Modules.SalesItem
             tableLayoutService.Controls.Clear();
             SuspendUpdate.ResumeTN(tableLayoutService, 0);
             // _isLoad is raised only around ResetForm. The field assignments below run with it
-            // cleared.
+            // cleared, after the item selection is dropped so they cannot reach that item.
             _isLoad = true;
             ResetForm();
             _isLoad = false;
+            _productID = "";
             colorBackground.Text = cat.BackgroundColor;
             colorFore.Text = cat.ForeColor;
             txtCategory.Text = cat.Name;
