@@ -153,6 +153,42 @@ namespace LanviRix.Tests.Orders
         }
 
         [Fact]
+        public void RefundWithoutATicket_OnceClosed_LeavesAServiceEditToTheTicketScreen()
+        {
+            Screen.Start(_database);
+            Assert.Equal(DialogResult.OK, new frmLoadData().ShowDialog());
+            using (var till = Till.Open(_database, "Closed"))
+            {
+                // The ticket screen's tiles, built as the program's start builds them.
+                var ticket = new frmOrder();
+                ticket.InitButtonServices();
+                Globals.RefundOnOwner = true;
+                till.Answer<frmRefundNoTicket>(f => Screen.Click(f, "sbtnExit_Click"));
+                using (var voids = Screen.Show(new frmVoidTicket())) Screen.Click(voids, "sbtnRefundNoTicket_Click");
+
+                using (var list = Screen.Show(new Forms.Modules.SalesItem.frmList()))
+                {
+                    till.Answer<Forms.Modules.SalesItem.frmTableService>(f =>
+                    {
+                        var grid = Screen.Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1");
+                        grid.SetRowCellValue(Enumerable.Range(0, grid.DataRowCount).First(i => (int)grid.GetRowCellValue(i, "Id") == till.Service.Id), "Order", 8);
+                        f.Close();
+                    });
+                    Screen.Click(list, "sbtnTable_Click");
+                }
+                // A timer's round (3 s) of the screens that take the flag.
+                Screen.Pump(3500);
+
+                ticket._employeeCurrentID = till.Technician.Id;
+                till.Tap(Screen.Show(ticket), till.Service);
+                var cells = Screen.Get<TableLayoutPanel>(ticket, "tableLayoutService");
+                var cell = cells.GetCellPosition(cells.Controls.OfType<ItemProduct>().Single(i => i.Id == till.Service.Id.ToString()));
+                Assert.Equal(8, cell.Row * Globals.Grid_SaleItem_Column + cell.Column + 1);
+                ticket.Close();
+            }
+        }
+
+        [Fact]
         public void RefundMoreThanPaid_IsRefused()
         {
             using (var till = Till.Open(_database, "Over"))

@@ -150,6 +150,7 @@ namespace LanviRix.Forms.Modules.Orders
         {
             var frm = new frmRefundNoTicket { _employeeOpenTicket = Globals.IsEmployeeLogin != null ? Globals.IsEmployeeLogin.Id : Globals.SystemID };
             frm.ShowDialog();
+            frm.Dispose();
             LoadTickets();
         }
 

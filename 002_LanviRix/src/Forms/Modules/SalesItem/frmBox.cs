@@ -252,9 +252,9 @@ namespace LanviRix.Forms.Modules.SalesItem
             // passed as a parameter.
             _productList = _Di._productService.GetList(string.Format(" WHERE [Type] = '{0}' AND [Status] = 0 ", (_type ?? "").Replace("'", "''"))).ToList();
             // One-time renumbering per type, site and language: when the config flag is not
-            // "true", every loaded product gets a dense Order 1..n and is saved, the flag is set,
-            // and the method runs again. The recursion stops because the second pass reads the
-            // flag as "true".
+            // "true", every loaded product gets a dense Order 1..n and is saved (to Globals.Services
+            // too, as a drop is), the flag is set, and the method runs again. The recursion stops
+            // because the second pass reads the flag as "true".
             bool num1 = _Di._configService.GetContent("sort_" + _type.ToLower() + "_cat_deactive", Globals.Site, Globals.Lang).GetString().Equals("true");
             if (!num1)
             {
@@ -263,6 +263,12 @@ namespace LanviRix.Forms.Modules.SalesItem
                 {
                     s.Order = ++current;
                     _Di._productService.Update(s);
+                    foreach (Product item2 in from i in Globals.Services
+                                              where i.Id.Equals(s.Id)
+                                              select i)
+                    {
+                        item2.Order = s.Order;
+                    }
                 }
                 _Di._configService.InsertOrUpdate("sort_" + _type.ToLower() + "_cat_deactive", Globals.Site, Globals.Lang, "true");
                 ReloadData();
