@@ -59,6 +59,28 @@ namespace LanviRix.Tests.SalesItem
         }
 
         [Fact]
+        public void LastProductTypedBeforeANewCategoryIsSavedWithIt()
+        {
+            _Form.frmOrder = new frmOrder();
+            using (var form = Screen.Show(new frmProduct()))
+            {
+                Screen.Call(form, "sbtnAddCategory_Click", 0, 0);
+                Screen.Get<TextEdit>(form, "txtCategory").Text = "Nail care";
+                Screen.Call(form, "sbtnAddItem_Click", 0, 0);
+                Screen.Get<TextEdit>(form, "txtItemName").Text = "Nail File";
+                Screen.Get<TextEdit>(form, "numPrice").Text = "3.50";
+                Screen.Call(form, "sbtnAddCategory_Click", 1, 0);
+                Screen.Get<TextEdit>(form, "txtCategory").Text = "Tools";
+                Screen.Call(form, "sbtnAddItem_Click", 0, 0);
+                Screen.Get<TextEdit>(form, "txtItemName").Text = "Buffer";
+                Screen.Get<TextEdit>(form, "numPrice").Text = "4.25";
+                Screen.Click(form, "sbtnSave_Click");
+            }
+            var products = _Di._productService.GetList(" WHERE [Type] = 'product' ", "").Where(i => i.Cat.Name == "Nail care" || i.Cat.Name == "Tools");
+            Assert.Equal(new[] { "Nail care:Nail File:3.50", "Tools:Buffer:4.25" }, products.Select(i => i.Cat.Name + ":" + i.Name + ":" + i.Price.ToString("0.00")).OrderBy(i => i));
+        }
+
+        [Fact]
         public void SavedCategoryShowsWithItsProductsWhoseStockAndBarcodeAreEdited()
         {
             var category = NewCategory("Polish", "product");

@@ -479,10 +479,12 @@ namespace LanviRix.Forms.Modules.SalesItem
             tableLayoutService.Controls.Clear();
             SuspendUpdate.ResumeTN(tableLayoutService);
             // Loading is flagged around the reset, so AutoSaveItem returns early and clearing the
-            // fields does not mark the form changed.
+            // fields does not mark the form changed. The product selection is dropped before the
+            // fields below are set, so they cannot reach that product.
             _isLoad = true;
             ResetForm();
             _isLoad = false;
+            _productID = "";
             colorBackground.Text = vi.BackgroundColor;
             colorFore.Text = vi.ForeColor;
             txtCategory.Text = vi.Name;
