@@ -745,7 +745,7 @@ namespace LanviRix.Forms.Base
         public void ToggleModal(bool status, Control control)
         {
             if (Application.OpenForms.OfType<LanviRix.Forms.Messages.frmModal>().Count() == 1)
-                Application.OpenForms.OfType<LanviRix.Forms.Messages.frmModal>().First().Close();
+                Application.OpenForms.OfType<LanviRix.Forms.Messages.frmModal>().First().Dispose();
 
             if (!status)
             {

@@ -394,7 +394,7 @@ namespace LanviRix.Forms.Base
             try
             {
                 if (System.Windows.Forms.Application.OpenForms.OfType<Forms.Messages.frmModal>().Count() == 1)
-                    System.Windows.Forms.Application.OpenForms.OfType<Forms.Messages.frmModal>().First().Close();
+                    System.Windows.Forms.Application.OpenForms.OfType<Forms.Messages.frmModal>().First().Dispose();
             }
             catch { }
 

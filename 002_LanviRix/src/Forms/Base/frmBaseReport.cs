@@ -473,7 +473,7 @@ namespace LanviRix.Forms.Base
             {
                 // An open modal overlay is closed only when exactly one exists. With two or more,
                 // none are closed here.
-                if ((Application.OpenForms.OfType<Messages.frmModal>()).Count() == 1) (Application.OpenForms.OfType<Messages.frmModal>()).First().Close();
+                if ((Application.OpenForms.OfType<Messages.frmModal>()).Count() == 1) (Application.OpenForms.OfType<Messages.frmModal>()).First().Dispose();
             }
             catch
             {

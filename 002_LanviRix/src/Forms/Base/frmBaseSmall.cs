@@ -422,7 +422,7 @@ namespace LanviRix.Forms.Base
                 // Any open overlay is closed first, but only when exactly one is open. Passing
                 // false then shows a new overlay, and passing true only closes it.
                 if (Application.OpenForms.OfType<Messages.frmModal>().Count() == 1)
-                    Application.OpenForms.OfType<Messages.frmModal>().First().Close();
+                    Application.OpenForms.OfType<Messages.frmModal>().First().Dispose();
             }
             catch { }
             if (!status)

@@ -354,7 +354,7 @@ namespace LanviRix.Forms.Base
         {
             try
             {
-                if (Application.OpenForms.OfType<frmModal>().Count() == 1) Application.OpenForms.OfType<frmModal>().First().Close();
+                if (Application.OpenForms.OfType<frmModal>().Count() == 1) Application.OpenForms.OfType<frmModal>().First().Dispose();
             }
             catch { }
             if (!status)
