@@ -150,6 +150,7 @@ namespace LanviRix.Forms.Modules.SalesItem
                                 Invoke(((MethodInvoker)delegate
                                 {
                                     sbtnClose.Enabled = true;
+                                    _Form.frmOrder.InitButtonServices();
                                 }));
                             }).Start();
                         }

@@ -218,9 +218,9 @@ namespace LanviRix.Forms.Modules.SalesItem
                             new frmOK(Lang.service_import_success, "").ShowDialog();
                             ReloadData();
 
-                            // Items still on page 0 are grouped by category so they can be placed
-                            // on the sales button grid.
-                            var categories = Globals.Services.Where(i => i.Page == 0).GroupBy(i => i.Cat).ToList();
+                            // Items with neither a page nor an Order (the Box's cell) are grouped
+                            // by category so they can be placed on the sales button grid.
+                            var categories = Globals.Services.Where(i => i.Page == 0 && i.Order == 0).GroupBy(i => i.Cat).ToList();
                             if (categories.Count > 0)
                             {
                                 count = categories.Sum(i => i.Count());
@@ -232,10 +232,11 @@ namespace LanviRix.Forms.Modules.SalesItem
                                 foreach (var cat in categories)
                                 {
                                     var items = Globals.Services.Where(i => i.cID.HasValue && i.cID.Value.Equals(cat.Key.Id)).ToList();
-                                    // New items start one page past the highest page already used
-                                    // by that category. If its items reach page 2, placement
+                                    // New items start one page past the highest page the
+                                    // category's tiles stand on (an Order names the cell, as on
+                                    // the ticket screen). If its items reach page 2, placement
                                     // starts on page 3.
-                                    var maxPage = (items.Count > 0 ? items.Max(i => i.Page) : 0) + 1;
+                                    var maxPage = (items.Count > 0 ? items.Max(i => i.Order > 0 ? (i.Order - 1) / _pageSize + 1 : i.Page) : 0) + 1;
 
                                     // Items fill a page left to right, move to the next row
                                     // when col reaches Grid_SaleItem_Column and to the next page
@@ -246,6 +247,7 @@ namespace LanviRix.Forms.Modules.SalesItem
                                     foreach (var item in cat)
                                     {
                                         item.Page = maxPage;
+                                        item.Order = (maxPage - 1) * _pageSize + row * Globals.Grid_SaleItem_Column + col + 1;
                                         item.Col = col++;
                                         item.Row = row;
 
@@ -267,8 +269,10 @@ namespace LanviRix.Forms.Modules.SalesItem
                                 }
                                 SplashScreenManager.CloseForm(false);
                             }
-                            // The open ticket screen rebuilds its tiles on its timer, as after Save.
+                            // Signals that services changed, and rebuilds the order screen's service
+                            // buttons right away, as Save does.
                             Globals.FlagEditService = true;
+                            _Form.frmOrder.InitButtonServices();
                             LoadCategory(false);
                         }
                     }

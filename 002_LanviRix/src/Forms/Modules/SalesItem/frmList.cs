@@ -472,6 +472,7 @@ namespace LanviRix.Forms.Modules.SalesItem
                                     this.Invoke(new MethodInvoker(() =>
                                     {
                                         sbtnClose.Enabled = true;
+                                        _Form.frmOrder.InitButtonServices();
                                     }));
                                 }).Start();
                             }
