@@ -356,7 +356,7 @@ namespace LanviRix.Tests.Orders
                 till.Service.Page = 1;   // as Add Services places it: Order 1 on page 1, row 0, col 0
                 _Di._productService.Update(till.Service);
                 Screen.ReloadLists();
-                var frm = till.Ticket();
+                var frm = _Form.frmOrder = till.Ticket();
                 Globals.LisenceRoleFunction = new List<string> { "product_import" };
                 Screen.FileName = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "import-" + Guid.NewGuid().ToString("N") + ".xlsx");
                 using (var book = new ClosedXML.Excel.XLWorkbook())
@@ -402,6 +402,57 @@ namespace LanviRix.Tests.Orders
                     }
                 }
                 Assert.Equal(stored.OrderBy(i => i), shown.OrderBy(i => i));
+                frm.Close();
+            }
+        }
+
+        [Fact]
+        public void ServicesImportedAfterABoxDrop_StandEachAtTheCellOfItsOrder_ThoughARefundOpensBeforeTheTicketScreen()
+        {
+            using (var till = Till.Open(_database, "Boxed"))
+            {
+                var order = till.PaidTicket();
+                till.Service.Order = 2;   // as a Box drop leaves it: the second cell, no Page
+                _Di._productService.Update(till.Service);
+                Screen.ReloadLists();
+                // The shared ticket screen, its tiles built as the program's start builds them.
+                _Form.frmOrder = new frmOrder();
+                _Form.frmOrder.InitButtonServices();
+                Globals.LisenceRoleFunction = new List<string> { "product_import" };
+                Screen.FileName = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "boxed-" + Guid.NewGuid().ToString("N") + ".xlsx");
+                using (var book = new ClosedXML.Excel.XLWorkbook())
+                {
+                    var sheet = book.AddWorksheet("Services");
+                    sheet.Cell(1, 2).Value = "Category";
+                    for (int i = 1; i <= 4; i++)
+                    {
+                        sheet.Cell(i + 1, 2).Value = "Boxed Nails";
+                        sheet.Cell(i + 1, 3).Value = "Boxed Lash " + i;
+                    }
+                    book.SaveAs(Screen.FileName);
+                }
+                try
+                {
+                    using (var list = Screen.Show(new LanviRix.Forms.Modules.SalesItem.frmList()))
+                        Screen.Click(list, "sbtnImport_Click");
+                }
+                finally
+                {
+                    System.IO.File.Delete(Screen.FileName);
+                    Screen.FileName = null;
+                }
+                Screen.Show(new frmRefund { _orderID = order.Id }).Close();   // it clears Globals.FlagEditService as it opens
+
+                var frm = _Form.frmOrder;
+                frm._employeeCurrentID = till.Technician.Id;
+                till.Tap(Screen.Show(frm), till.Service);
+                var table = Screen.Get<TableLayoutPanel>(frm, "tableLayoutService");
+                var shown = new List<string>();
+                for (int page = 0; page < 2; page++, Screen.Click(frm, "sbtnNext_Click"))
+                    shown.AddRange(table.Controls.OfType<UControl.ItemProduct>().Select(i => i.ItemName + " " + (page * Globals.Grid_SaleItem_Row * Globals.Grid_SaleItem_Column + table.GetPositionFromControl(i).Row * Globals.Grid_SaleItem_Column + table.GetPositionFromControl(i).Column + 1)));
+                var stored = _Di._categoryService.Find(till.Service.cID.Value).Products.Select(p => p.Name + " " + p.Order).ToList();
+                Assert.Equal(stored.OrderBy(i => i), shown.OrderBy(i => i));
+                Assert.Contains("Boxed Manicure 2", stored);
                 frm.Close();
             }
         }

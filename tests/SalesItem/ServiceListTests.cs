@@ -25,6 +25,7 @@ namespace LanviRix.Tests.SalesItem
         {
             _database = database;
             Screen.Start(database);
+            _Form.frmOrder = new frmOrder();   // as the program's start makes it; Save, a move, a drop and the import rebuild its tiles
         }
 
         [Fact]
