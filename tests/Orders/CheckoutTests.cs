@@ -80,12 +80,7 @@ namespace LanviRix.Tests.Orders
             {
                 Till.UseTerminal();
                 var second = MainScreens.Desk.Technician("Adjust", DateTime.Now);
-                Func<PAXBathRequest> closeBatch = () =>
-                {
-                    using (var batch = Screen.Show(new Forms.Modules.Owner.frmBatchRequest())) Screen.Click(batch, "sbtnAddTicket_Click");
-                    return _Di._paxBathRequestService.GetList("", " ORDER BY [Id] DESC ", "").First();
-                };
-                closeBatch();   // the sales of the tests before settled
+                CloseBatch();   // the sales of the tests before settled
                 var sale = till.Ticket();
                 till.Tap(sale, till.Service);
                 till.Answer<frmTechnician>(f => MainScreens.Desk.ClickTile(f, second.Id));
@@ -115,10 +110,48 @@ namespace LanviRix.Tests.Orders
                 var payment = Assert.Single(till.LastOrder().OrderPayments);
                 Assert.Equal(62m, payment.Value);
                 Assert.Equal("6000", payment.ApprovedAmount);
-                var closed = closeBatch();
+                var closed = CloseBatch();
                 Assert.Equal("1", closed.CreditCount);
                 Assert.Equal("6200", closed.CreditAmount);
             }
+        }
+
+        [Fact]
+        public void TipBeforeTheCardLoweredThenItsLineRemoved_TheCardAdjustsOnlyTheTipItCarries()
+        {
+            using (var till = Till.Open(_database, "TipLine"))
+            {
+                Till.UseTerminal();
+                CloseBatch();
+                var sale = till.Ticket();
+                till.Tap(sale, till.Service);
+                till.ChooseCustomer(sale);
+                Action<string> tip = amount =>
+                {
+                    till.Answer<frmMoney>(f => Till.Type(f, "txtValue", amount, "sbtnEnter"));
+                    Screen.Click(sale, "sbtnTip_Click");
+                    Screen.Pump(500);
+                };
+                tip("3.00");
+                till.PayCard(sale, "29.99");
+                tip("1.00");   // the card carries no tip: no ADJUST, the card stays 29.99 and 1.01 is due
+                Assert.Equal("-1.01", Screen.Get<Control>(sale, "lblChange").Text);
+                tip("4.00");   // the card carries 3
+                var line = Screen.Get<FlowLayoutPanel>(sale, "flowLayoutReceipt").Controls.OfType<Item>().Single(i => i.lblName.Text == "Tip");
+                Screen.Call(sale, "OnDeletedItem", line.sbtnRemove, EventArgs.Empty);   // the X on the Tip line
+                Screen.Click(sale, "sbtnSave_Click");
+
+                var order = till.LastOrder();
+                Assert.Equal(29.99m, Assert.Single(order.OrderPayments).Value);
+                Assert.DoesNotContain(order.OrderDetails, i => i.Type == "T");
+                Assert.Equal("2999", CloseBatch().CreditAmount);
+            }
+        }
+
+        private static PAXBathRequest CloseBatch()
+        {
+            using (var batch = Screen.Show(new Forms.Modules.Owner.frmBatchRequest())) Screen.Click(batch, "sbtnAddTicket_Click");
+            return _Di._paxBathRequestService.GetList("", " ORDER BY [Id] DESC ", "").First();
         }
 
         [Fact]

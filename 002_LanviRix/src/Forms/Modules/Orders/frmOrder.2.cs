@@ -617,7 +617,7 @@ namespace LanviRix.Forms.Modules.Orders
             int id = control.Tag.GetString().ToInt();
             var frm = new frmYesNo(string.Format(Lang.clearall_confirm, control.Text));
             frm.ShowDialog();
-            if (!frm._IsOK) return;
+            if (!frm._IsOK || !AdjustTip(id, 0)) return;
             foreach (var item in _productPending.Where(i => i.EmployeeID.Equals(id)).ToList())
                 _productPending.Remove(item);
             ToggleButton(_productPending.Count > 0);
@@ -627,6 +627,7 @@ namespace LanviRix.Forms.Modules.Orders
         private void OnDeletedItem(object sender, EventArgs e)
         {
             var service = (ProductOrder)((Control)sender).Tag;
+            if (service.Type == "T" && !AdjustTip(service.EmployeeID, 0)) return;
             foreach (var item in _productPending.Where(i => i.EmployeeID.Equals(service.EmployeeID) && i.ID.Equals(service.ID) && i.Type.Equals(service.Type) && i.Name.Equals(service.Name)).ToList())
                 _productPending.Remove(item);
             if (_serviceSelected != null && _serviceSelected.ID == service.ID) _serviceSelected = null;

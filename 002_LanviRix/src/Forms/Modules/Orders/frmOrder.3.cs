@@ -324,9 +324,7 @@ namespace LanviRix.Forms.Modules.Orders
 
         /// <summary>
         /// A tip is a "T" line for the current technician; a new amount replaces the technician's
-        /// tip. When a card was charged on the terminal that charge carries the new tip in place of
-        /// the technician's earlier one; the ADJUST sends the card's whole tip after the change (the
-        /// terminal sets the sale's tip to it).
+        /// tip.
         /// </summary>
         private void sbtnTip_Click(object sender, EventArgs e)
         {
@@ -342,24 +340,34 @@ namespace LanviRix.Forms.Modules.Orders
             ToggleModal(true, this);
             if (!frm._IsOK) return;
             var tip = frm._Value;
+            if (AdjustTip(employee.Id, tip)) SetTip(employee.Id, tip);
+        }
 
+        /// <summary>
+        /// When a card was charged on the terminal it carries a tip beyond its approved amount: the
+        /// change of the technician's tip moves that tip, never below 0, and the ADJUST sends it (the
+        /// terminal sets the sale's tip to it); the rest of the change is still due. False when the
+        /// terminal refuses.
+        /// </summary>
+        private bool AdjustTip(int employeeID, decimal tip)
+        {
             var card = _creditPayment.Where(i => i.Complete && i.TransID.HasValue()).LastOrDefault();
-            var change = tip - _productPending.Where(i => i.Type == "T" && i.EmployeeID == employee.Id).Sum(i => i.Total ?? 0);
-            if ((tip > 0 || _productPending.Any(i => i.Type == "T" && i.EmployeeID == employee.Id)) && card != null && Globals.POSLinkEnable)
+            var approved = card == null ? 0 : card.ApprovedAmount.ToDecimal() / 100;
+            var cardTip = card == null ? 0 : Math.Max(0, card.Value - approved + tip - _productPending.Where(i => i.Type == "T" && i.EmployeeID == employeeID).Sum(i => i.Total ?? 0));
+            if (card != null && Globals.POSLinkEnable && cardTip != card.Value - approved)
             {
-                var adjust = new frmAdjust { OrigRefNum = card.TransID, TipPay = card.Value + change - card.ApprovedAmount.ToDecimal() / 100 };
+                var adjust = new frmAdjust { OrigRefNum = card.TransID, TipPay = cardTip };
                 adjust.ShowDialog();
                 if (adjust._response == null || adjust._response.ResultCode != "000000")
                 {
                     if (adjust._response != null) new frmOK(adjust._response.ResultCode + ": " + adjust._response.ResultTxt, "").ShowDialog();
-                    return;
+                    return false;
                 }
                 // ADJUST answers the tip alone: the sale keeps its approved amount.
-                card.Value += change;
+                card.Value = approved + cardTip;
                 new frmOK(Lang.adjust_tip_success, "").ShowDialog();
             }
-
-            SetTip(employee.Id, tip);
+            return true;
         }
 
         private void SetTip(int employeeID, decimal tip)
