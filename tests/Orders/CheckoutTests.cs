@@ -148,6 +148,30 @@ namespace LanviRix.Tests.Orders
             }
         }
 
+        /// <summary>Add Services' Excel import of a "Services" sheet that fill writes below its heading row.</summary>
+        private static void ImportServices(Action<ClosedXML.Excel.IXLWorksheet> fill)
+        {
+            Globals.LisenceRoleFunction = new List<string> { "product_import" };
+            Screen.FileName = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "import-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            using (var book = new ClosedXML.Excel.XLWorkbook())
+            {
+                var sheet = book.AddWorksheet("Services");
+                sheet.Cell(1, 2).Value = "Category";
+                fill(sheet);
+                book.SaveAs(Screen.FileName);
+            }
+            try
+            {
+                using (var list = Screen.Show(new LanviRix.Forms.Modules.SalesItem.frmList()))
+                    Screen.Click(list, "sbtnImport_Click");
+            }
+            finally
+            {
+                System.IO.File.Delete(Screen.FileName);
+                Screen.FileName = null;
+            }
+        }
+
         private static PAXBathRequest CloseBatch()
         {
             using (var batch = Screen.Show(new Forms.Modules.Owner.frmBatchRequest())) Screen.Click(batch, "sbtnAddTicket_Click");
@@ -390,14 +414,10 @@ namespace LanviRix.Tests.Orders
                 _Di._productService.Update(till.Service);
                 Screen.ReloadLists();
                 var frm = _Form.frmOrder = till.Ticket();
-                Globals.LisenceRoleFunction = new List<string> { "product_import" };
-                Screen.FileName = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "import-" + Guid.NewGuid().ToString("N") + ".xlsx");
-                using (var book = new ClosedXML.Excel.XLWorkbook())
+                ImportServices(sheet =>
                 {
                     // Columns 2 category, 3 name, 6 price; Order (5) empty. A page, a row and two
                     // more of lashes in a new category, and one service into the till's category.
-                    var sheet = book.AddWorksheet("Services");
-                    sheet.Cell(1, 2).Value = "Category";
                     sheet.Cell(2, 2).Value = "Import Nails";
                     sheet.Cell(2, 3).Value = "Import Dip Powder";
                     for (int i = 1; i <= Globals.Grid_SaleItem_Column * (Globals.Grid_SaleItem_Row + 1) + 2; i++)
@@ -406,18 +426,7 @@ namespace LanviRix.Tests.Orders
                         sheet.Cell(i + 2, 3).Value = "Import Lash " + i;
                         sheet.Cell(i + 2, 6).Value = 10;
                     }
-                    book.SaveAs(Screen.FileName);
-                }
-                try
-                {
-                    using (var list = Screen.Show(new LanviRix.Forms.Modules.SalesItem.frmList()))
-                        Screen.Click(list, "sbtnImport_Click");
-                }
-                finally
-                {
-                    System.IO.File.Delete(Screen.FileName);
-                    Screen.FileName = null;
-                }
+                });
                 Screen.Pump(3500);   // the ticket screen's timer
 
                 var categories = _Di._categoryService.GetList(" WHERE [Type] = 'service' ", "").Where(i => i.Name == "Import Nails" || i.Name == "Import Lashes").ToList();
@@ -451,29 +460,14 @@ namespace LanviRix.Tests.Orders
                 // The shared ticket screen, its tiles built as the program's start builds them.
                 _Form.frmOrder = new frmOrder();
                 _Form.frmOrder.InitButtonServices();
-                Globals.LisenceRoleFunction = new List<string> { "product_import" };
-                Screen.FileName = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "boxed-" + Guid.NewGuid().ToString("N") + ".xlsx");
-                using (var book = new ClosedXML.Excel.XLWorkbook())
+                ImportServices(sheet =>
                 {
-                    var sheet = book.AddWorksheet("Services");
-                    sheet.Cell(1, 2).Value = "Category";
                     for (int i = 1; i <= 4; i++)
                     {
                         sheet.Cell(i + 1, 2).Value = "Boxed Nails";
                         sheet.Cell(i + 1, 3).Value = "Boxed Lash " + i;
                     }
-                    book.SaveAs(Screen.FileName);
-                }
-                try
-                {
-                    using (var list = Screen.Show(new LanviRix.Forms.Modules.SalesItem.frmList()))
-                        Screen.Click(list, "sbtnImport_Click");
-                }
-                finally
-                {
-                    System.IO.File.Delete(Screen.FileName);
-                    Screen.FileName = null;
-                }
+                });
                 Screen.Show(new frmRefund { _orderID = order.Id }).Close();   // it clears Globals.FlagEditService as it opens
 
                 var frm = _Form.frmOrder;

@@ -245,7 +245,7 @@ namespace LanviRix.Forms.Modules.Orders
         /// <summary>
         /// Shows the tiles of the selected category, each at the cell of its Order, the number
         /// every editor writes: (page - 1) * cells per page + row * columns + col + 1. A tile with
-        /// no Order stands at the cell its Page/Row/Col name (the Excel import places so); tiles
+        /// no Order stands at the cell its Page/Row/Col name (as earlier imports left them); tiles
         /// with neither are numbered in turn.
         /// </summary>
         private void LoadItems()
