@@ -37,17 +37,22 @@ namespace LanviRix.Tests.SalesItem
             return product;
         }
 
+        private static void TypeProduct(frmProduct form, int categoryCell, string category, string name, string price)
+        {
+            Screen.Call(form, "sbtnAddCategory_Click", categoryCell, 0);
+            Screen.Get<TextEdit>(form, "txtCategory").Text = category;
+            Screen.Call(form, "sbtnAddItem_Click", 0, 0);
+            Screen.Get<TextEdit>(form, "txtItemName").Text = name;
+            Screen.Get<TextEdit>(form, "numPrice").Text = price;
+        }
+
         [Fact]
         public void ProductWithStockIsSavedAndShownAsPosTile()
         {
             _Form.frmOrder = new frmOrder();
             using (var form = Screen.Show(new frmProduct()))
             {
-                Screen.Call(form, "sbtnAddCategory_Click", 0, 0);
-                Screen.Get<TextEdit>(form, "txtCategory").Text = "Hair care";
-                Screen.Call(form, "sbtnAddItem_Click", 0, 0);
-                Screen.Get<TextEdit>(form, "txtItemName").Text = "Shampoo";
-                Screen.Get<TextEdit>(form, "numPrice").Text = "12.00";
+                TypeProduct(form, 0, "Hair care", "Shampoo", "12.00");
                 Screen.Get<TextEdit>(form, "txtQualtity").Text = "24";
                 Screen.Click(form, "sbtnSave_Click");
             }
@@ -64,16 +69,8 @@ namespace LanviRix.Tests.SalesItem
             _Form.frmOrder = new frmOrder();
             using (var form = Screen.Show(new frmProduct()))
             {
-                Screen.Call(form, "sbtnAddCategory_Click", 0, 0);
-                Screen.Get<TextEdit>(form, "txtCategory").Text = "Nail care";
-                Screen.Call(form, "sbtnAddItem_Click", 0, 0);
-                Screen.Get<TextEdit>(form, "txtItemName").Text = "Nail File";
-                Screen.Get<TextEdit>(form, "numPrice").Text = "3.50";
-                Screen.Call(form, "sbtnAddCategory_Click", 1, 0);
-                Screen.Get<TextEdit>(form, "txtCategory").Text = "Tools";
-                Screen.Call(form, "sbtnAddItem_Click", 0, 0);
-                Screen.Get<TextEdit>(form, "txtItemName").Text = "Buffer";
-                Screen.Get<TextEdit>(form, "numPrice").Text = "4.25";
+                TypeProduct(form, 0, "Nail care", "Nail File", "3.50");
+                TypeProduct(form, 1, "Tools", "Buffer", "4.25");
                 Screen.Click(form, "sbtnSave_Click");
             }
             var products = _Di._productService.GetList(" WHERE [Type] = 'product' ", "").Where(i => i.Cat.Name == "Nail care" || i.Cat.Name == "Tools");
