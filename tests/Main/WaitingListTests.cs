@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
@@ -37,7 +38,7 @@ namespace LanviRix.Tests.MainScreens
                 Screen.Click(picker, "sbtnSelect_Click");
             }))
                 Screen.Click(screen, "sbtnAddSignIn_Click");
-            return _Di._signInService.GetList(string.Format(" WHERE [CustomerID] = {0} ", customerID)).Single().Id;
+            return _Di._signInService.GetList(string.Format(" WHERE [CustomerID] = {0} ", customerID)).Select(i => i.Id).SingleOrDefault();
         }
 
         private static bool Waiting(frmMain2 screen, int signInID)
@@ -89,6 +90,37 @@ namespace LanviRix.Tests.MainScreens
             Assert.True(appointment.Working);
             Assert.Empty(_Di._messageService.GetList(string.Format(" WHERE [Url] = 'signin' AND [LinkID] = {0} ", signInID)));
             Assert.True(Desk.Stored(tech.Id).TurnWork);
+            screen.Close();
+        }
+
+        /// <summary>
+        /// The shared service picker opens maximised for each walk-in, also after it was left with
+        /// Exit (Mono reads a shown window's state back as Normal).
+        /// </summary>
+        [Fact]
+        public void EachWalkInOpensTheServicePickerMaximised()
+        {
+            Globals.QuickSignInNoService = false;
+            var service = Desk.Service("Main Shape", 20m);
+            var left = Desk.Customer("Lan", "Left", "5552010005");
+            var picked = Desk.Customer("Mai", "Picked", "5552010006");
+            var screen = Screen.Show(new frmMain2());
+            Screen.Pump(1500);
+            var states = new List<FormWindowState>();
+            EventHandler opened = (s, e) => states.Add(_Form.frmChooseServiceSignIn.WindowState);
+            _Form.frmChooseServiceSignIn.Load += opened;
+
+            using (Desk.Answer<frmChooseServiceSignIn>(picker => Screen.Click(picker, "sbtnExit_Click")))
+                Assert.Equal(0, SignIn(screen, left.Id));
+            using (Desk.Answer<frmChooseServiceSignIn>(picker =>
+            {
+                Screen.Call(picker, "OnSelectedSaleItem", new Button { Tag = service.Id.ToString() }, EventArgs.Empty);
+                Screen.Click(picker, "sbtnComplete_Click");
+            }))
+                Assert.Equal(service.Id.ToString(), _Di._signInService.Find(SignIn(screen, picked.Id)).ServiceIDs);
+
+            _Form.frmChooseServiceSignIn.Load -= opened;
+            Assert.Equal(new[] { FormWindowState.Maximized, FormWindowState.Maximized }, states.ToArray());
             screen.Close();
         }
 

@@ -84,6 +84,7 @@ namespace LanviRix.Forms.Modules.Appointments
         {
             _appointmentDetail = new List<AppointmentDetailView>();
             _productPending = new List<ProductOrder>();
+            WindowState = FormWindowState.Maximized;
 
             _pageCatCurrent = 1;
             _pageItemCurrent = 1;
