@@ -225,9 +225,9 @@ namespace LanviRix
                 FontStyle.Bold), null, PrintText.TextLeft, PrintText.TextRight);
                 }
 
-                // The lines under a header are picked by employee id alone, not by the full group
+                // The lines under a header are picked by employee id and turn, matching the group
                 // key. Lines without an employee are never listed here.
-                var items = orderDetails.Where(i => i.EmployeeID.HasValue && i.EmployeeID.Value.Equals(grouping.Key.Id)).ToList();
+                var items = orderDetails.Where(i => i.EmployeeID.HasValue && i.EmployeeID.Value.Equals(grouping.Key.Id) && i.Url == grouping.Key.Turn).ToList();
 
                 foreach (var item in items)
                 {
@@ -639,7 +639,7 @@ namespace LanviRix
                 PrintText.RenderReceipt(g, ref current_Line_Height, ref y_Top_Line, 200, 50, line_Height, "Technician: " + grouping.Key.FullName, "Turn: " + grouping.Key.Turn, new System.Drawing.Font("Terminal", 10,
             FontStyle.Bold), null, PrintText.TextLeft, PrintText.TextRight);
 
-                var items = serviceTypes.Where(i => i.EmployeeID.HasValue && i.EmployeeID.Value.Equals(grouping.Key.Id)).ToList();
+                var items = serviceTypes.Where(i => i.EmployeeID.HasValue && i.EmployeeID.Value.Equals(grouping.Key.Id) && i.Url == grouping.Key.Turn).ToList();
                 foreach (var item in items)
                 {
                     System.Drawing.StringFormat strformat = PrintText.TextLeft;
@@ -1010,7 +1010,7 @@ namespace LanviRix
                         html += "  <tr><td style=\"text-align:left;font-size:17px;font-weight:bold;\">Technician: " + grouping.Key.FullName + " </td><td style=\"text-align:right;\"></td></tr>";
                     }
 
-                    var items = orderDetails.Where(i => i.EmployeeID.HasValue && i.EmployeeID.Value.Equals(grouping.Key.Id)).ToList();
+                    var items = orderDetails.Where(i => i.EmployeeID.HasValue && i.EmployeeID.Value.Equals(grouping.Key.Id) && i.Url == grouping.Key.Turn).ToList();
                     foreach (var item in items)
                     {
                         // Refund lines, marked with Size "refund" during the merge, are struck
