@@ -10,13 +10,13 @@ namespace LanviRix
         }
 
         /// <summary>
-        /// Appointment and ResHeader share the value 1, so a value of 1 cannot tell them apart, and
-        /// converting 1 to a name gives only one of them.
+        /// Appointment and ResHeader have distinct values, so a value tells them apart, and
+        /// converting a value to a name gives the matching member.
         /// </summary>
         public enum SchedulerObj
         {
             Appointment = 1,
-            ResHeader = 1,
+            ResHeader = 3,
             EmptyCell = 2
         }
     }
