@@ -891,7 +891,7 @@ namespace LanviRix.Forms.Base
                                     Price = orderDetail.Price,
                                     Tax = orderDetail.Tax,
                                     PC = orderDetail.PC,
-                                    Qualtity = orderDetail.Qualtity - item.Qualtity,
+                                    Qualtity = item.Qualtity,
                                     Size = "refund"
                                 });
                             }
@@ -952,7 +952,7 @@ namespace LanviRix.Forms.Base
                     PrintText.RenderReceipt(g, ref x, ref y, 200, 50, height, "Technician: " + i.Key.FullName, "", new System.Drawing.Font("Terminal", 10, System.Drawing.FontStyle.Bold), null, PrintText.TextLeft, PrintText.TextRight);
                 }
 
-                var items = orderDetails.Where(j => j.EmployeeID.HasValue && j.EmployeeID.Value.Equals(i.Key.Id)).ToList();
+                var items = listOrderDetailG.Where(j => j.EmployeeID.HasValue && j.EmployeeID.Value.Equals(i.Key.Id)).ToList();
 
                 foreach (var ii in items)
                 {
@@ -1438,7 +1438,7 @@ namespace LanviRix.Forms.Base
                                         Price = orderDetail.Price,
                                         Tax = orderDetail.Tax,
                                         PC = orderDetail.PC,
-                                        Qualtity = orderDetail.Qualtity - item.Qualtity,
+                                        Qualtity = item.Qualtity,
                                         Size = "refund"
                                     });
                                 }
@@ -1513,12 +1513,12 @@ namespace LanviRix.Forms.Base
 
 
 
-                    var items = orderDetails.Where(j => j.EmployeeID.HasValue && j.EmployeeID.Value.Equals(i.Key.Id)).ToList();
+                    var items = listOrderDetailG.Where(j => j.EmployeeID.HasValue && j.EmployeeID.Value.Equals(i.Key.Id)).ToList();
 
                     foreach (var ii in items)
                     {
                         string style = ii.Size.GetString().Equals("refund") ? "text-decoration: line-through;" : "";
-                        result += @"<tr><td employeestyle=""text-align: left;width:220px;" + style + @""">&nbsp;&nbsp;" + ii.Qualtity + " " + (ii.Weight > 0 ? "&nbsp;&nbsp;&nbsp;" : "") + ii.Name + @"</td><td style=""text-align: right;"">" + string.Format("{0:#,##0.00}", ii.Price * ii.Qualtity) + @"</td></tr>";
+                        result += @"<tr><td style=""text-align: left;width:220px;" + style + @""">&nbsp;&nbsp;" + ii.Qualtity + " " + (ii.Weight > 0 ? "&nbsp;&nbsp;&nbsp;" : "") + ii.Name + @"</td><td style=""text-align: right;"">" + string.Format("{0:#,##0.00}", ii.Price * ii.Qualtity) + @"</td></tr>";
                     }
 
                     result += @"  <tr><td colspan=""2""></td></tr>";
