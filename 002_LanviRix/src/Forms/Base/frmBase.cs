@@ -746,7 +746,7 @@ namespace LanviRix.Forms.Base
                     {
                         // Customers that are not the default record are flagged from whether any
                         // order exists for them.
-                        appointment.NewCustomer = _Di._orderService.GetList(string.Format(" WHERE [CustomerID] = {0} ", customerID), "").Any();
+                        appointment.NewCustomer = !_Di._orderService.GetList(string.Format(" WHERE [CustomerID] = {0} ", customerID), "").Any();
                     }
                 }
                 else
