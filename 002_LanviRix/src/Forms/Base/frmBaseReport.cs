@@ -675,9 +675,9 @@ namespace LanviRix.Forms.Base
                     }
                     else
                     {
-                        // NewCustomer is set to true when any order already exists for this
+                        // NewCustomer is set to true when no order exists yet for this
                         // customer.
-                        app.NewCustomer = _Di._orderService.GetList(string.Format(" WHERE [CustomerID] = {0} ", customer.Id)).Any();
+                        app.NewCustomer = !_Di._orderService.GetList(string.Format(" WHERE [CustomerID] = {0} ", customer.Id)).Any();
                     }
                 }
                 else
