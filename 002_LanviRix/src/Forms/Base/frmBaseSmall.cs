@@ -359,9 +359,9 @@ namespace LanviRix.Forms.Base
             lbl.TabIndex = 1;
             lbl.Text = "";
             lbl.TextAlign = ContentAlignment.MiddleCenter;
-            lbl.BringToFront();
             lbl.BackColor = System.Drawing.Color.White;
             form.Controls.Add(lbl);
+            lbl.BringToFront();
             return lbl;
         }
 
@@ -619,7 +619,7 @@ namespace LanviRix.Forms.Base
                     }
                     else
                     {
-                        ap.NewCustomer = _Di._orderService.GetList($" WHERE [CustomerID] = {customer.Id} ").Any();
+                        ap.NewCustomer = !_Di._orderService.GetList($" WHERE [CustomerID] = {customer.Id} ").Any();
                     }
                 }
                 else
