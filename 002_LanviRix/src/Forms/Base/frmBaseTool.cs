@@ -298,7 +298,7 @@ namespace LanviRix.Forms.Base
         {
             Label lbl = new Label();
             lbl.Height = form.Height;
-            lbl.Width = form.Width - this.Left;
+            lbl.Width = form.Width - left;
             lbl.Name = "lblModal";
             lbl.Location = new Point(left, 0);
             lbl.AutoSize = false;
@@ -547,7 +547,7 @@ namespace LanviRix.Forms.Base
                     {
                         var orders = _Di._orderService.GetList(" WHERE [CustomerID] = {0} ".Fmt(customer.Id), "");
                         bool checkOrder = orders.Any();
-                        newAppointment.NewCustomer = checkOrder;
+                        newAppointment.NewCustomer = !checkOrder;
                     }
                 }
                 else
