@@ -143,8 +143,8 @@ namespace LanviRix.Forms.Main
 
                         // The wait form opens only after both dialogs have closed, so it never
                         // covers them. Every exit from here on has to close it: the normal path
-                        // and the catch do, but the return after a failed appointment creation
-                        // does not.
+                        // and the catch do, and so does the return after a failed appointment
+                        // creation.
                         SplashScreenManager.ShowDefaultWaitForm(this, true, true, "Please waiting...", "Saving...");
 
                         // A sign-in whose stored appointment no longer exists falls through to the
@@ -209,6 +209,7 @@ namespace LanviRix.Forms.Main
                             }
                             else
                             {
+                                SplashScreenManager.CloseForm(false);
                                 return;
                             }
                         }
@@ -530,8 +531,7 @@ namespace LanviRix.Forms.Main
 
         /// <summary>
         /// When changing a turn needs a pass code, a logged-in non-manager may change only their
-        /// own turn. In the other case the method calls itself again, and this repeats for as long
-        /// as the logged-in user is the same.
+        /// own turn. In the other case the method shows an error and stops.
         /// </summary>
         void ShowFormChangeStatus(int id)
         {
@@ -540,8 +540,6 @@ namespace LanviRix.Forms.Main
                 if (Globals.IsEmployeeLogin != null && !Globals.IsEmployeeLogin.Manager && Globals.IsEmployeeLogin.Id != id)
                 {
                     new frmOK(Lang.role_wrong_pass, "Code Error").ShowDialog();
-
-                    ShowFormChangeStatus(id);
 
                     return;
                 }
