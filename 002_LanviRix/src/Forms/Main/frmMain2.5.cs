@@ -46,9 +46,8 @@ namespace LanviRix.Forms.Main
             {
                 v.SetRowCellValue(_checkedSignInRowIndex, "Choose", false);
                 v.SetRowCellValue(e.RowHandle, "Choose", true);
-                // The stored index is a data source index, not a row handle, so it keeps pointing
-                // at the same record while the grid is sorted or filtered.
-                _checkedSignInRowIndex = v.GetDataSourceRowIndex(e.RowHandle);
+                // The stored index is the row handle, and it is used as a handle to untick later.
+                _checkedSignInRowIndex = e.RowHandle;
                 _checkSignInID =
                     v.GetRowCellValue(_checkedSignInRowIndex, "Id").GetString().ToInt();
             }
