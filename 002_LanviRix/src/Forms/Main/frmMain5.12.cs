@@ -104,7 +104,7 @@ namespace LanviRix.Forms.Main
                                                 {
                                                     FirstName = appt.FirstName,
                                                     LastName = appt.LastName,
-                                                    FullName = appt.FirstName + " " + appt.FullName,
+                                                    FullName = appt.FirstName + " " + appt.LastName,
                                                     Cell = cellPhone,
                                                     Gender = 2,
                                                     Locked = false,
