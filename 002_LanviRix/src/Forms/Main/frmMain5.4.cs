@@ -340,6 +340,7 @@ namespace LanviRix.Forms.Main
             }
             catch (Exception ex)
             {
+                SplashScreenManager.CloseForm(false);
                 WriteLog("Appointments/frmMain5", "schedulerControl_AppointmentDrop", ex.ToAllMessages());
                 _Di._messageService.WriteLogError("Appointments", "schedulerControl_AppointmentDrop", ex.ToAllMessages());
                 new frmOK(ex.ToAllMessages()).ShowDialog();
