@@ -154,10 +154,9 @@ namespace LanviRix.Forms.Main
                 gv.SetRowCellValue(_checkedSignInRowIndex, "Choose", false);
                 gv.SetRowCellValue(e.RowHandle, "Choose", true);
 
-                // The stored index is a data-source index, not a row handle, and it is used as a
-                // handle both to read Id and to untick later. The two match only while the grid is
-                // unsorted and unfiltered.
-                _checkedSignInRowIndex = gv.GetDataSourceRowIndex(e.RowHandle);
+                // The stored index is the row handle, and it is used as a handle both to read Id
+                // and to untick later.
+                _checkedSignInRowIndex = e.RowHandle;
                 _checkSignInID = gv.GetRowCellValue(_checkedSignInRowIndex, "Id").GetString().ToInt();
 
                 frmTurnList5 frmTL = new frmTurnList5();
