@@ -77,6 +77,9 @@ namespace LanviRix.Forms.Modules.Appointments {
                     app.FullName =Lang.customer_not_select;
                 }
 
+                // Only a booking that did not repeat before this save starts a new series; an
+                // online booking's own Location is replaced by the series GUID.
+                var newSeries = app.RecurrenceType == null || app.RecurrenceType == "none";
                 // If no radio is checked, RecurrenceType keeps its previous value.
                 if (this.radScheduleNone.Checked)
                     app.RecurrenceType = "none";
@@ -97,7 +100,7 @@ namespace LanviRix.Forms.Modules.Appointments {
                 else if (this.radSchedule8Week.Checked)
                     app.RecurrenceType = "8week";
 
-                if (app.RecurrenceType != "none") {
+                if (app.RecurrenceType != "none" && newSeries) {
                     // One GUID per employee group, copied into every repeat, so the series shares
                     // a Location value.
                     app.Location = guid;
@@ -206,7 +209,7 @@ namespace LanviRix.Forms.Modules.Appointments {
                 // _appNew receives a copy of each saved appointment, repeats included, with its
                 // detail rows attached.
                 _appNew.Add(appt);
-                if (app.RecurrenceType != "none") {
+                if (app.RecurrenceType != "none" && newSeries) {
                     var countWeeks = 0;
                     // The interval is read again from the same radios. It must stay in step with
                     // the RecurrenceType chain above.
@@ -221,7 +224,7 @@ namespace LanviRix.Forms.Modules.Appointments {
                     if (countWeeks > 0) {
                         long totalAppAdd = 0;
                         if (chkEndByDate.Checked) {
-                            totalAppAdd = this._StartDate.Date.DateDiff(deEndDate.DateTime, DateInterval.Day);
+                            totalAppAdd = this._StartDate.Date.DateDiff(deEndDate.DateTime, DateInterval.Day) / 7;
                         } else {
                             // The count multiplied by the interval and divided back out is just
                             // the occurrence count. Every 2 weeks with 3 occurrences gives 3 extra
