@@ -196,11 +196,11 @@ namespace LanviRix.Forms.Modules.Appointments
                             his1.CustomerPhone = string.Empty;
                         }
 
-                        if (ds.Count > 0)
+                        if (dss.Count > 0)
                         {
-                            var a = ds[0];
-                            his1.StartDate = a.StartTime.Value;
-                            his1.EndDate = a.EndTime.Value;
+                            var a = dss[0];
+                            his1.StartDate = a.StartTime ?? DateTime.Now;
+                            his1.EndDate = a.EndTime ?? DateTime.Now;
                             his1.ServiceNames = a.Name;
                         }
                         else
@@ -447,11 +447,11 @@ namespace LanviRix.Forms.Modules.Appointments
                         // not Complete, within the date filter built from StartDate.
                         var apCurrent = _Di._appointmentService.GetList(string.Format(@"
                                        WHERE [EmployeeID] = {0} AND [Working] = 1 AND [Complete] = 0 
-                                        AND {1} ", fr.EmployeeID.Value, fr.StartDate.DateSQL("StartDate"))).Count();
+                                        AND {1} ", fr.EmployeeID ?? 0, fr.StartDate.DateSQL("StartDate"))).Count();
 
                         // The employee's turn state is reset only when no working appointment is
                         // left.
-                        if (apCurrent == 0)
+                        if (fr.EmployeeID.HasValue && apCurrent == 0)
                         {
                             var emp = _Di._employeeService.Find(fr.EmployeeID.Value);
                             emp.TurnWork = false;
