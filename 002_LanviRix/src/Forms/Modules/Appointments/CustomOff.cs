@@ -182,14 +182,15 @@ namespace LanviRix.Forms.Modules.Appointments
                 return false;
             }
 
-            // Matches this employee's other rows whose span contains the new start, or which start
-            // before and end at or after the new end. The row being edited is excluded by Id; a
-            // new row has Id 0.
+            // Matches this employee's other rows whose span contains the new start, which start
+            // before and end at or after the new end, or which lie inside the new span. The row
+            // being edited is excluded by Id; a new row has Id 0.
             var _rqappInDay = _Di._appointmentService.GetList($@" WHERE [Id] != {_appID}
                                                             AND [EmployeeID] = {_employeeID} 
                                                             AND (
                                                                 ([StartDate] <= '{rStart.DateTimeSQL()}' AND [EndDate] >= '{rStart.DateTimeSQL()}') 
                                                                 OR ([StartDate] < '{rEnd.DateTimeSQL()}' AND [EndDate] >= '{rEnd.DateTimeSQL()}')
+                                                                OR ([StartDate] >= '{rStart.DateTimeSQL()}' AND [EndDate] <= '{rEnd.DateTimeSQL()}')
                                                             )").ToList();
             if (_rqappInDay.Any())
             {
@@ -294,6 +295,7 @@ namespace LanviRix.Forms.Modules.Appointments
                                                             AND (
                                                                 ([StartDate] <= '{rStart.DateTimeSQL()}' AND [EndDate] >= '{rStart.DateTimeSQL()}') 
                                                                 OR ([StartDate] < '{rEnd.DateTimeSQL()}' AND [EndDate] >= '{rEnd.DateTimeSQL()}')
+                                                                OR ([StartDate] >= '{rStart.DateTimeSQL()}' AND [EndDate] <= '{rEnd.DateTimeSQL()}')
                                                             )").ToList();
                 if (_rqappInDay.Any())
                 {
