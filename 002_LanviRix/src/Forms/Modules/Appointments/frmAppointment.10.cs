@@ -320,6 +320,7 @@ namespace LanviRix.Forms.Modules.Appointments
                                     }
                                     catch (Exception ex)
                                     {
+                                        this.WriteLog("Appointments/frmSync", "backgroundWorkerCheck_DoWork - UpdateSyncAppoint", ex.ToAllMessages());
                                         this.Invoke(new Action(() =>
                                         {
                                             timerAutoSync.Start();
