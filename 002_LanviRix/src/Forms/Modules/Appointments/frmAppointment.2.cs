@@ -50,6 +50,8 @@ namespace LanviRix.Forms.Modules.Appointments
             // BeginUpdate here and EndUpdate at the end batch all resource changes into a single
             // storage refresh.
             schedulerStorage.BeginUpdate();
+            try
+            {
             _employeeWorkTimes = new List<EmployeeWorkTime>();
             // Staff with a positive TurnNo come first, sorted by TurnNo. The ones with none or
             // zero follow. This order decides the column order.
@@ -164,9 +166,14 @@ namespace LanviRix.Forms.Modules.Appointments
 
             var empls = employeeslist.Select(i => i.Id).ToList();
             var resources = schedulerStorage.Resources.Items.ToList();
+            // The number of 200-pixel columns that fit beside a 70-pixel time ruler. For example,
+            // a width of 1270 gives (1270 - 70) / 200 = 6 columns.
+            var resCount = (schedulerControlV7.Width - 70) / 200;
             // Drawing stays suspended while columns are removed, hidden and added, and resumes
             // before the counts below are read.
             SuspendUpdate.SuspendTN(schedulerControlV7); // Tối ưu, giảm hiện tượng chớp nháy
+            try
+            {
 
             foreach (var item in resources)
             {
@@ -182,9 +189,6 @@ namespace LanviRix.Forms.Modules.Appointments
 
             }
             var _perPageResourceCurrent2 = schedulerStorage.Resources.Items.Where(i => i.Visible).Count();
-            // The number of 200-pixel columns that fit beside a 70-pixel time ruler. For example,
-            // a width of 1270 gives (1270 - 70) / 200 = 6 columns.
-            var resCount = (schedulerControlV7.Width - 70) / 200;
             if (resCount > _perPageResourceCurrent2)
             {
                 // This pads the page with grey, captionless columns so a few staff don't stretch
@@ -199,7 +203,11 @@ namespace LanviRix.Forms.Modules.Appointments
                 }
             }
 
-            SuspendUpdate.ResumeTN(schedulerControlV7); // Tối ưu, giảm hiện tượng chớp nháy
+            }
+            finally
+            {
+                SuspendUpdate.ResumeTN(schedulerControlV7); // Tối ưu, giảm hiện tượng chớp nháy
+            }
 
             // This count includes the visible filler columns, so it is never less than the number
             // of staff shown.
@@ -226,8 +234,11 @@ namespace LanviRix.Forms.Modules.Appointments
             // "Show all" puts every visible column on one page. Otherwise the remembered page size
             // is used.
             schedulerControlV7.Views.DayView.ResourcesPerPage = chkShowAll.Checked ? _perPageResource : _perPageResourceCurrent;
-
-            schedulerStorage.EndUpdate();
+            }
+            finally
+            {
+                schedulerStorage.EndUpdate();
+            }
         }
         private void FillStorageCollection()
         {
@@ -300,7 +311,10 @@ namespace LanviRix.Forms.Modules.Appointments
                 ReShowResources();
                 LoadTurn();
             }
-            catch { }
+            catch (Exception ex)
+            {
+                WriteLog("Appointments/frmList", "FillStorageCollection", ex.ToAllMessages());
+            }
 
         }
         /// <summary>
