@@ -550,7 +550,6 @@ namespace LanviRix.Forms.Modules.Appointments
                 {
                     var frm = new frmOK(Lang.role_wrong_pass, "Code Error");
                     frm.ShowDialog();
-                    ShowFormChangeStatus(id);
                     return;
                 }
             }
