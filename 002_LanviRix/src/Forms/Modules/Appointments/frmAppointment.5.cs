@@ -403,6 +403,8 @@ namespace LanviRix.Forms.Modules.Appointments
                             e.DrawDefault();
                         else
                         {
+                            if (scheduler.ActiveViewType != SchedulerViewType.Day)
+                                e.DrawDefault();
                             // A cell ending on the full hour gets a thick black bottom line,
                             // marking hour boundaries. Other cells get a thin silver line.
                             if (((SelectableIntervalViewInfo)timeCell).Interval.End.Minute == 0)
