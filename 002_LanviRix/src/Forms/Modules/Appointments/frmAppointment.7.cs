@@ -37,12 +37,14 @@ namespace LanviRix.Forms.Modules.Appointments
         {
             autoReload = false;
             var appointmentId = 0;
+            var inUpdate = false;
 
             try
             {
                 schedulerControlV7.BeginUpdate();
 
                 schedulerStorage.BeginUpdate();
+                inUpdate = true;
 
                 // refresh appointments fresh from database
                 schedulerStorage.Appointments.Clear();
@@ -219,15 +221,23 @@ namespace LanviRix.Forms.Modules.Appointments
                 // the begin order, so the control repaints once with the full set.
                 schedulerStorage.EndUpdate();
                 schedulerControlV7.EndUpdate();
+                inUpdate = false;
 
                 FillStorageCollection();
             }
             catch (System.Exception ex)
             {
-                // Any failure leaves the storage and control inside BeginUpdate, because the
-                // EndUpdate calls are skipped. appointmentId holds the booking that was being
-                // processed.
+                // The finally block ends any update still open on the storage and control.
+                // appointmentId holds the booking that was being processed.
                 WriteLog("Appointments/frmList", "ReLoadAppointment:2655", ex.ToAllMessages());
+            }
+            finally
+            {
+                if (inUpdate)
+                {
+                    schedulerStorage.EndUpdate();
+                    schedulerControlV7.EndUpdate();
+                }
             }
         }
 
