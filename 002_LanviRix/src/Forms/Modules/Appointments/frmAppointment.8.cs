@@ -80,10 +80,9 @@ namespace LanviRix.Forms.Modules.Appointments
 
                     #region Update
                     View.SetRowCellValue(e.RowHandle, "Choose", true);
-                    // The stored index is a data source row index, not a row handle, and it is
-                    // passed back later as a row handle to SetRowCellValue and GetRowCellValue.
-                    // The two agree only while the view is neither sorted nor filtered.
-                    _checkedSignInRowIndex = View.GetDataSourceRowIndex(e.RowHandle);
+                    // The stored index is the row handle itself, and it is passed back later
+                    // as a row handle to SetRowCellValue and GetRowCellValue.
+                    _checkedSignInRowIndex = e.RowHandle;
                     _checkSignInID = View.GetRowCellValue(_checkedSignInRowIndex, "Id").GetString().ToInt();
                     #endregion
 
