@@ -95,7 +95,8 @@ namespace LanviRix.Forms.Modules.Appointments
 
                 #region Tạo ticket mới
                 // The list is sorted by Id descending, so the highest-Id selected ticket supplies
-                // customer, status, totals and employees for the merged ticket.
+                // customer, status and employees for the merged ticket; tax and total are summed
+                // over all selected tickets.
                 var orderSample = combineList[0];
                 Order order = new Order();
                 order.TicketNo = ticketNo;
@@ -105,8 +106,8 @@ namespace LanviRix.Forms.Modules.Appointments
                 order.Fax = orderSample.Fax;
                 order.Status = orderSample.Status;
                 order.Weight = orderSample.Weight;
-                order.Tax = orderSample.Tax;
-                order.Total = orderSample.Total;
+                order.Tax = combineList.Sum(i => i.Tax);
+                order.Total = combineList.Sum(i => i.Total);
                 order.CheckOut = orderSample.CheckOut;
                 order.Type = orderSample.Type;
                 order.EmployeeOpenID = orderSample.EmployeeOpenID;
