@@ -127,18 +127,25 @@ namespace LanviRix.Forms.Modules.Appointments
             Thread thread = new Thread(new ThreadStart(() =>
             {
                 System.Threading.Thread.Sleep(500);
-                this.Invoke((MethodInvoker)(() =>
+                try
                 {
-                    SuspendUpdate.SuspendTN(this);
-                    this.ReloadData();
-                    this.LoadCategory();
-                    this.LoadOrder();
+                    this.Invoke((MethodInvoker)(() =>
+                    {
+                        SuspendUpdate.SuspendTN(this);
+                        this.ReloadData();
+                        this.LoadCategory();
+                        this.LoadOrder();
 
-                    // The edit flag is cleared after the first load, so the timer does not reload
-                    // data that was just loaded.
-                    Globals.FlagEditService = false;
-                    SuspendUpdate.ResumeTN(this);
-                }));
+                        // The edit flag is cleared after the first load, so the timer does not reload
+                        // data that was just loaded.
+                        Globals.FlagEditService = false;
+                        SuspendUpdate.ResumeTN(this);
+                    }));
+                }
+                catch (InvalidOperationException)
+                {
+                    if (!this.IsDisposed && this.IsHandleCreated) throw;
+                }
             }));
             thread.IsBackground = true;
             thread.Start();
@@ -232,7 +239,8 @@ namespace LanviRix.Forms.Modules.Appointments
         {
             // PIDs is a comma list of the product IDs this technician may perform. Only active
             // services among them are offered.
-            List<int> pIDs = (EmployeeCurrent.PIDs ?? "").ToString().Split(',').Select(i => i.ToInt()).ToList();
+            Employee employeeCurrent = EmployeeCurrent;
+            List<int> pIDs = ((employeeCurrent != null ? employeeCurrent.PIDs : null) ?? "").ToString().Split(',').Select(i => i.ToInt()).ToList();
             this._productListByEmployee = Globals.Services.Where(i => pIDs.Contains(i.Id) && i.Status == Tai.Core.Status.Active).ToList();
 
             // Categories are limited to those holding at least one of the technician's products.
@@ -286,7 +294,7 @@ namespace LanviRix.Forms.Modules.Appointments
                         ID = productID,
                         Name = product.Name,
                         Qty = app.Qty,
-                        Type = product.Type,
+                        Type = string.IsNullOrEmpty(product.Type) ? "" : product.Type.Substring(0, 1).ToUpFirstText(),
                         Price = app.Price,
                         Total = app.Qty * app.Price,
                         EmployeeID = orderDetail.EmployeeID ?? 0,
@@ -1075,6 +1083,11 @@ namespace LanviRix.Forms.Modules.Appointments
             else
             {
                 Employee employee = EmployeeCurrent;
+                if (employee == null)
+                {
+                    new frmOK(Lang.technician_select).ShowDialog();
+                    return;
+                }
                 confirmText = string.Format(Lang.transfer_items_to_technician, DisplayName(employee));
                 productList = _productPending.Where(i => i.EmployeeID.Equals(employee.Id)).ToList();
             }
