@@ -43,11 +43,11 @@ namespace LanviRix.Forms.Modules.Appointments
             _totalAppoint = _appointmentService.GetList().Count();
             DateTime start = _viewMode.Value.Date;
             DateTime end = _viewMode.Value.Date.ToEndOfTheDay();
-            // Loads the selected day's bookings plus "off" rows where either bound falls on the
-            // day's side. A time-off range that only partly overlaps the day is therefore still
+            // Loads the selected day's bookings plus "off" rows whose range overlaps the day.
+            // A time-off range that only partly overlaps the day is therefore still
             // shown.
             List<Tai.Core.Domain.Appointments.Appointment> listAppoint = _appointmentService.GetList(i => i.StartDate >= start && i.EndDate <= end ||
-                        (i.Company.Equals("off") && (i.StartDate >= start || i.EndDate <= end))).ToList();
+                        (i.Company.Equals("off") && (i.StartDate <= end && i.EndDate >= start))).ToList();
             var listFutureAppoint = _appointmentService.GetList().ToList();
             // The storage is cleared and refilled inside one update so the calendar redraws only
             // once, at EndUpdate.
