@@ -83,14 +83,14 @@ namespace LanviRix.Forms.Modules.Appointments {
 
             // The storage is bound to a projected copy of the loaded appointments, so edits made
             // in the scheduler do not flow back to the entity set. AllDay is always false, Type is
-            // always 1, and every row uses the app-wide time zone.
+            // always 0, and every row uses the app-wide time zone.
             schedulerStorage.Appointments.DataSource = _context.Appointments.Local.Select(i => new {
                 AllDay = false, i.Id, i.Description,
                 i.EndDate, i.Label,
                 i.Location, i.Email, i.Phone,
                 i.EmployeeID,
                 i.StartDate, i.Status, i.Subject,
-                Type = 1,
+                Type = 0,
                 TimeZoneId = Globals.TimeZoneID
             }).ToList();
             schedulerStorage.Resources.DataSource = _context.Employees.Local;
@@ -129,9 +129,8 @@ namespace LanviRix.Forms.Modules.Appointments {
             // when the form loaded; the filter below further keeps only those who work on the
             // chosen weekday.
             var employeesNoResource = _employeeList;
-            // The working-day filter always uses today's weekday, not the date shown in the view,
-            // so moving to another day leaves the same staff visible.
-            var _viewVisible = DateTime.Today;
+            // The working-day filter uses the weekday of the date shown in the view.
+            var _viewVisible = _viewMode.Value;
             var _timeMax = DateTime.Today;
 
             if (_viewVisible.DayOfWeek == DayOfWeek.Monday)
