@@ -505,6 +505,7 @@ namespace LanviRix.Forms.Modules.Appointments
                             }
                             else
                             {
+                                SplashScreenManager.CloseForm(false);
                                 return;
                             }
 
@@ -716,6 +717,7 @@ namespace LanviRix.Forms.Modules.Appointments
             // TurnKeepTimeStart is always cleared once checkout goes through, so the start
             // exception applies to a single ticket only.
             getEmp.TurnKeepTimeStart = null;
+            getEmp.TurnKeepTime = null;
             _Di._employeeService.Update(getEmp);
             Globals.EmployeeTodays = _Di._employeeService.GetListToday(true);
             // The cached employee list gets the same updated object in place of the stale entry,
