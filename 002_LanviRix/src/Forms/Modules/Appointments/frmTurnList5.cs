@@ -347,6 +347,8 @@ namespace LanviRix.Forms.Modules.Appointments
 
                 // Changing a turn needs a passcode for the chosen technician. If it fails, nothing
                 // changes.
+                var clickedRow = gridView1.GetRow(e.RowHandle) as TechnicianGridView;
+                _techIDSelected = clickedRow != null ? clickedRow.Id : 0;
                 bool checkRoles = CheckRoles.RolePassCode(CheckRoles.ChangeTurn, _techIDSelected);
                 if (!checkRoles)
                 {
@@ -505,8 +507,8 @@ namespace LanviRix.Forms.Modules.Appointments
                         else
                         {
                             // A result of 0 or less means no appointment was created. The method
-                            // then returns without touching the turn or the sign-in, and the wait
-                            // form is left open.
+                            // then closes the wait form and returns without touching the turn or
+                            // the sign-in.
                             var appointmentOutput = CreateAppointmentFromSignIn(signIn, techID);
                             if (appointmentOutput > 0)
                             {
@@ -521,6 +523,7 @@ namespace LanviRix.Forms.Modules.Appointments
                             }
                             else
                             {
+                                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
                                 return;
                             }
                         }
@@ -688,7 +691,7 @@ namespace LanviRix.Forms.Modules.Appointments
                         if (ordersLast.Any())
                         {
                             // group order
-                            var idxes = ordersLast.GroupBy(i => i.OID).Take(1).ToList();
+                            var idxes = ordersLast.GroupBy(i => i.OID).OrderByDescending(g => g.Key).Take(1).ToList();
                             foreach (var item in idxes)
                             {
                                 _totalAmountLast = item.Sum(d => (int)d.Qualtity * d.Price);
