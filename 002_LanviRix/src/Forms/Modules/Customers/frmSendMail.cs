@@ -122,6 +122,15 @@ namespace LanviRix.Forms.Modules.Customers
                         customers = customers.Where(i => i.DOB.HasValue && i.DOB.Value.Month.Equals(today.Month));
                         break;
 
+                    case "3months":
+                        // Same rule as a three-month "lastvisit": customers with no order since
+                        // the cutoff stay in the list.
+                        var cutoff3Months = System.DateTime.Today.AddMonths(-3);
+                        var cusIDs3Months = _Di._orderService.GetList($" WHERE [CustomerID] IS NOT NULL AND [CreatedDate] >= '{cutoff3Months.DateSQL()}' ")
+                            .Select(i => i.CustomerID.Value).ToList();
+                        customers = customers.Where(i => !cusIDs3Months.Contains(i.Id));
+                        break;
+
                     case "lastvisit":
                         // Month and week pickers share the "lastvisit" key; a selected month wins,
                         // otherwise the week picker is read. Example: week 2 gives 14 days, so a
@@ -190,8 +199,7 @@ namespace LanviRix.Forms.Modules.Customers
                         lblTotalRow.Text = string.Format(Lang.filter_by_birthday, models.Count);
                         break;
 
-                    // No query case handles "3months", so this key lists all unlocked customers
-                    // with only a different label.
+                    // Customers with no order in the last three months.
                     case "3months":
                         lblTotalRow.Text = string.Format(Lang.filter_by_3months, models.Count);
                         break;
