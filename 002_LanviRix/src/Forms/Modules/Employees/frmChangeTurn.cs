@@ -242,6 +242,10 @@ namespace LanviRix.Forms.Modules.Employees
                     foreach (var item in employees) {
                         item.TurnCurrent = ++index;
                         _Di._employeeService.Update(item);
+                        var cached = Globals.Employees.FirstOrDefault(i => i.Id.Equals(item.Id));
+                        if (cached != null) {
+                            cached.TurnCurrent = index;
+                        }
                     }
                 }
 
