@@ -801,9 +801,9 @@ namespace LanviRix.Forms.Modules.Employees
 
         private void sbtnMonthPrev_Click(object sender, EventArgs e)
         {
-            // Month mode starts on the 1st, so AddMonths keeps the day at 1 and the range stays a
-            // full month.
-            _viewMode = new KeyValuePair<string, DateTime>("month", _viewMode.Value.AddMonths(-1));
+            // The stored date is moved to the 1st before AddMonths, so the day stays at 1 and the
+            // range stays a full month.
+            _viewMode = new KeyValuePair<string, DateTime>("month", _viewMode.Value.GetFirstDayOfMonth().AddMonths(-1));
             LoadSalary();
         }
 
@@ -823,7 +823,7 @@ namespace LanviRix.Forms.Modules.Employees
 
         private void sbtnMonthNext_Click(object sender, EventArgs e)
         {
-            _viewMode = new KeyValuePair<string, DateTime>("month", _viewMode.Value.AddMonths(1));
+            _viewMode = new KeyValuePair<string, DateTime>("month", _viewMode.Value.GetFirstDayOfMonth().AddMonths(1));
             LoadSalary();
         }
 
