@@ -14,6 +14,7 @@ using Tai.Core.Utilities;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -248,13 +249,19 @@ namespace  LanviRix.Forms.Modules.Employees
                
             }
         }
+        private static string TimeText(string text)
+        {
+            DateTime t;
+            if (text.HasValue() && DateTime.TryParse(text, out t)) return t.ToString("HH:mm:ss", CultureInfo.InvariantCulture);
+            return text.HasValue() ? text + ":00" : "00:00:00";
+        }
         public void popupKBTime(object sender, EventArgs e)
         {
             Control txt = (Control)sender;
             ToggleModal(false, this);
             IsCloseForm("frmKeyBoard");
             IsCloseForm("frmNumPad");
-            frmTime frm = new frmTime() { _Value = (txt.Text.HasValue() ? txt.Text + ":00" : "00:00:00").ToTime() };
+            frmTime frm = new frmTime() { _Value = TimeText(txt.Text).ToTime() };
             frm.ShowDialog();
             ToggleModal(true, this);
             if (frm._IsOK) {
@@ -263,25 +270,25 @@ namespace  LanviRix.Forms.Modules.Employees
                     DateTime? start = DateTime.Today;
                     switch (txt.Name) {
                         case "dtMonDayEnd":
-                            start = (dtMonDayStart.Text.HasValue() ? dtMonDayStart.Text + ":00" : "00:00:00").ToTime();
+                            start = TimeText(dtMonDayStart.Text).ToTime();
                             break;
                         case "dtTuesdayEnd":
-                            start = (dtTuesdayStart.Text.HasValue() ? dtTuesdayStart.Text + ":00" : "00:00:00").ToTime();
+                            start = TimeText(dtTuesdayStart.Text).ToTime();
                             break;
                         case "dtWedEnd":
-                            start = (dtWedStart.Text.HasValue() ? dtWedStart.Text + ":00" : "00:00:00").ToTime();
+                            start = TimeText(dtWedStart.Text).ToTime();
                             break;
                         case "dtThursEnd":
-                            start = (dtThursStart.Text.HasValue() ? dtThursStart.Text + ":00" : "00:00:00").ToTime();
+                            start = TimeText(dtThursStart.Text).ToTime();
                             break;
                         case "dtFriEnd":
-                            start = (dtFriStart.Text.HasValue() ? dtFriStart.Text + ":00" : "00:00:00").ToTime();
+                            start = TimeText(dtFriStart.Text).ToTime();
                             break;
                         case "dtSatEnd":
-                            start = (dtSatStart.Text.HasValue() ? dtSatStart.Text + ":00" : "00:00:00").ToTime();
+                            start = TimeText(dtSatStart.Text).ToTime();
                             break;
                         case "dtSunEnd":
-                            start = (dtSunStart.Text.HasValue() ? dtSunStart.Text + ":00" : "00:00:00").ToTime();
+                            start = TimeText(dtSunStart.Text).ToTime();
                             break;
                     }
                     if (result <= start) { new frmOK(Lang.daterange_error, "").ShowDialog(); return; }
@@ -290,31 +297,31 @@ namespace  LanviRix.Forms.Modules.Employees
                     DateTime? end = DateTime.Today;
                     switch (txt.Name) {
                         case "dtMonDayStart":
-                            end = (dtMonDayEnd.Text.HasValue() ? dtMonDayEnd.Text + ":00" : "00:00:00").ToTime();
+                            end = TimeText(dtMonDayEnd.Text).ToTime();
                             if (end < result) dtMonDayEnd.Text = string.Format("{0:hh:mm tt}", result);
                             break;
                         case "dtTuesdayStart":
-                            end = (dtTuesdayEnd.Text.HasValue() ? dtTuesdayEnd.Text + ":00" : "00:00:00").ToTime();
+                            end = TimeText(dtTuesdayEnd.Text).ToTime();
                             if (end < result) dtTuesdayEnd.Text = string.Format("{0:hh:mm tt}", result);
                             break;
                         case "dtWedStart":
-                            end = (dtWedEnd.Text.HasValue() ? dtWedEnd.Text + ":00" : "00:00:00").ToTime();
+                            end = TimeText(dtWedEnd.Text).ToTime();
                             if (end < result) dtWedEnd.Text = string.Format("{0:hh:mm tt}", result);
                             break;
                         case "dtThursStart":
-                            end = (dtThursEnd.Text.HasValue() ? dtThursEnd.Text + ":00" : "00:00:00").ToTime();
+                            end = TimeText(dtThursEnd.Text).ToTime();
                             if (end < result) dtThursEnd.Text = string.Format("{0:hh:mm tt}", result);
                             break;
                         case "dtFriStart":
-                            end = (dtFriEnd.Text.HasValue() ? dtFriEnd.Text + ":00" : "00:00:00").ToTime();
+                            end = TimeText(dtFriEnd.Text).ToTime();
                             if (end < result) dtFriEnd.Text = string.Format("{0:hh:mm tt}", result);
                             break;
                         case "dtSatStart":
-                            end = (dtSatEnd.Text.HasValue() ? dtSatEnd.Text + ":00" : "00:00:00").ToTime();
+                            end = TimeText(dtSatEnd.Text).ToTime();
                             if (end < result) dtSatEnd.Text = string.Format("{0:hh:mm tt}", result);
                             break;
                         case "dtSunStart":
-                            end = (dtSunEnd.Text.HasValue() ? dtSunEnd.Text + ":00" : "00:00:00").ToTime();
+                            end = TimeText(dtSunEnd.Text).ToTime();
                             if (end < result) dtSunEnd.Text = string.Format("{0:hh:mm tt}", result);
                             break;
                     }
@@ -405,10 +412,10 @@ namespace  LanviRix.Forms.Modules.Employees
                         popupKBNumPad(this.txtPassword,e);
                         return;
                     }
-                    if(_employeeID.IsNumeric()){
+                    {
                         pass = EncryptionExtensions.EncryptBase64(pass);
-                        var EmployeeID = _employeeID.ToInt();
-                        isExist = _Di._employeeService.GetList(string.Format(" WHERE [Password] = '{0}' AND [Id] != {1} ", (pass ?? "").Replace("'", "''"), EmployeeID)).Any();
+                        var idFilter = _employeeID.IsNumeric() ? string.Format(" AND [Id] != {0} ", _employeeID.ToInt()) : " ";
+                        isExist = _Di._employeeService.GetList(string.Format(" WHERE [Password] = '{0}'{1}", (pass ?? "").Replace("'", "''"), idFilter)).Any();
                         if(isExist){
                             new frmOK(Lang.password_not_available).ShowDialog();
                             popupKBNumPad(this.txtPassword,e);
