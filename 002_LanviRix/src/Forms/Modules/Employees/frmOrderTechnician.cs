@@ -254,8 +254,8 @@ namespace LanviRix.Forms.Modules.Employees
                 if (order.TurnNo.HasValue())
                 {
                     var move = view.GetRow(sourceRow) as EmployeeOrder;
-                    // With targetRow = 2 the target is 3; at the last row the moved row gets 4,
-                    // otherwise (3 + 4) / 2 in integer division, which is also 3.
+                    // With targetRow = 2 the target is 3; the moved row gets 4, and when rows
+                    // follow, the numbered rows below the drop point are renumbered from 5.
                     var target = targetRow + 1;
                     if (orderBelow == null)
                         move.TurnNo = (target + 1).GetString();
@@ -264,7 +264,13 @@ namespace LanviRix.Forms.Modules.Employees
                         if (orderBelow.TurnNo.HasValue())
                         {
                             int _newTarget = target + 1;
-                            move.TurnNo = ((target + _newTarget) / 2).GetString();
+                            move.TurnNo = _newTarget.GetString();
+                            for (int i = targetRow + 1; i < view.DataRowCount; i++)
+                            {
+                                var below = view.GetRow(i) as EmployeeOrder;
+                                if (i == sourceRow || below == null || !below.TurnNo.HasValue()) continue;
+                                UpdateEmployee(below.ID, ++_newTarget);
+                            }
                         }
                         else
                             return;
