@@ -300,6 +300,11 @@ namespace LanviRix.Forms.Modules.Expense
                             ForeColor = i.ForeColor
                         }).OrderBy(i => i.Order).ToList();
                         var maxOrder = itemProducts.Count > 0 ? itemProducts.Max(i => i.Order) : 0;
+                        // Items with no saved order are placed after the highest saved order.
+                        foreach (var unordered in itemProducts.Where(i => i.Order == 0))
+                        {
+                            unordered.Order = ++maxOrder;
+                        }
                         // Uses the highest order rather than the count, so gaps in the numbering
                         // still reach the page holding the last tile. When every order is 0, it
                         // falls back to the item count.
