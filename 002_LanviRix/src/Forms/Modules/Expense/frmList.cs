@@ -195,9 +195,12 @@ namespace LanviRix.Forms.Modules.Expense
                             }
                         }
 
-                        product.Order = order;
+                        if (product != null)
+                        {
+                            product.Order = order;
 
-                        _Di._productService.Update(product);                        
+                            _Di._productService.Update(product);
+                        }
 
                         ReloadData();
 
