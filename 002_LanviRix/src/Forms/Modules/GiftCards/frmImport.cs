@@ -188,14 +188,14 @@ namespace LanviRix.Forms.Modules.GiftCards
             }
         }
         /// <summary>
-        /// Returns an empty string instead of throwing when the cell cannot be read as text, so a
-        /// bad cell becomes an empty code or a zero amount.
+        /// Returns the cell's value converted to text, or an empty string instead of throwing when
+        /// the cell cannot be read, so a bad cell becomes an empty code or a zero amount.
         /// </summary>
         public string GetCellValue(IXLRow row, int index)
         {
             try
             {
-                return row.Cell(index).Value.GetString();
+                return row.Cell(index).Value.ToString();
             }
             catch (Exception)
             {
