@@ -66,9 +66,9 @@ namespace LanviRix.Forms.Modules.Orders
                     txtValue.Text = "";
                 }
 
-                // The dot is removed so the amount can be treated as a plain digit string and
-                // re-split further down.
-                if (txtValue.Text.Contains("."))
+                // In amount mode the dot is removed so the amount can be treated as a plain digit
+                // string and re-split further down.
+                if (this.radAmount.Checked && txtValue.Text.Contains("."))
                 {
                     txtValue.Text = txtValue.Text.Replace(".", "");
                 }
