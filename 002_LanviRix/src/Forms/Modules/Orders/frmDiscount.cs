@@ -39,7 +39,7 @@ namespace LanviRix.Forms.Modules.Orders
                 // A zero reading is cleared so the first key replaces the placeholder instead of
                 // adding to it.
                 if ((txtValue.Text).ToDouble() == 0) txtValue.Text = "";
-                if (txtValue.Text.Contains(".")) 
+                if (radAmount.Checked && txtValue.Text.Contains(".")) 
                 {
                     // In amount mode the dot is removed here and put back further down two places
                     // from the right. Each digit therefore shifts in from the right, like a till
@@ -126,6 +126,8 @@ namespace LanviRix.Forms.Modules.Orders
                         if ((decimal)s.ToDouble() == _Money)
                         {
                             _IsOK = true;
+                            _Type = "cash";
+                            _IsAll = radAll.Checked;
                             _Value = _Money;
                             Close();
                         }
