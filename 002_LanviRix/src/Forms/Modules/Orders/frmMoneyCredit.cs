@@ -326,13 +326,14 @@ namespace LanviRix.Forms.Modules.Orders
             }
 
             // When a fixed amount was passed in, typing exactly that amount accepts and closes at
-            // once without pressing Enter.
+            // once without pressing Enter, provided any required digits are already entered.
             if (_Money > 0) {
                 var v = txtValue.Text;
                 if (v.EndsWith(".")) v = v.Remove(v.Length - 1, 1);
-                if ((decimal)v.ToDouble() == _Money) {
+                if ((decimal)v.ToDouble() == _Money && !(txt4Digit.Text.Length == 0 && ((_DigitLabel == "Check Number" && Globals.PaymentCheckNumber) || Globals.PaymentCreditLast4CC))) {
                     _IsOK = true;
                     _Value = _Money;
+                    _Digit = txt4Digit.Text;
                     Close();
                 }
             }
