@@ -208,6 +208,10 @@ namespace LanviRix.Forms.Modules.Orders
 
             if (frmCredit._IsOK)
             {
+                // The lookup is repeated by check number, so a different number adds a new
+                // entry instead of overwriting the first one. Only a replaced entry raises the cap.
+                existing = _checkPayment.Where(i => i.Code == frmCredit._Digit ).Take(1).SingleOrDefault();
+                _Total = _Money + (existing == null ? 0 : existing.Value);
                 if (frmCredit._Value > _Total)
                 {
                     new frmOK(string.Format("Amount Over spending, please enter the correct amount: {0:#,##0.00}", _Total), "").ShowDialog();
@@ -215,9 +219,6 @@ namespace LanviRix.Forms.Modules.Orders
                 }
                 else
                 {   // Add
-                    // The lookup is repeated by check number, so a different number adds a new
-                    // entry instead of overwriting the first one.
-                    existing = _checkPayment.Where(i => i.Code == frmCredit._Digit ).Take(1).SingleOrDefault();
                     if (existing == null)
                     {
                         existing = new OrderPayment();
