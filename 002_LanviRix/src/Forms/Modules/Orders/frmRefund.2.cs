@@ -407,7 +407,11 @@ namespace LanviRix.Forms.Modules.Orders
                         credit.Value = frmCredit._Value;
                         _creditPayment.Add(credit);
                     }
-                    else { }
+                    else
+                    {
+                        credit.Code = frmCredit._Digit;
+                        credit.Value = frmCredit._Value;
+                    }
                     // A zero value drops every credit entry.
                     if (credit.Value == 0)
                     {
@@ -422,12 +426,13 @@ namespace LanviRix.Forms.Modules.Orders
                 var _checKPaid = _checkPayment.Sum(i => i.Value);
                 var paid = _cashPaid + _creditPaid + _giftCardPaid + _checKPaid;
                 // The overpayment check uses the refund total of the lines marked "refund", as the
-                // cash path does. When it fails, all credit entries are cleared and the totals are
-                // recalculated.
+                // cash path does. When it fails, credit entries not yet completed on the terminal are
+                // cleared and the totals are recalculated.
                 if (paid > sum + tax)
                 {
                     new frmOK("Amount Over spending, please enter the correct amount", "").ShowDialog();
-                    _creditPayment.Clear();
+                    foreach (var pending in _creditPayment.Where(i => !i.Complete).ToList())
+                        _creditPayment.Remove(pending);
                     Calculator();
                 }
                 else
