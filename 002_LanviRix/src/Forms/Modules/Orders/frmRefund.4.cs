@@ -44,9 +44,12 @@ namespace LanviRix.Forms.Modules.Orders
                 // Reusing the refund kept from an earlier save makes a second save update that
                 // record instead of creating another one.
                 var _refundSave   = _refund != null ? _refund : new Refund();
-                _refundSave.CustomerID  = _customer.Id;
-                _refundSave.CustomerName = _customer.FullName;
-                _refundSave.CustomerPhone = _customer.Phone.DecryptPhone();
+                if (_customer != null)
+                {
+                    _refundSave.CustomerID  = _customer.Id;
+                    _refundSave.CustomerName = _customer.FullName;
+                    _refundSave.CustomerPhone = _customer.Phone.DecryptPhone();
+                }
                 _refundSave.OrderID     = _orderID;
                 _refundSave.TicketNo    = _order.TicketNo;
                 _refundSave.OID        = _orderID;
@@ -271,7 +274,7 @@ namespace LanviRix.Forms.Modules.Orders
                         // Payment codes are encoded the same way as stored card codes so the
                         // lookup can match them. Paying out to a card raises its Used amount and
                         // logs the spend against the order.
-                        var giftcode = gc.Code.EncryptBase64();
+                        var giftcode = gc.Code.GetString().Replace("GiftCard#", "").EncryptBase64();
                         var gift = _Di._giftCardService.FindByKey("Code", giftcode);
                         if (gift != null)
                         {
