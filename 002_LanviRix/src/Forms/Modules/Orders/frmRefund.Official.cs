@@ -144,7 +144,7 @@ namespace LanviRix.Forms.Modules.Orders
 
             foreach (var empl in r)
             {
-                List<ProductRefund> rItem = q2.Where(i => i.EmployeeID.Equals(empl.Key.EmployeeID)).ToList();
+                List<ProductRefund> rItem = empl.ToList();
                 var technician = new Technician
                 {
                     EmployeeName = empl.Key.EmployeeName + " - " + rItem.Count + " items"
