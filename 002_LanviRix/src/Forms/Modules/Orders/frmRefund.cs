@@ -123,7 +123,10 @@ namespace LanviRix.Forms.Modules.Orders
             if (_orderID == 0)
             {
                 frmOK frm = new frmOK("Please select ticket!", "");
+                frm.ShowDialog();
+                SuspendUpdate.ResumeTN(this);
                 this.Close();
+                return;
             }
 
             sbtnSave.Enabled = false;
