@@ -115,10 +115,10 @@ namespace LanviRix.Forms.Modules.Orders
             {
                 var rowIndex_ = 0;
                 var colIndex_ = 0;
-                // This fills one grid's worth of unplaced items per page, starting at
-                // _pageNotShow. If page 3 is the first empty page, page 3 shows items 0 to N-1 and
-                // page 4 shows N to 2N-1, where N is columns times rows.
-                foreach (var item in _itemsSourceCheckRow.Skip((_pageItemCurrent - _pageNotShow) * (Globals.Grid_SaleItem_Column * Globals.Grid_SaleItem_Row)).Take(Globals.Grid_SaleItem_Column * Globals.Grid_SaleItem_Row))
+                // This fills one grid's worth of the items still unplaced. Placing an item writes
+                // its page back below, so the next empty page takes the next N items, where N is
+                // columns times rows.
+                foreach (var item in _itemsSourceCheckRow.Take(Globals.Grid_SaleItem_Column * Globals.Grid_SaleItem_Row))
                 {
                     decimal price = item.Price;
                     if (item.Price == Globals.VirtualPrice)
