@@ -184,11 +184,10 @@ namespace LanviRix.Forms.Modules.Orders
                 }
                 else
                 {
-                    // Looked up by check number alone, so entering a number that matches an
-                    // "other" row's payment name updates that row instead. The cap checked above
-                    // comes from the first non-"other" row, which can be a different row from the
-                    // one updated here.
-                    i = _checkPayment.Where(p => p.Code == frmCredit._Digit).Take(1).SingleOrDefault();
+                    // An existing check part is updated with the new number and amount. Without
+                    // one, the row is looked up by check number alone, so entering a number that
+                    // matches an "other" row's payment name updates that row instead.
+                    i = i ?? _checkPayment.Where(p => p.Code == frmCredit._Digit).Take(1).SingleOrDefault();
                     if (i == null)
                     {
                         i = new RefundPayment();
