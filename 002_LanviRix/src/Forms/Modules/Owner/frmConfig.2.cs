@@ -368,10 +368,9 @@ namespace LanviRix.Forms.Modules.Owner
         {
             txtMinimumTurnStart.Enabled = radTurnDefault.Enabled = radTurnMoney.Enabled = radTurnComplete.Enabled = radTurnRequest.Enabled = radTurnRequest12.Enabled = isDefault;
             txtTechTurnMin.Enabled = chkTechTurnTicket.Enabled = chkTechTurnService.Enabled = chkRoundTurn.Enabled = chkTurnForAppointment.Enabled = !isDefault;
-            // With money sorting, request-turn options are switched off. Because
-            // radTurnMoney.Enabled equals isDefault, this happens in default mode whether or not
-            // money is the selected rule.
-            if (radTurnMoney.Enabled)
+            // With money sorting, request-turn options are switched off. This happens only
+            // when money is the selected rule.
+            if (radTurnMoney.Checked)
             {
                 radTurnRequest.Enabled = radTurnRequest12.Enabled = false;
             }
