@@ -306,7 +306,7 @@ namespace LanviRix.Forms.Modules.Owner {
 
                 Globals.dbConfig.PrinterReceipt = txtPrinterReceipt.Text;
                 Globals.dbConfig.PrinterReceiptEnable = chkRecriptDisable.Checked ? "false" : "true";
-                Globals.dbConfig.PrinterReceiptDrawCash = cboCodeControlsCash.SelectedText;
+                Globals.dbConfig.PrinterReceiptDrawCash = cboCodeControlsCash.SelectedItem.GetString();
                 Globals.dbConfig.PrinterReport = txtPrinterReport.Text;
                 Globals.dbConfig.PrinterReportEnable = chkReportDisable.Checked ? "false" : "true";
                 Globals.dbConfig.Drawer = txtCasdDrawerDevice.Text;
@@ -424,7 +424,7 @@ namespace LanviRix.Forms.Modules.Owner {
                 Globals.SunHourClose = timeCloseSun.Time;
                 Globals.DisableKeyboard = chkDisableKeyboard.Checked;
                 Globals.UrlAPI = mmeUrlAPI.Text;
-                Globals.PrinterToCash = cboCodeControlsCash.SelectedText;
+                Globals.PrinterToCash = cboCodeControlsCash.SelectedItem.GetString();
                 if (Globals.UrlAPI.HasValue() && !Globals.UrlAPI.EndsWith("/")) Globals.UrlAPI += "/";
                 Globals.EmployeeTodays = _Di._employeeService.GetListToday(true);
                 if (Globals.dbConfig.SkinName != UserLookAndFeel.Default.SkinName) {
