@@ -300,7 +300,7 @@ namespace LanviRix.Forms.Modules.Owner
 
                 Globals.dbConfig.PrinterReceipt = txtPrinterReceipt.Text;
                 Globals.dbConfig.PrinterReceiptEnable = this.chkRecriptDisable.Checked ? "false" : "true";
-                Globals.dbConfig.PrinterReceiptDrawCash = cboCodeControlsCash.SelectedText;
+                Globals.dbConfig.PrinterReceiptDrawCash = cboCodeControlsCash.Text;
                 Globals.dbConfig.PrinterReport = txtPrinterReport.Text;
                 Globals.dbConfig.PrinterReportEnable = this.chkReportDisable.Checked ? "false" : "true";
                 Globals.dbConfig.Drawer = txtCasdDrawerDevice.Text;
@@ -403,7 +403,7 @@ namespace LanviRix.Forms.Modules.Owner
                 Globals.DisableKeyboard = chkDisableKeyboard.Checked;
 
                 Globals.UrlAPI = mmeUrlAPI.Text;
-                Globals.PrinterToCash = cboCodeControlsCash.SelectedText;
+                Globals.PrinterToCash = cboCodeControlsCash.Text;
 
                 if (Globals.UrlAPI.HasValue() && !Globals.UrlAPI.EndsWith("/"))
                 {
