@@ -260,11 +260,12 @@ namespace LanviRix.Forms.Modules.Owner
             DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(LoaderScreen), true, true, false);
             try
             {
-                if (mmeUrlAPI.Text != Globals.UrlAPI)
+                string urlApiText = (string)Invoke(new Func<string>(() => mmeUrlAPI.Text));
+                if (urlApiText != Globals.UrlAPI)
                 {
-                    _configService.InsertOrUpdate("web_url_api", Globals.Site, Globals.Lang, mmeUrlAPI.Text);
+                    _configService.InsertOrUpdate("web_url_api", Globals.Site, Globals.Lang, urlApiText);
                     _configService.Save();
-                    Globals.UrlAPI = mmeUrlAPI.Text;
+                    Globals.UrlAPI = urlApiText;
                     if (Globals.UrlAPI.HasValue() && !Globals.UrlAPI.EndsWith("/"))
                     {
                         Globals.UrlAPI += "/";
