@@ -27,8 +27,8 @@ namespace LanviRix.Forms.Modules.Owner
         #region Sync Dịch vụ-Cat
         /// <summary>
         /// Uploads the cached categories of type "service" for the current site and language to the
-        /// back office as one JSON list. The response status is checked but a failed status is
-        /// ignored; only an exception is logged and reported.
+        /// back office as one JSON list. A failed response status is raised as an exception, which
+        /// is logged and reported.
         /// </summary>
         private void SyncCategory()
         {
@@ -75,6 +75,7 @@ namespace LanviRix.Forms.Modules.Owner
                     // form stays frozen for the whole upload.
                     using (var responseMessage = httpClient.PostAsJsonAsync(apiSync, datas).Result)
                     {
+                        responseMessage.EnsureSuccessStatusCode();
                         if (responseMessage.IsSuccessStatusCode)
                         {
                         }
@@ -140,6 +141,7 @@ namespace LanviRix.Forms.Modules.Owner
                            DiscountStudentMon = i.DiscountStudentMon,
                            DiscountStudentTues = i.DiscountStudentTues,
                            DiscountStudentWeb = i.DiscountStudentWeb,
+                           DiscountStudentThur = i.DiscountStudentThur,
                            DiscountStudentFri = i.DiscountStudentFri,
                            DiscountStudentSat = i.DiscountStudentSat,
                            DiscountStudentSun = i.DiscountStudentSun,
@@ -159,6 +161,7 @@ namespace LanviRix.Forms.Modules.Owner
                     httpClient.BaseAddress = new Uri(apiSync);
                     using (var responseMessage = httpClient.PostAsJsonAsync(apiSync, datas).Result)
                     {
+                        responseMessage.EnsureSuccessStatusCode();
                         if (responseMessage.IsSuccessStatusCode)
                         {
                         }
@@ -302,13 +305,13 @@ namespace LanviRix.Forms.Modules.Owner
 
         private void cboSkinName_SelectedValueChanged(object sender, EventArgs e)
         {
-            // SelectedText is the highlighted part of the editor text. The skin is changed only
+            // Text is the skin name shown in the editor. The skin is changed only
             // when that text is not empty and differs from the current skin, so repeated events do
             // not reapply the same skin.
-            if(cboSkinName.SelectedText.HasValue()
-                && UserLookAndFeel.Default.SkinName != cboSkinName.SelectedText)
+            if(cboSkinName.Text.HasValue()
+                && UserLookAndFeel.Default.SkinName != cboSkinName.Text)
             {
-                UserLookAndFeel.Default.SkinName = cboSkinName.SelectedText;
+                UserLookAndFeel.Default.SkinName = cboSkinName.Text;
             }
         }
 
