@@ -260,11 +260,11 @@ namespace LanviRix.Forms.Modules.Reports
                 byte[] buffer = Convert.FromBase64String(encodedText);
                 return System.Text.Encoding.UTF8.GetString(tDes.CreateDecryptor().TransformFinalBlock(buffer, 0, buffer.Length));
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                // On any failure, such as bad Base64, a wrong key or bad padding, the exception
-                // message is returned as the result instead of being thrown.
-                return ex.Message;
+                // On any failure, such as bad Base64, a wrong key or bad padding, null is
+                // returned instead of an exception being thrown.
+                return null;
             }
         }
 
