@@ -307,6 +307,7 @@ namespace LanviRix.Forms.Modules.Reports
             this.sbtnTechPrev.StyleController = this.layoutControl1;
             this.sbtnTechPrev.TabIndex = 9;
             this.sbtnTechPrev.Text = " ";
+            this.sbtnTechPrev.Click += new System.EventHandler(this.sbtnTechPrev_Click);
             // 
             // fLayoutEmployee
             // 
@@ -327,6 +328,7 @@ namespace LanviRix.Forms.Modules.Reports
             this.sbtnTechNext.StyleController = this.layoutControl1;
             this.sbtnTechNext.TabIndex = 10;
             this.sbtnTechNext.Text = " ";
+            this.sbtnTechNext.Click += new System.EventHandler(this.sbtnTechNext_Click);
             // 
             // sbtnClose
             // 
