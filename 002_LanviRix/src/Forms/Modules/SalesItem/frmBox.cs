@@ -140,7 +140,7 @@ namespace LanviRix.Forms.Modules.SalesItem
                                 // The shared Globals.Services cache is updated as well so other
                                 // screens see the new order and status without a reload.
                                 foreach (Product item2 in from i in Globals.Services
-                                                          where i.Id.Equals(product.Id)
+                                                          where i.Id.Equals(tag.Id.ToInt())
                                                           select i)
                                 {
                                     item2.Status = Status.Active;
@@ -331,6 +331,11 @@ namespace LanviRix.Forms.Modules.SalesItem
                                           ForeColor = i.ForeColor
                                       }).OrderBy(i => i.Order).ToList();
                         int num2 = source.Count > 0 ? source.Max(i => i.Order) : 0;
+                        // Items with no saved Order are placed after the highest saved Order.
+                        foreach (ProductView item3 in source.Where(i => i.Order == 0))
+                        {
+                            item3.Order = ++num2;
+                        }
                         // The highest Order, not the count, sets the page total, because Order
                         // decides the page and gaps would otherwise push items past the last page.
                         // The count is used only when every Order is 0.
