@@ -26,7 +26,7 @@ namespace LanviRix.Forms.Modules.SalesItem
         private string _categoryID = "";
         private int _pageItemCurrent = 1;
         private int _showOrderNone = 0;
-        private int _pageNoneItemCurrent = 1;
+        private int _pageNoneItemCurrent = 0;
 
         private List<Category> _categoryList = new List<Category>();
         private Dictionary<Point, Rectangle> CellCatRects = new Dictionary<Point, Rectangle>();
@@ -51,10 +51,15 @@ namespace LanviRix.Forms.Modules.SalesItem
             new System.Threading.Thread(() =>
             {
                 System.Threading.Thread.Sleep(500);
-                this.Invoke((MethodInvoker)delegate
+                try
                 {
-                    LoadItems();
-                });
+                    this.Invoke((MethodInvoker)delegate
+                    {
+                        LoadItems();
+                    });
+                }
+                catch (ObjectDisposedException) { }
+                catch (InvalidOperationException) { }
             }).Start();
         }
         private void tableLayoutService_DragEnter(object sender, DragEventArgs e)
@@ -91,11 +96,10 @@ namespace LanviRix.Forms.Modules.SalesItem
                     {
                         int colIndex = kv.Key.X;
                         int rowIndex = kv.Key.Y;
-                        // Order is a 1-based position across pages, 30 slots per page: page 2, row
-                        // 1, col 3 gives 30 + 1*5 + 3 + 1 = 39. LoadItems pages by 9 and places
-                        // unordered items with _colSize, so these numbers only agree while the
-                        // grid and both page sizes are kept in step.
-                        int order = (_pageItemCurrent - 1) * 30 + (rowIndex * _rowSize + colIndex + 1);
+                        // Order is a 1-based position across pages, one page per grid of 25
+                        // cells: page 2, row 1, col 3 gives 25 + 1*5 + 3 + 1 = 34. LoadItems pages
+                        // by the same grid size, so the category shows on the page it was dropped.
+                        int order = (_pageItemCurrent - 1) * (_rowSize * _colSize) + (rowIndex * _rowSize + colIndex + 1);
                         Button bt = (Button)e.Data.GetData("MyData");
                         bt.FlatAppearance.BorderColor = Color.Silver;
                         CategoryView sst = (CategoryView)bt.Tag;
@@ -249,12 +253,14 @@ namespace LanviRix.Forms.Modules.SalesItem
             new System.Threading.Thread(() =>
             {
                 System.Threading.Thread.Sleep(200);
+                try
+                {
                 this.Invoke((MethodInvoker)delegate
                 {
                     try
                     {
                         ReloadData();
-                        int pageLimit = 9;
+                        int pageLimit = _rowSize * _colSize;
                         List<CategoryView> wCatList = this._categoryList.Select(i => new CategoryView
                         {
                             Id = ((BaseEntity)i).Id.GetString(),
@@ -273,7 +279,7 @@ namespace LanviRix.Forms.Modules.SalesItem
                         _pageItemTotal = _ItemTotal;
                         if (_pageItemTotal > 0)
                         {
-                            // Ceiling division: 20 items at 9 per page give 2 + 1 = 3 pages. With
+                            // Ceiling division: 30 items at 25 per page give 1 + 1 = 2 pages. With
                             // no items the count stays 0 here.
                             _pageItemTotal = (_pageItemTotal / pageLimit) + (_pageItemTotal % pageLimit > 0 ? 1 : 0);
                         }
@@ -290,7 +296,7 @@ namespace LanviRix.Forms.Modules.SalesItem
                         int skip = (_pageItemCurrent) * pageLimit;
                         // Despite the names, take is the exclusive lower bound and skip the
                         // inclusive upper bound of the Order range for this page: page 2 shows
-                        // orders 10 to 18.
+                        // orders 26 to 50.
                         List<CategoryView> wCatOrderList = wCatList.Where(i => i.Order > take && i.Order <= skip).ToList();
                         // A page with no ordered items falls back to categories whose Order is 0,
                         // nine at a time. _showOrderNone tracks how many of them earlier pages
@@ -360,6 +366,9 @@ namespace LanviRix.Forms.Modules.SalesItem
                         new frmOK(e.ToAllMessages(), "");
                     }
                 });
+                }
+                catch (ObjectDisposedException) { }
+                catch (InvalidOperationException) { }
             }).Start();
         }
         private void OnSelectedSaleItem(object sender, EventArgs e)
