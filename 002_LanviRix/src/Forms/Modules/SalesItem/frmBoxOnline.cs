@@ -101,9 +101,10 @@ namespace LanviRix.Forms.Modules.SalesItem
                         int col = kvp.Key.X;
                         int row = kvp.Key.Y;
 
-                        // The drop position becomes the saved order. For example, page 2, row 1,
-                        // column 2 gives 30 + 5 + 2 + 1 = 38.
-                        int n = ((_pageItemCurrent - 1) * 30 + (row * _rowSize + col)) + 1;
+                        // The drop position becomes the saved order, one page per grid of 25
+                        // cells as LoadItems pages. For example, page 2, row 1, column 2 gives 25 +
+                        // 5 + 2 + 1 = 33.
+                        int n = ((_pageItemCurrent - 1) * (_rowSize * _colSize) + (row * _rowSize + col)) + 1;
 
                         ItemProduct ctr = (ItemProduct)e.Data.GetData("MyData");
                         ProductOnlineView v = (ProductOnlineView)ctr.Tag;
@@ -210,7 +211,7 @@ namespace LanviRix.Forms.Modules.SalesItem
                     {
                         ReloadData();
 
-                        int _PageSize = 9;
+                        int _PageSize = _rowSize * _colSize;
                         List<ProductOnlineView> lstItems = _productList.Select(i =>
 
                                 new ProductOnlineView()
@@ -238,7 +239,7 @@ namespace LanviRix.Forms.Modules.SalesItem
                         if (_pageItemTotal > 0)
                         {
                             // This is a ceiling division by the page size. For example, 10 ordered
-                            // slots with 9 per page gives 1 + 1 = 2 pages.
+                            // slots with 25 per page gives 0 + 1 = 1 page.
                             _pageItemTotal = _pageItemTotal / _PageSize + (_pageItemTotal % _PageSize > 0 ? 1 : 0);
                         }
                         // One extra page is always added, so Next can reach a page past the
@@ -256,7 +257,7 @@ namespace LanviRix.Forms.Modules.SalesItem
                         ButtonArrow(ref sbtnPrev, _pageItemCurrent > 1);
 
                         // take is the lower bound and skip is the upper bound of the order range.
-                        // On page 2 they are 9 and 18, so orders 10 to 18 are shown.
+                        // On page 2 they are 25 and 50, so orders 26 to 50 are shown.
                         int take = (_pageItemCurrent - 1) * _PageSize;
                         int skip = (_pageItemCurrent) * _PageSize;
 
@@ -317,9 +318,9 @@ namespace LanviRix.Forms.Modules.SalesItem
 
                             // An item with no order gets the next free slot number on the current
                             // page, counted in list sequence. The first such item on page 2 gets
-                            // 10.
+                            // 26.
                             if (item.Order == 0) item.Order = ++index + ((_pageItemCurrent - 1) * _PageSize);
-                            // The slot's offset within the page sets the grid cell. Order 12 on
+                            // The slot's offset within the page sets the grid cell. Order 28 on
                             // page 2 has offset 2, so it goes to column 2, row 0.
                             col = (item.Order - 1 - ((_pageItemCurrent - 1) * _PageSize)) % _colSize;
                             row = ((item.Order - 1 - ((_pageItemCurrent - 1) * _PageSize)) / _rowSize);
