@@ -242,6 +242,7 @@ namespace LanviRix.Forms.Modules.SalesItem
             }
             catch (Exception ex)
             {
+                SuspendUpdate.ResumeTN(tableLayoutService, 0);
                 WriteLog("SaleItems/frmList", "LoadItem", ex.ToAllMessages());
                 _Di._messageService.WriteLogError("Service", "LoadItem", ex.ToAllMessages());
                 new frmOK(ex.ToAllMessages(), "");
