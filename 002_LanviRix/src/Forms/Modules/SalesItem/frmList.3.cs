@@ -428,17 +428,18 @@ namespace LanviRix.Forms.Modules.SalesItem
                 category.CreatedByID = Globals.UserID;
                 category.CreatedDate = DateTime.Now;
                 _Di._categoryService.Insert(category);
+                var oldId = cat.Id;
                 cat.Id = category.Id.GetString();
-                if (cat.Id.Equals(_categoryID))
+                if (oldId.Equals(_categoryID))
                 {
                     _categoryID = category.Id.ToString();
                 }
 
                 // Update category products
-                var sales = _productPending.Where(i => i.CatID != null && i.CatID.Equals(cat.Id)).ToList();
+                var sales = _productPending.Where(i => i.CatID != null && i.CatID.Equals(oldId)).ToList();
                 foreach (var m in sales)
                 {
-                    m.CatID = _categoryID;
+                    m.CatID = cat.Id;
                 }
 
                 //Update AppCache
