@@ -434,6 +434,8 @@ namespace LanviRix.Forms.Modules.SalesItem
                             DiscountSeniorMon = pp.DiscountSeniorMon,
                             DiscountSeniorSun = pp.DiscountSeniorSun,
                             BackgroundColor = pp.BackgroundColor,
+                            DisplayOnline = pp.DisplayOnline,
+                            DisplayPrice = pp.DisplayPrice,
                             ForeColor = pp.ForeColor,
 
                             CreatedByID = Globals.UserID,
@@ -446,16 +448,18 @@ namespace LanviRix.Forms.Modules.SalesItem
                 }
                 else
                 {
-                    view.Id = Guid.NewGuid().GetString().Replace("-", "");
-                    _categoryID = view.Id;
-                    _categoryPending.Add(view);
+                    var copy = CloneView(view);
+                    copy.Id = Guid.NewGuid().GetString().Replace("-", "");
+                    _categoryID = copy.Id;
+                    _categoryPending.Add(copy);
 
-                    var items = _productPending.Where(i => i.CatID.Equals(view.Id)).ToList();
+                    var items = _productPending.Where(i => i.CatID.Equals(catID)).ToList();
                     foreach (var item in items)
                     {
-                        item.Id = Guid.NewGuid().GetString().Replace("-", "");
-                        item.CatID = view.Id;
-                        _productPending.Add(item);        
+                        var itemCopy = CloneView(item);
+                        itemCopy.Id = Guid.NewGuid().GetString().Replace("-", "");
+                        itemCopy.CatID = copy.Id;
+                        _productPending.Add(itemCopy);        
                     }
                 }
                 
@@ -466,6 +470,11 @@ namespace LanviRix.Forms.Modules.SalesItem
                 ReloadData();
                 LoadCategory();
             }
+        }
+
+        private static T CloneView<T>(T source)
+        {
+            return JsonConvert.DeserializeObject<T>(JsonConvert.SerializeObject(source));
         }
 
         private void tsmenuRemoveItem_Click(object sender, EventArgs e)
