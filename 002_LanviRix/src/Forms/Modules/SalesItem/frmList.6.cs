@@ -376,6 +376,7 @@ namespace LanviRix.Forms.Modules.SalesItem
             }
             catch (Exception ex)
             {
+                SplashScreenManager.CloseForm(false);
                 this.WriteLog("SaleItems/frmList", "sbtnDisplayAll_Click", ex.ToAllMessages());
                 _Di._messageService.WriteLogError("SaleItems/frmList", "sbtnDisplayAll_Click", ex.ToAllMessages());
                 frmOK frm1 = new frmOK(ex.ToAllMessages(), "");
@@ -424,6 +425,7 @@ namespace LanviRix.Forms.Modules.SalesItem
             }
             catch (Exception ex)
             {
+                SplashScreenManager.CloseForm(false);
                 this.WriteLog("SaleItems/frmList", "sbtnUnDisplayAll_Click", ex.ToAllMessages());
                 _Di._messageService.WriteLogError("SaleItems/frmList", "sbtnUnDisplayAll_Click", ex.ToAllMessages());
                 frmOK frm1 = new frmOK(ex.ToAllMessages(), "");
@@ -472,6 +474,7 @@ namespace LanviRix.Forms.Modules.SalesItem
             }
             catch (Exception ex)
             {
+                SplashScreenManager.CloseForm(false);
                 this.WriteLog("SaleItems/frmList", "sbtnUnDisplayPriceAll_Click", ex.ToAllMessages());
                 _Di._messageService.WriteLogError("SaleItems/frmList", "sbtnUnDisplayPriceAll_Click", ex.ToAllMessages());
                 frmOK frm1 = new frmOK(ex.ToAllMessages(), "");
