@@ -57,6 +57,7 @@ namespace LanviRix.Forms.Modules.SalesItem {
             }
             catch (Exception exception)
             {
+                SplashScreenManager.CloseForm(false);
                 WriteLog("SaleItems/frmList", "sbtnUnDisplayPriceAll_Click", exception.ToAllMessages());
                 _Di._messageService.WriteLogError("SaleItems/frmList", "sbtnUnDisplayPriceAll_Click", exception.ToAllMessages());
                 new frmOK(exception.ToAllMessages()).ShowDialog();
