@@ -260,7 +260,7 @@ namespace LanviRix.Forms.Modules.SalesItem
                                             col = 0;
                                             row++;
                                         }
-                                        if (row > Globals.Grid_SaleItem_Column || col > Globals.Grid_SaleItem_Row)
+                                        if (row >= Globals.Grid_SaleItem_Row || col >= Globals.Grid_SaleItem_Column)
                                         {
                                             row = 0;
                                             col = 0;
