@@ -280,7 +280,7 @@ namespace LanviRix.Forms.Modules.SalesItem
                             {
                                 var ran = CommonHelper.GenerateRandomDigitCode(5);
                                 var numberFirst = "";
-                                var txtFirst = txtItemName.Text.Substring(0, 1).ToUpFirstText();
+                                var txtFirst = txtItemName.Text.Length > 0 ? txtItemName.Text.Substring(0, 1).ToUpFirstText() : "";
                                 if (txtFirst.HasValue())
                                 {
                                     char character = Convert.ToChar(txtFirst);
@@ -375,7 +375,7 @@ namespace LanviRix.Forms.Modules.SalesItem
                     {
                         var ran = CommonHelper.GenerateRandomDigitCode(5);
                         var numberFirst = "";
-                        var txtFirst = txtItemName.Text.Substring(0, 1).ToUpFirstText();
+                        var txtFirst = txtItemName.Text.Length > 0 ? txtItemName.Text.Substring(0, 1).ToUpFirstText() : "";
                         if (txtFirst.HasValue())
                         {
                             char character = Convert.ToChar(txtFirst);
