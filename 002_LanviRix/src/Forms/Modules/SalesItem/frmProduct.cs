@@ -352,7 +352,7 @@ namespace LanviRix.Forms.Modules.SalesItem {
                                         }
 
                                         //Update cache
-                                        foreach (Product p in Globals.Services.Where(i => i.Id.Equals(product.Id))) {
+                                        foreach (Product p in Globals.Services.Where(i => product != null && i.Id.Equals(product.Id))) {
                                             // These are the same values written to the database
                                             // row, so the cached list matches without a reload.
                                             p.cID = product.cID;
@@ -611,7 +611,7 @@ namespace LanviRix.Forms.Modules.SalesItem {
                                     } else {
                                         // An unsaved category has no rows yet, so the gap is
                                         // searched among the pending entries instead.
-                                        IEnumerable<ProductView> products = this._productPending.Where(i => i.CatID.Equals(catID)).OrderBy(i => i.Order);
+                                        IEnumerable<ProductView> products = this._productPending.Where(i => i.CatID.Equals(catID) && !ReferenceEquals(i, item)).OrderBy(i => i.Order);
                                         foreach (ProductView o in products) {
                                             if (o.Order != counter) {
                                                 item.Order = counter;
