@@ -54,7 +54,7 @@ namespace LanviRix.Forms.Modules.SalesItem {
                             background = category.Path2;
                             foreColor = category.Path3;
                         }
-                    } else {
+                    } else if (cat != null) {
                         background = cat.BackgroundColor;
                         foreColor = cat.ForeColor;
                     }
@@ -273,15 +273,16 @@ namespace LanviRix.Forms.Modules.SalesItem {
                     category.CreatedDate = DateTime.Now;
 
                     _Di._categoryService.Insert(category);
+                    var oldId = cat.Id;
                     cat.Id = category.Id.GetString();
 
-                    if (cat.Id.Equals(_categoryID)) {
+                    if (oldId.Equals(_categoryID)) {
                         _categoryID = category.Id.ToString();
                     }
 
-                    var products = _productPending.Where(i => i.CatID != null && i.CatID.Equals(cat.Id)).ToList();
+                    var products = _productPending.Where(i => i.CatID != null && i.CatID.Equals(oldId)).ToList();
                     foreach (var product in products) {
-                        product.CatID = _categoryID;
+                        product.CatID = cat.Id;
                     }
 
                     Globals.ProductCats.Add(category);
@@ -443,6 +444,7 @@ namespace LanviRix.Forms.Modules.SalesItem {
                 // When _isExit is set, the screen is not rebuilt after saving.
                 if (!_isExit) {
                     if (category2 != null) {
+                        _categoryID = category2.Id.GetString();
                         this._categoryPending.Add(new CategoryView {
                             Id = category2.Id.GetString(),
                             Name = category2.Name,
