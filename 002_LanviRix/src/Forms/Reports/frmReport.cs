@@ -105,8 +105,9 @@ __________________________<br />
 
         private void cbtnToday_CheckedChanged(object sender, EventArgs e)
         {
-            // This must run before _viewMode is set. Unchecking the other check buttons can raise
-            // their CheckedChanged handlers, and those also write _viewMode.
+            if (!cbtnToday.Checked) return;
+            // This must run before _viewMode is set. Unchecking the other check buttons raises
+            // their CheckedChanged handlers, which return early once their button is unchecked.
             ToggleButton();
             _viewMode = new KeyValuePair<string, DateTime>("today", DateTime.Today);
             // The range runs from one minute before the anchor to midnight after it. For an anchor
@@ -117,7 +118,9 @@ __________________________<br />
 
         private void cbtnDay_CheckedChanged(object sender, EventArgs e)
         {
+            if (!cbtnDay.Checked) return;
             ToggleButton();
+            cbtnDay.Checked = true;
             sbtnDayPrev.Enabled = true;
             sbtnDayNext.Enabled = true;
             // Clears Today so that only one mode button appears checked.
@@ -143,7 +146,11 @@ __________________________<br />
 
         private void cbtnWeek_CheckedChanged(object sender, EventArgs e)
         {
+            if (!cbtnWeek.Checked) return;
+            cbtnWeek.CheckedChanged -= cbtnWeek_CheckedChanged;
             ToggleButton();
+            cbtnWeek.Checked = true;
+            cbtnWeek.CheckedChanged += cbtnWeek_CheckedChanged;
             sbtnWeekPrev.Enabled = true;
             sbtnWeekNext.Enabled = true;
             cbtnToday.Checked = false;
@@ -161,13 +168,17 @@ __________________________<br />
 
         private void sbtnWeekNext_Click(object sender, EventArgs e)
         {
-            _viewMode = new KeyValuePair<string, DateTime>("week", _viewMode.Value.GetLastDayOfWeek());
+            _viewMode = new KeyValuePair<string, DateTime>("week", _viewMode.Value.GetLastDayOfWeek().AddDays(1));
             LoadReport(_viewMode.Value.GetFirstDayOfWeek().AddMinutes(-1), _viewMode.Value.GetLastDayOfWeek().AddDays(1));
         }
 
         private void cbtnMonth_CheckedChanged(object sender, EventArgs e)
         {
+            if (!cbtnMonth.Checked) return;
+            cbtnMonth.CheckedChanged -= cbtnMonth_CheckedChanged;
             ToggleButton();
+            cbtnMonth.Checked = true;
+            cbtnMonth.CheckedChanged += cbtnMonth_CheckedChanged;
             sbtnMonthPrev.Enabled = true;
             sbtnMonthNext.Enabled = true;
             cbtnToday.Checked = false;
