@@ -2,6 +2,7 @@ using LanviRix.Helpers.CloverApi.RestPay;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
+using System.Globalization;
 using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
@@ -105,6 +106,14 @@ namespace LanviRix.Helpers.CloverApi
             };
         }
         #endregion
+
+        /// <summary>
+        /// Formats an amount as a whole number of cents, independent of the current culture.
+        /// </summary>
+        private static string ToCents(decimal value)
+        {
+            return ((long)Math.Round(value * 100, MidpointRounding.AwayFromZero)).ToString(CultureInfo.InvariantCulture);
+        }
 
         #region Methods
         /// <summary>
@@ -227,7 +236,7 @@ namespace LanviRix.Helpers.CloverApi
                             { "authorization", $"Bearer {accessToken}" },
                         },
                         Content = new StringContent(
-                            "{\"amount\":" +amount*100+ ",\"deviceOptions\":{\"cardEntryMethods\":[\"MAG_STRIPE\"],\"cardNotPresent\":false,\"disableRestartTransactionOnFail\":true}}"
+                            "{\"amount\":" +ToCents(amount)+ ",\"deviceOptions\":{\"cardEntryMethods\":[\"MAG_STRIPE\"],\"cardNotPresent\":false,\"disableRestartTransactionOnFail\":true}}"
                            )
                         {
                             Headers = { ContentType = new MediaTypeHeaderValue("application/json") }
@@ -334,7 +343,7 @@ namespace LanviRix.Helpers.CloverApi
                             { "authorization", $"Bearer {accessToken}" },
                         },
                         Content = new StringContent(
-                            "{\"fullRefund\":false,\"amount\":" + amount*100 + "}"
+                            "{\"fullRefund\":false,\"amount\":" + ToCents(amount) + "}"
                         )
                         {
                             Headers = { ContentType = new MediaTypeHeaderValue("application/json") }
@@ -652,7 +661,7 @@ namespace LanviRix.Helpers.CloverApi
                             { "authorization", $"Bearer {accessToken}" },
                         },
                         Content = new StringContent(
-                            "{\"capture\":true,\"deviceOptions\":{\"disableCashback\":false,\"offlineOptions\":{\"allowOfflinePayment\":false,\"approveOfflinePaymentWithoutPrompt\":false,\"forceOfflinePayment\":false},\"cardEntryMethods\":[\"MAG_STRIPE\",\"EMV\",\"NFC\"],\"cardNotPresent\":false},\"final\":false,\"amount\":"+ 100 * amount + ",\"taxAmount\":"+ 100 * taxAmount + ",\"tipAmount\":" + 100 * tipAmount + "}"
+                            "{\"capture\":true,\"deviceOptions\":{\"disableCashback\":false,\"offlineOptions\":{\"allowOfflinePayment\":false,\"approveOfflinePaymentWithoutPrompt\":false,\"forceOfflinePayment\":false},\"cardEntryMethods\":[\"MAG_STRIPE\",\"EMV\",\"NFC\"],\"cardNotPresent\":false},\"final\":false,\"amount\":"+ ToCents(amount) + ",\"taxAmount\":"+ ToCents(taxAmount) + ",\"tipAmount\":" + ToCents(tipAmount) + "}"
                         )
                         {
                             Headers = { ContentType = new MediaTypeHeaderValue("application/json") }
@@ -761,7 +770,7 @@ namespace LanviRix.Helpers.CloverApi
                             { "authorization", $"Bearer {accessToken}" },
                         },
                         Content = new StringContent(
-                           "{\"tipAmount\":" + tipAmount * 100 + "}"
+                           "{\"tipAmount\":" + ToCents(tipAmount) + "}"
                         )
                         {
                             Headers = { ContentType = new MediaTypeHeaderValue("application/json") }
