@@ -75,7 +75,9 @@ namespace LanviRix.UControl
 
         public void ChangeName(string Name, string Type, decimal Price)
         {
-            ItemName = ItemName.GetString().Replace("&", "&&");
+            ItemName = Name.GetString().Replace("&", "&&");
+            ItemType = Type;
+            ItemPrice = Price;
             lblType.Text = ItemType.Substring(0, 1);
             if (ItemType == "expense")
             {
