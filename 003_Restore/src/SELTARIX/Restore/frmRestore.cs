@@ -95,7 +95,7 @@ namespace SELTARIX.Restore
                         SplashScreenManager.ShowDefaultWaitForm(this, true, true, "Please waiting...", "Restoring...");
                         SqlConnection con = new SqlConnection(s);
                         con.Open();
-                        var cmd = new SqlCommand("use [" + safeDbName + "]", con);
+                        var cmd = new SqlCommand("use [master]", con);
                         cmd.ExecuteNonQuery();
 
                         // This builds the logical file name for the first MOVE attempt. For
@@ -127,6 +127,7 @@ namespace SELTARIX.Restore
                                     NOUNLOAD,  REPLACE,  STATS = 5
                                     ALTER DATABASE [{safeDbName}] SET ONLINE";
                             cmd = new SqlCommand(sqlcmd, con);
+                            cmd.CommandTimeout = 0;
                             cmd.Parameters.AddWithValue("@file", openFile.FileName);
                             cmd.ExecuteNonQuery();
                         }
@@ -151,6 +152,7 @@ namespace SELTARIX.Restore
                                 cmd.Parameters.AddWithValue("@dataFile", dirBase + ".mdf");
                                 cmd.Parameters.AddWithValue("@logName", sname + "_Log");
                                 cmd.Parameters.AddWithValue("@logFile", dirBase + "_Log.ldf");
+                                cmd.CommandTimeout = 0;
                                 cmd.ExecuteNonQuery();
                             }
                             catch
@@ -170,6 +172,7 @@ namespace SELTARIX.Restore
                                 cmd.Parameters.AddWithValue("@dataFile", dirBase + ".mdf");
                                 cmd.Parameters.AddWithValue("@logName", dbname + "_Log");
                                 cmd.Parameters.AddWithValue("@logFile", dirBase + "_Log.ldf");
+                                cmd.CommandTimeout = 0;
                                 cmd.ExecuteNonQuery();
                             }
                         }
