@@ -3,7 +3,7 @@
 // parameters, no result sets) and does the work on the MariaDB database that replaces SQL Server:
 //   BACKUP DATABASE @database TO DISK = @disk   dumps that database to the file (mariadb-dump)
 //   RESTORE DATABASE [db] FROM DISK = @file ... loads such a file back (mariadb), WITH MOVE alike
-//   use [db], ALTER DATABASE [db] SET OFFLINE ... / SET ONLINE are accepted.
+//   use [db] (master always exists), ALTER DATABASE [db] SET OFFLINE ... / SET ONLINE are accepted.
 // Anything else is answered with a TDS error, so SqlClient raises SqlException.
 // Usage: mono SqlServerStandIn.exe [port]   (MariaDB at 127.0.0.1:3306, or MARIADB_HOST/MARIADB_PORT)
 using System;
@@ -330,7 +330,8 @@ namespace SqlServerStandIn
                 if ((match = Regex.Match(statement, @"^use\s+" + name + @"$", RegexOptions.IgnoreCase)).Success)
                 {
                     var database = Value(match.Groups[1].Value);
-                    Mariadb(database, "-e", "SELECT 1");
+                    if (!database.Equals("master", StringComparison.OrdinalIgnoreCase))
+                        Mariadb(database, "-e", "SELECT 1");
                     _database = database;
                 }
                 else if (Regex.IsMatch(statement, @"^alter\s+database\s+" + name + @"\s+set\s+(offline|online)\b", RegexOptions.IgnoreCase))
