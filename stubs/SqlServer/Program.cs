@@ -2,7 +2,8 @@
 // what LanviRix and VD.Restore send over System.Data.SqlClient (plain batches and sp_executesql with
 // parameters, no result sets) and does the work on the MariaDB database that replaces SQL Server:
 //   BACKUP DATABASE @database TO DISK = @disk   dumps that database to the file (mariadb-dump)
-//   RESTORE DATABASE [db] FROM DISK = @file ... loads such a file back (mariadb), WITH MOVE alike
+//   RESTORE DATABASE [db] FROM DISK = @file ... loads such a file back (mariadb), WITH MOVE alike,
+//     refused (3102) while the session itself uses [db], as SQL Server does
 //   use [db] (master always exists), ALTER DATABASE [db] SET OFFLINE ... / SET ONLINE are accepted.
 // Anything else is answered with a TDS error, so SqlClient raises SqlException.
 // Usage: mono SqlServerStandIn.exe [port]   (MariaDB at 127.0.0.1:3306, or MARIADB_HOST/MARIADB_PORT)
@@ -369,6 +370,8 @@ namespace SqlServerStandIn
 
         private void Restore(string database, string file)
         {
+            if (database.Equals(_database, StringComparison.OrdinalIgnoreCase))
+                throw new SqlError(3102, "RESTORE cannot process database '" + database + "' because it is in use by this session. It is recommended that the master database be used when performing this operation.\nRESTORE DATABASE is terminating abnormally.");
             string dump;
             try
             {
