@@ -332,16 +332,16 @@ namespace LanviRix.Forms.Base
 
             System.Windows.Forms.Label label = new System.Windows.Forms.Label();
             label.Height = form.Height;
-            label.Width = form.Width - base.Left;
+            label.Width = form.Width - left;
             label.Name = "lblModal";
             label.Location = new System.Drawing.Point(left, 0);
             label.AutoSize = false;
             label.TabIndex = 1;
             label.Text = "";
             label.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label.BringToFront();
             label.BackColor = Color.White;
             form.Controls.Add(label);
+            label.BringToFront();
             return label;
         }
         /// <summary>
