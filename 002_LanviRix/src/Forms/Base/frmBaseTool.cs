@@ -305,9 +305,9 @@ namespace LanviRix.Forms.Base
             lbl.TabIndex = 1;
             lbl.Text = "";
             lbl.TextAlign = ContentAlignment.MiddleCenter;
-            lbl.BringToFront();
             lbl.BackColor = Color.White;
             form.Controls.Add(lbl);
+            lbl.BringToFront();
             return lbl;
         }
 
