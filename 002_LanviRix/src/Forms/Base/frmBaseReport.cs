@@ -396,20 +396,16 @@ namespace LanviRix.Forms.Base
         {
             Label lbl = new Label();
             lbl.Height = form.Height;
-            // The width subtracts this form's Left and not the target form's, so the label's size
-            // depends on where this window sits on screen.
-            lbl.Width = form.Width - this.Left;
+            lbl.Width = form.Width - left;
             lbl.Name = "lblModal";
             lbl.Location = new Point(left, 0);
             lbl.AutoSize = false;
             lbl.TabIndex = 1;
             lbl.Text = "";
             lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // BringToFront runs before the label is added to the form, so it has no parent to
-            // reorder it within at that point.
-            lbl.BringToFront();
             lbl.BackColor = Color.White;
             form.Controls.Add(lbl);
+            lbl.BringToFront();
             return lbl;
         }
         /// <summary>
