@@ -695,17 +695,17 @@ namespace LanviRix.Forms.Base
         {
             Label lbl = new Label();
             lbl.Height = form.Height;
-            lbl.Width = form.Width - this.Left;
+            lbl.Width = form.Width - left;
             lbl.Name = "lblModal";
             lbl.Location = new Point(left, 0);
             lbl.AutoSize = false;
             lbl.TabIndex = 1;
             lbl.Text = "";
             lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lbl.BringToFront();
             lbl.BackColor = System.Drawing.Color.White;
 
             form.Controls.Add(lbl);
+            lbl.BringToFront();
 
             return lbl;
         }
