@@ -1166,7 +1166,7 @@ namespace LanviRix.Forms.Base
                                     Price = orderDetail.Price,
                                     Tax = orderDetail.Tax,
                                     PC = orderDetail.PC,
-                                    Qualtity = orderDetail.Qualtity - item.Qualtity,
+                                    Qualtity = item.Qualtity,
                                     Size = "refund"
                                 });
                             }
@@ -1210,7 +1210,7 @@ namespace LanviRix.Forms.Base
             {
                 PrintText.RenderReceipt(g, ref x, ref y, 200, 50, height, "Technician: " + i.Key.FullName, "Turn: " + i.Key.Turn, new System.Drawing.Font("Terminal", 10, System.Drawing.FontStyle.Bold), null, PrintText.TextLeft, PrintText.TextRight);
                 
-                var items = orderDetails.Where(j => j.EmployeeID.HasValue && j.EmployeeID.Value.Equals(i.Key.Id)).ToList();
+                var items = listOrderDetailG.Where(j => j.EmployeeID.HasValue && j.EmployeeID.Value.Equals(i.Key.Id)).ToList();
 
                 foreach (var ii in items)
                 {
