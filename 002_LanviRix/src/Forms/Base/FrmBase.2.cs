@@ -1497,7 +1497,7 @@ namespace LanviRix.Forms.Base
 
                 resultS += @"<tr><td colspan=""2"">&nbsp;</td></tr>";
 
-                string result = @"<table border=""0"" cellpadding=""2"" cellspacing=""0"" style=""width:100%;font-size:10pt;""><tbody>" + resultS + @"<tr><td employeestyle=""width:200px;"">Customer: " + (order.Company.IsEmpty() ? "None" : order.FullName) + @"</td><td style=""text-align:right"">ID:&nbsp;" + order.Id + @"</td></tr><tr><td colspan=""2"">" + di + @"</td></tr>";
+                string result = @"<table border=""0"" cellpadding=""2"" cellspacing=""0"" style=""width:100%;font-size:10pt;""><tbody>" + resultS + @"<tr><td style=""width:200px;"">Customer: " + (order.Company.IsEmpty() ? "None" : order.FullName) + @"</td><td style=""text-align:right"">ID:&nbsp;" + order.Id + @"</td></tr><tr><td colspan=""2"">" + di + @"</td></tr>";
 
 
                 foreach (var i in ListEmp)
@@ -1694,7 +1694,7 @@ namespace LanviRix.Forms.Base
 
                     foreach (var ii in i)
                     {
-                        result += @"<tr><td employeestyle=""text-align: left;width:220px;"">&nbsp;&nbsp;" + ii.Qualtity + " " + ii.Name + @"</td><td style=""text-align: right;"">" + (ii.Price * ii.Qualtity) + @"</td></tr>";
+                        result += @"<tr><td style=""text-align: left;width:220px;"">&nbsp;&nbsp;" + ii.Qualtity + " " + ii.Name + @"</td><td style=""text-align: right;"">" + (ii.Price * ii.Qualtity) + @"</td></tr>";
                     }
 
                     result += @"  <tr><td colspan=""2""></td></tr>";
