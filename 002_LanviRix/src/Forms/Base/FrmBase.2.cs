@@ -952,7 +952,7 @@ namespace LanviRix.Forms.Base
                     PrintText.RenderReceipt(g, ref x, ref y, 200, 50, height, "Technician: " + i.Key.FullName, "", new System.Drawing.Font("Terminal", 10, System.Drawing.FontStyle.Bold), null, PrintText.TextLeft, PrintText.TextRight);
                 }
 
-                var items = listOrderDetailG.Where(j => j.EmployeeID.HasValue && j.EmployeeID.Value.Equals(i.Key.Id)).ToList();
+                var items = listOrderDetailG.Where(j => j.EmployeeID.HasValue && j.EmployeeID.Value.Equals(i.Key.Id) && j.Url == i.Key.Turn).ToList();
 
                 foreach (var ii in items)
                 {
@@ -1210,7 +1210,7 @@ namespace LanviRix.Forms.Base
             {
                 PrintText.RenderReceipt(g, ref x, ref y, 200, 50, height, "Technician: " + i.Key.FullName, "Turn: " + i.Key.Turn, new System.Drawing.Font("Terminal", 10, System.Drawing.FontStyle.Bold), null, PrintText.TextLeft, PrintText.TextRight);
                 
-                var items = listOrderDetailG.Where(j => j.EmployeeID.HasValue && j.EmployeeID.Value.Equals(i.Key.Id)).ToList();
+                var items = listOrderDetailG.Where(j => j.EmployeeID.HasValue && j.EmployeeID.Value.Equals(i.Key.Id) && j.Url == i.Key.Turn).ToList();
 
                 foreach (var ii in items)
                 {
@@ -1513,7 +1513,7 @@ namespace LanviRix.Forms.Base
 
 
 
-                    var items = listOrderDetailG.Where(j => j.EmployeeID.HasValue && j.EmployeeID.Value.Equals(i.Key.Id)).ToList();
+                    var items = listOrderDetailG.Where(j => j.EmployeeID.HasValue && j.EmployeeID.Value.Equals(i.Key.Id) && j.Url == i.Key.Turn).ToList();
 
                     foreach (var ii in items)
                     {
