@@ -387,6 +387,22 @@ namespace LanviRix.Tests.Orders
         }
 
         [Fact]
+        public void ReceiptOfATechnicianWhoseLinesCarryTwoTurns_ListsEachLineOnce()
+        {
+            Screen.Start(_database);
+            var technician = _Di._employeeService.GetListFromCache().First();
+            var order = new Order { TicketNo = 7302, FullName = "Turns Guest", Total = 45m, Status = 4, CreatedDate = DateTime.Now };
+            _Di._orderService.Insert(order);
+            _Di._orderDetailService.Insert(new OrderDetail { OID = order.Id, Type = "S", Name = "Turns Manicure", Price = 20m, Qualtity = 1, EmployeeID = technician.Id, Url = "1", CreatedDate = DateTime.Now });
+            _Di._orderDetailService.Insert(new OrderDetail { OID = order.Id, Type = "S", Name = "Turns Pedicure", Price = 25m, Qualtity = 1, EmployeeID = technician.Id, Url = "0.5", CreatedDate = DateTime.Now });
+
+            var receipt = BaseReceiptTicket.ShowReceiptHTML(_Di._orderService.Find(order.Id));
+            Assert.Equal(2, receipt.Split(new[] { "Turn: " }, StringSplitOptions.None).Length - 1);
+            Assert.Equal(1, receipt.Split(new[] { "Turns Manicure" }, StringSplitOptions.None).Length - 1);
+            Assert.Equal(1, receipt.Split(new[] { "Turns Pedicure" }, StringSplitOptions.None).Length - 1);
+        }
+
+        [Fact]
         public void ServiceTile_StandsAtTheCellItsOrderNumbers()
         {
             using (var till = Till.Open(_database, "Cells"))
