@@ -464,6 +464,21 @@ namespace LanviRix.Tests.Appointments
         }
 
         [Fact]
+        public void ASignInStartedWithATechnicianIsMarkedNewOnlyForACustomerWithoutTickets()
+        {
+            var technician = _Di._employeeService.GetListFromCache().First();
+            var returning = Desk.Customer("Lan", "Returning", "5556200002");
+            _Di._orderService.Insert(new Tai.Core.Domain.Orders.Order { CustomerID = returning.Id, TicketNo = 7303, FullName = "Lan Returning", Total = 20m, CreatedDate = DateTime.Now.AddDays(-7) });
+            var first = Desk.Customer("Mai", "First", "5556200003");
+            using (var turns = new Forms.Base.frmBaseTool())
+            {
+                Func<int, bool> isNew = customerID => _Di._appointmentService.GetList(" WHERE [Id] = " + turns.CreateAppointmentFromSignIn(new SignIn { CustomerID = customerID, ServiceIDs = _service.Id.ToString() }, technician.Id)).Single().NewCustomer;
+                Assert.False(isNew(returning.Id));
+                Assert.True(isNew(first.Id));
+            }
+        }
+
+        [Fact]
         public void ASignInMadeABookingChecksOutEachServiceAtItsPrice()
         {
             var technician = Technician("Mai");
