@@ -679,9 +679,8 @@ namespace LanviRix.Forms.Modules.Appointments
                                                                                             AND [OID] IN (  SELECT [Id] FROM [ellatra_order] WHERE {2}  ) ", orderID, getEmp.Id, curDate.DateSQL("CreatedDate"))).ToList();
                         if (orderDetailPrevs.Any())
                         {
-                            // Only the first group returned is summed. This depends on the order
-                            // the service returns rows in.
-                            var gr = orderDetailPrevs.GroupBy(i => i.OID).Take(1).ToList();
+                            // Only the latest earlier order (highest OID) is summed.
+                            var gr = orderDetailPrevs.GroupBy(i => i.OID).OrderByDescending(g => g.Key).Take(1).ToList();
                             foreach (var item in gr)
                             {
                                 totalMoneyPrev = item.Sum(d => d.Qualtity * d.Price);
