@@ -726,6 +726,7 @@ namespace LanviRix.Forms.Modules.Appointments
             }
             // The kept start time is used for one job only.
             emp.TurnKeepTimeStart = null;
+            emp.TurnKeepTime = null;
             _Di._employeeService.Update(emp);
             Globals.EmployeeTodays = _Di._employeeService.GetListToday(true);
 
