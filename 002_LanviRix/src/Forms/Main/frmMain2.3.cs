@@ -453,6 +453,7 @@ namespace LanviRix.Forms.Main
             // The start marker applies to a single ticket, so it is cleared whatever branch was
             // taken.
             employee.TurnKeepTimeStart = null;
+            employee.TurnKeepTime = null;
 
             _Di._employeeService.Update(employee);
 
