@@ -333,7 +333,6 @@ namespace LanviRix.Forms.Main
                 if (Globals.IsEmployeeLogin != null && !Globals.IsEmployeeLogin.Manager && !(Globals.IsEmployeeLogin.Id == id))
                 {
                     new frmOK(Lang.role_wrong_pass, "Code Error").ShowDialog();
-                    ShowFormChangeStatus(id);
                     return;
                 }
             }
