@@ -161,6 +161,34 @@ namespace LanviRix.Tests.MainScreens
         }
 
         [Fact]
+        public void AnotherTechniciansWorkingTileShowsTheWrongCodeMessageOnce()
+        {
+            Globals.RolesPassCode = new System.Collections.Generic.List<string> { CheckRoles.ChangeTurn.Value };
+            var tech = Desk.Technician("Quan", DateTime.Now.AddMinutes(-10));
+            var other = Desk.Technician("Loan", DateTime.Now.AddMinutes(-5));
+            Desk.Working(tech, Desk.Service("Main Wax", 25m));
+            var screen = ShowMain();
+            var login = Globals.IsEmployeeLogin;
+            Globals.IsEmployeeLogin = other;
+            Screen.Messages.Clear();
+            var opened = 0;
+            // Should the error come back, the login is dropped so that the repeats end in the dialog.
+            var stop = new Timer { Interval = 50 };
+            stop.Tick += (s, e) => { if (Screen.Messages.Count > 1) Globals.IsEmployeeLogin = null; };
+            stop.Start();
+
+            using (Screen.Answer())
+            using (Desk.Answer<frmChangeStatus>(status => { opened++; Screen.Click(status, "sbtnClose_Click"); }))
+                Desk.ClickTile(screen, tech.Id);
+            stop.Dispose();
+            Globals.IsEmployeeLogin = login;
+
+            Assert.Single(Screen.Messages);
+            Assert.Equal(0, opened);
+            screen.Close();
+        }
+
+        [Fact]
         public void WithoutALicenceTheScreenLoadsNothingAndItsFunctionsStayOff()
         {
             Desk.Technician("Lena", DateTime.Now);
