@@ -180,6 +180,45 @@ namespace LanviRix.Tests.MainScreens
             Desk.ClickCell(list, Enumerable.Range(0, list.DataRowCount).First(i => Equals(list.GetRowCellValue(i, "Id"), signInID)), "Choose");
         }
 
+        /// <summary>
+        /// Ticks the waiting customer, hands it to the technician and checks the ticket out at once.
+        /// </summary>
+        private static void CheckOut(frmMain2 screen, int signInID, int employeeID, int serviceID)
+        {
+            Tick(screen, signInID);
+            using (Desk.Answer<frmChooseService>(choose =>
+            {
+                Screen.Call(choose, "OnSelectedSaleItem", new Button { Tag = serviceID.ToString() }, EventArgs.Empty);
+                Screen.Click(choose, "sbtnComplete_Click");
+            }))
+            using (Desk.Answer<frmChangeStatusSignIn>(status => Screen.Click(status, "sbtnCheckout_Click")))
+            using (Desk.Answer<Forms.Modules.Orders.frmOrder>(ticket => Screen.Click(ticket, "sbtnPayCash_Click")))
+            using (Desk.Answer<Forms.Modules.Orders.frmMoney>(cash => Screen.Click(cash, "sbtnExtract_Click")))
+                Desk.ClickStatus(Screen.Get<GridView>(screen, "gridViewTurn"), employeeID);
+        }
+
+        [Fact]
+        public void RequestedPlaceIsGivenBackOnceNotOnTheNextWalkIn()
+        {
+            Globals.SortTurn = "time";
+            Globals.TurnRequest = 1;
+            var service = Desk.Service("Main Polish", 15m);
+            var place = DateTime.Today.AddHours(7).AddMinutes(13);
+            var tech = Desk.Technician("Kim", place);
+            tech.PIDs = "," + service.Id + ",";
+            _Di._employeeService.Update(tech);
+            Desk.Reload();
+            var screen = Screen.Show(new frmMain2());
+            Screen.Pump(1500);
+
+            CheckOut(screen, SignedInElsewhere(screen, Desk.Customer("Ha", "Asked", "5552010011").Id, tech.Id), tech.Id, service.Id);
+            Assert.Equal(place, Desk.Stored(tech.Id).TurnWorkTime);
+
+            CheckOut(screen, SignedInElsewhere(screen, Desk.Customer("Thu", "Walked", "5552010012").Id, 0), tech.Id, service.Id);
+            Assert.NotEqual(place, Desk.Stored(tech.Id).TurnWorkTime);
+            screen.Close();
+        }
+
         [Fact]
         public void RemovingASignInNeedsTheRole()
         {
