@@ -345,7 +345,7 @@ namespace LanviRix.Forms.Modules.Orders
                 else
                 {
                     // Without POSLink only one manual card entry is kept. If one already exists,
-                    // the newly entered amount and digits are not applied to it.
+                    // the newly entered amount and digits replace its own.
                     var creditUpdate = _creditPayment.Take(1).SingleOrDefault();
 
                     if (creditUpdate == null)
@@ -354,6 +354,11 @@ namespace LanviRix.Forms.Modules.Orders
                         creditUpdate.Code = frmCredit._Digit;
                         creditUpdate.Value = frmCredit._Value;
                         _creditPayment.Add(creditUpdate);
+                    }
+                    else
+                    {
+                        creditUpdate.Code = frmCredit._Digit;
+                        creditUpdate.Value = frmCredit._Value;
                     }
 
                     if (creditUpdate.Value == decimal.Zero)
@@ -367,12 +372,13 @@ namespace LanviRix.Forms.Modules.Orders
                 decimal _cashPaid = _cashPayment.Sum(c => c.Value), _creditPaid = _creditPayment.Sum(c => c.Value), _giftPaid = _giftCardPayment.Sum(c => c.Value), _checkPaid = _checkPayment.Sum(c => c.Value),
                     totalPaid = _cashPaid + _creditPaid + _giftPaid + _checkPaid;
 
-                // The overrun check also runs after a terminal refund. Clearing here discards
-                // every card entry, including those already marked Complete.
+                // The overrun check also runs after a terminal refund. Only card entries not yet
+                // marked Complete are discarded, since the others were refunded on the terminal.
                 if (totalPaid > (subTotal + tax))
                 {
                     new frmOK(string.Format(Lang.over_spending, subTotal + tax)).ShowDialog();
-                    _creditPayment.Clear();
+                    foreach (var pending in _creditPayment.Where(c => !c.Complete).ToList())
+                        _creditPayment.Remove(pending);
                     Calculator();
                 }
                 else
