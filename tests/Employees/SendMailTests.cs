@@ -11,6 +11,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using LanviRix.Forms.Modules.Customers;
 using LanviRix.Tests.TaiCore;
 using Tai.Core.Domain.Categories;
+using Tai.Core.Domain.Orders;
 using Xunit;
 using Screen = LanviRix.Tests.SalesItem.Screen;
 
@@ -111,6 +112,24 @@ namespace LanviRix.Tests.Employees
             {
                 Globals.LisenceRoleFunction.Clear();
             }
+        }
+
+        [Fact]
+        public void ThreeMonthButtonListsOnlyCustomersWithNoVisitInThreeMonths()
+        {
+            var customers = Staff.Show(new frmCustomer());
+            CustomerScreenTests.AddCustomer(customers, "Quyen", "Away", "(555) 701-0001", "quyen@example.com");
+            var back = CustomerScreenTests.AddCustomer(customers, "Quynh", "Back", "(555) 701-0002", "quynh@example.com");
+            customers.Close();
+            _Di._orderService.Insert(new Order { Status = 4, FullName = "Quynh Back", CustomerID = back, CreatedDate = DateTime.Now });
+
+            var mail = Staff.Show(new frmSendMail());
+            Screen.Click(mail, "sbtn3Month_Click");
+            var rows = Screen.Get<GridView>(mail, "gridView1");
+            var listed = Enumerable.Range(0, rows.DataRowCount).Select(i => rows.GetRowCellValue(i, "FirstName") + " " + rows.GetRowCellValue(i, "LastName")).ToList();
+            mail.Close();
+            Assert.Contains("Quyen Away", listed);
+            Assert.DoesNotContain("Quynh Back", listed);
         }
 
         private static string Body(string message)
