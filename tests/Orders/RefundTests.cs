@@ -78,6 +78,23 @@ namespace LanviRix.Tests.Orders
         }
 
         [Fact]
+        public void CardAmountEnteredAgainWithoutTheTerminal_ReplacesTheFirst()
+        {
+            using (var till = Till.Open(_database, "Recard"))
+            {
+                var order = till.PaidTicket();
+                var frm = RefundOne(till, order);
+                till.PayCard(frm, "10.00");
+                till.PayCard(frm, "20.00");
+                till.PayCash(frm, "10.00");
+
+                var payments = _Di._refundService.FindByKey("OID", order.Id.ToString()).RefundPayments;
+                Assert.Equal(20m, payments.Single(i => i.Type == "credit").Value);
+                Assert.Equal(10m, payments.Single(i => i.Type == "cash").Value);
+            }
+        }
+
+        [Fact]
         public void ProductRefundedOneAtATime_ReturnsOneToStockEachTime()
         {
             using (var till = Till.Open(_database, "Restock"))
