@@ -318,7 +318,7 @@ namespace LanviRix.Forms.Modules.Owner {
                 Globals.PaymentMethod = string.Join("|", valuePayment);
                 _Di._messageService.WriteLog(Globals.IsOwner ? "Owner" : Globals.IsEmployeeLogin.FullName,
                     "Update store setting");
-                Globals.Technician_Payroll_WeekStart = cboWeekStart.SelectedText;
+                Globals.Technician_Payroll_WeekStart = cboWeekStart.SelectedItem.GetString();
                 if (Globals.Technician_Payroll_WeekStart.HasValue())
                     switch (Globals.Technician_Payroll_WeekStart) {
                         case "Monday":
