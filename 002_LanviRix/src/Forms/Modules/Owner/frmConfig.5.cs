@@ -351,9 +351,9 @@ namespace LanviRix.Forms.Modules.Owner
             // The skin is applied only when a name is selected and it differs from the active one.
             // UserLookAndFeel.Default is shared by every DevExpress control in the application, so
             // a change restyles all open forms.
-            if (cboSkinName.SelectedText.HasValue() && DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName != cboSkinName.SelectedText)
+            if (cboSkinName.Text.HasValue() && DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName != cboSkinName.Text)
             {
-                DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName = cboSkinName.SelectedText;
+                DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName = cboSkinName.Text;
             }
         }
 
