@@ -175,8 +175,9 @@ namespace LanviRix.Forms.Modules.Owner
                     Client.BaseAddress = new Uri(url);
                     using (var response = Client.PostAsJsonAsync(url, lstCategory).Result)
                     {
-                        // A success status is accepted without further action. Only exceptions
-                        // reach the owner, through the dialog in the catch.
+                        // A failed status is raised as an exception and reaches the owner through
+                        // the dialog in the catch.
+                        response.EnsureSuccessStatusCode();
                         if (response.IsSuccessStatusCode)
                         {
                         }
@@ -248,6 +249,7 @@ namespace LanviRix.Forms.Modules.Owner
                     Client.BaseAddress = new Uri(url);
                     using (var response = Client.PostAsJsonAsync(url, lstService).Result)
                     {
+                        response.EnsureSuccessStatusCode();
                         if (response.IsSuccessStatusCode)
                         {
                         }
