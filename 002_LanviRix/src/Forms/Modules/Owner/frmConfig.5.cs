@@ -230,6 +230,7 @@ namespace LanviRix.Forms.Modules.Owner
                             i.DiscountStudentMon,
                             i.DiscountStudentTues,
                             i.DiscountStudentWeb,
+                            i.DiscountStudentThur,
                             i.DiscountStudentFri,
                             i.DiscountStudentSat,
                             i.DiscountStudentSun,
