@@ -667,7 +667,8 @@ namespace LanviRix.Forms.Modules.Owner
             SplashScreenManager.ShowForm(this, typeof(LoaderScreen), true, true, false);
             try
             {
-                if (mmeUrlAPI.Text != Globals.UrlAPI)
+                var urlApi = (string)this.Invoke(new Func<string>(() => mmeUrlAPI.Text));
+                if (urlApi != Globals.UrlAPI)
                 {
                     var pConfigService = _Di._configService;
                     pConfigService.InsertOrUpdate(new Config
@@ -675,9 +676,9 @@ namespace LanviRix.Forms.Modules.Owner
                         Key = "web_url_api",
                         Site = Globals.Site,
                         Lang = Globals.Lang,
-                        Content = mmeUrlAPI.Text
+                        Content = urlApi
                     });
-                    Globals.UrlAPI = mmeUrlAPI.Text;
+                    Globals.UrlAPI = urlApi;
                     if (Globals.UrlAPI.HasValue() && !Globals.UrlAPI.EndsWith("/"))
                     {
                         Globals.UrlAPI += "/";
