@@ -163,6 +163,34 @@ namespace LanviRix.Tests.Owner
         }
 
         [Fact]
+        public void RequestTurnOptionsStayEditableWithTheDefaultTurnRule()
+        {
+            var today = Globals.EmployeeTodays;
+            using (new KeepSettings())
+            {
+                try
+                {
+                    Globals.EmployeeTodays = new List<Employee>();
+                    _Di._configService.InsertOrUpdate("sort_turn_by_default", Globals.Site, Globals.Lang, "true");
+                    _Di._configService.InsertOrUpdate("sort_turn_employee", Globals.Site, Globals.Lang, "default");
+                    Globals.LoadConfig();
+                    using (var form = Screen.Show(new frmConfig()))
+                    {
+                        // The owner switches to point sorting and back.
+                        Field<CheckEdit>(form, "chkSortByPoint").Checked = true;
+                        Field<CheckEdit>(form, "chkSortByDefault").Checked = true;
+                        Assert.True(Field<CheckEdit>(form, "radTurnRequest").Enabled);
+                        Assert.True(Field<CheckEdit>(form, "radTurnRequest12").Enabled);
+                    }
+                }
+                finally
+                {
+                    Globals.EmployeeTodays = today;
+                }
+            }
+        }
+
+        [Fact]
         public void PrinterAndDrawerSwitchedOffAreKeptInTheClientFile()
         {
             using (new KeepSettings())
