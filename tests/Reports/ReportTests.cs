@@ -264,6 +264,31 @@ namespace LanviRix.Tests.Reports
         }
 
         [Fact]
+        public void PeriodModeChosenAfterTodayStaysCheckedWithItsArrows()
+        {
+            using (var report = Screen.Show(new frmReport()))
+            {
+                Screen.Get<DevExpress.XtraEditors.CheckButton>(report, "cbtnToday").PerformClick();
+                var week = Screen.Get<DevExpress.XtraEditors.CheckButton>(report, "cbtnWeek");
+                week.PerformClick();
+                Assert.True(week.Checked);
+                Assert.False(Screen.Get<DevExpress.XtraEditors.CheckButton>(report, "cbtnToday").Checked);
+                Assert.True(Screen.Get<DevExpress.XtraEditors.SimpleButton>(report, "sbtnWeekNext").Enabled);
+            }
+        }
+
+        [Fact]
+        public void WeekNextMovesTheReportToTheFollowingWeek()
+        {
+            using (var report = Screen.Show(new frmReport()))
+            {
+                Screen.Get<DevExpress.XtraEditors.CheckButton>(report, "cbtnWeek").PerformClick();
+                Screen.Click(report, "sbtnWeekNext_Click");
+                Assert.Equal(DateTime.Today.GetFirstDayOfWeek().AddDays(7), report._viewMode.Value.GetFirstDayOfWeek());
+            }
+        }
+
+        [Fact]
         public void PrintingAReportPutsItsRowsOnThePage()
         {
             var report = new frmTicket();
