@@ -478,12 +478,14 @@ namespace LanviRix.Forms.Modules.Appointments {
                     foreach (var detail in _appointmentDetail) {
                         var s1 = string.Format("{0:MM/dd/yyyy}", this._StartDate).ToDateEn(string.Format("{0:HH:mm}", detail.StartTime.Value)).Value;
                         var e1 = string.Format("{0:MM/dd/yyyy}", this._StartDate).ToDateEn(string.Format("{0:HH:mm}", detail.EndTime.Value)).Value;
-                        // A detail conflicts when its start or end falls inside an off block. A
-                        // block that starts exactly at the detail's end is not counted.
+                        // A detail conflicts when its start or end falls inside an off block, or
+                        // the block lies inside it. A block that starts exactly at the detail's end
+                        // is not counted.
                         var checkOff = _Di._appointmentService.GetList($@" WHERE [Company] = 'off' AND [EmployeeID] = {detail.EmployeeID.Value} 
                                                                 AND (
                                                                         ([StartDate] <= '{s1.DateTimeSQL()}' AND [EndDate] >= '{s1.DateTimeSQL()}') 
                                                                         OR ([StartDate] < '{e1.DateTimeSQL()}' AND [EndDate] >= '{e1.DateTimeSQL()}')
+                                                                        OR ([StartDate] >= '{s1.DateTimeSQL()}' AND [EndDate] <= '{e1.DateTimeSQL()}')
                                                                     )", "", " TOP 1 ").Take(1).SingleOrDefault();
                         if (checkOff != null) {
                             var em = _Di._employeeService.EmployeeFromCache(checkOff.EmployeeID);
