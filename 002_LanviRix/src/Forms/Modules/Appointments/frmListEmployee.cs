@@ -1328,6 +1328,7 @@ namespace LanviRix.Forms.Modules.Appointments
             // reload.
             autoReload = false;
             int appID = 0;
+            var inUpdate = false;
             try
             {
                 var from = _viewMode.Value.Date;
@@ -1355,6 +1356,7 @@ namespace LanviRix.Forms.Modules.Appointments
 
                 schedulerControlV7.BeginUpdate();
                 schedulerStorage.BeginUpdate();
+                inUpdate = true;
 
                 // Storage is emptied and refilled inside Begin/EndUpdate, so the view repaints
                 // once.
@@ -1524,6 +1526,7 @@ namespace LanviRix.Forms.Modules.Appointments
 
                 schedulerStorage.EndUpdate();
                 schedulerControlV7.EndUpdate();
+                inUpdate = false;
 
                 FillStorageCollection();
             }
@@ -1531,6 +1534,15 @@ namespace LanviRix.Forms.Modules.Appointments
             {
                 int a = appID;
                 WriteLog("Appointments/frmList", "ReLoadAppointment:2655", ex.ToAllMessages());
+            }
+            finally
+            {
+                // An update still open after a failure is ended here.
+                if (inUpdate)
+                {
+                    schedulerStorage.EndUpdate();
+                    schedulerControlV7.EndUpdate();
+                }
             }
         }
 
