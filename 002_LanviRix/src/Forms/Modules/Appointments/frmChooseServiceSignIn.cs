@@ -122,16 +122,23 @@ namespace LanviRix.Forms.Modules.Appointments
             var thr = new Thread(() =>
             {
                 Thread.Sleep(500);
-                Invoke(new MethodInvoker(() =>
+                try
                 {
-                    SuspendUpdate.SuspendTN(this);
-                    LoadCategory();
-                    LoadOrder();
-                    // Clearing the flag after the first load keeps the timer from reloading the
-                    // categories straight away.
-                    Globals.FlagEditService = false;
-                    SuspendUpdate.ResumeTN(this);
-                }));
+                    Invoke(new MethodInvoker(() =>
+                    {
+                        SuspendUpdate.SuspendTN(this);
+                        LoadCategory();
+                        LoadOrder();
+                        // Clearing the flag after the first load keeps the timer from reloading the
+                        // categories straight away.
+                        Globals.FlagEditService = false;
+                        SuspendUpdate.ResumeTN(this);
+                    }));
+                }
+                catch (InvalidOperationException)
+                {
+                    if (!IsDisposed && IsHandleCreated) throw;
+                }
             });
 
             thr.IsBackground = true;
