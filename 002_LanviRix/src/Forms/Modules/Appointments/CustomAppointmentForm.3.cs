@@ -246,10 +246,17 @@ namespace LanviRix.Forms.Modules.Appointments
             {
                 System.Threading.Thread.Sleep(500);
 
-                Invoke(new MethodInvoker(delegate
+                try
                 {
-                    tbDescription.Enabled = true;
-                }));
+                    Invoke(new MethodInvoker(delegate
+                    {
+                        tbDescription.Enabled = true;
+                    }));
+                }
+                catch (InvalidOperationException)
+                {
+                    if (!IsDisposed && IsHandleCreated) throw;
+                }
             });
             a.Start();
         }
