@@ -343,6 +343,109 @@ namespace LanviRix.Tests.Appointments
         }
 
         [Fact]
+        public void TimeOffAroundABookingWarnsOfIt()
+        {
+            var technician = Technician("Zuong");
+            Booked(technician, Today.AddHours(14));
+            var book = Open();
+            try
+            {
+                var handled = new HashSet<Form>();
+                Messages.Clear();
+                Do(() => Press(book, "sbtnOff_Click"), dialog =>
+                {
+                    if (dialog is frmAppoint picker) { Later(picker, () => Desk.ClickTile(picker, technician.Id)); return true; }
+                    if (!(dialog is CustomOff off)) return false;
+                    if (IsTop(dialog) && handled.Add(dialog)) Later(off, () =>
+                    {
+                        Press(off, "sbtnSelectEmployee_Click");
+                        Screen.Get<TextEdit>(off, "txtStartToday").Tag = "13:00:00";
+                        Screen.Get<TextEdit>(off, "txtEndToday").Tag = "16:00:00";
+                        Press(off, "OnBtnOkClick");
+                    });
+                    return true;
+                });
+                Assert.Contains(Messages, m => m.Contains("Lan Booked" + technician.Id));
+            }
+            finally
+            {
+                book.Close();
+            }
+        }
+
+        /// <summary>
+        /// Ticks "every 2 weeks" on the booking form once its service is picked; with an end
+        /// date, the series ends by that date.
+        /// </summary>
+        private static Func<Form, bool> EveryTwoWeeks(DateTime? endDate = null)
+        {
+            return dialog =>
+            {
+                if (dialog is CustomAppointmentForm form && IsTop(form))
+                {
+                    Screen.Get<CheckEdit>(form, "radScheduleNone").Checked = false;
+                    Screen.Get<CheckEdit>(form, "radSchedule2Week").Checked = true;
+                    if (endDate.HasValue)
+                    {
+                        Screen.Get<CheckEdit>(form, "chkEndByDate").Checked = true;
+                        Screen.Get<DateEdit>(form, "deEndDate").DateTime = endDate.Value;
+                    }
+                }
+                return false;
+            };
+        }
+
+        [Fact]
+        public void ABookingEveryTwoWeeksEndsByItsEndDate()
+        {
+            var technician = Technician("Zuyen");
+            var book = Open();
+            try
+            {
+                Book(book, technician, Today.AddHours(10), "Fortnight", EveryTwoWeeks(Today.AddDays(28)));
+
+                var starts = _Di._appointmentService.GetList(" WHERE [EmployeeID] = " + technician.Id).Select(a => a.StartDate).OrderBy(d => d);
+                Assert.Equal(new[] { Today.AddHours(10), Today.AddDays(14).AddHours(10), Today.AddDays(28).AddHours(10) }, starts);
+            }
+            finally
+            {
+                book.Close();
+            }
+        }
+
+        [Fact]
+        public void SavingABookingOfASeriesAgainAddsNoRepeats()
+        {
+            var technician = Technician("Zuy");
+            var booked = Booked(technician, Today.AddHours(11));
+            booked.RecurrenceType = "2week";
+            booked.Location = Guid.NewGuid().ToString();
+            _Di._appointmentService.Update(booked);
+            var book = Open();
+            try
+            {
+                var scheduler = Scheduler(book);
+                var twoWeeks = EveryTwoWeeks();
+                var handled = new HashSet<Form>();
+                Do(() => scheduler.ShowEditAppointmentForm(scheduler.Storage.Appointments.GetAppointmentById(booked.Id)), dialog =>
+                {
+                    if (dialog is frmPassword pad) { Later(pad, () => Desk.Type(pad, Desk.OwnerPassword)); return true; }
+                    if (!(dialog is CustomAppointmentForm)) return false;
+                    twoWeeks(dialog);
+                    if (IsTop(dialog) && handled.Add(dialog)) Later(dialog, () => Press(dialog, "OnBtnOkClick"));
+                    return true;
+                });
+
+                var saved = _Di._appointmentService.GetList(" WHERE [EmployeeID] = " + technician.Id).Single();
+                Assert.Equal(booked.Location, saved.Location);
+            }
+            finally
+            {
+                book.Close();
+            }
+        }
+
+        [Fact]
         public void ASlotOutsideWorkingHoursIsBookedOnlyWhenConfirmed()
         {
             var technician = Technician("Giang");
