@@ -445,6 +445,41 @@ namespace LanviRix.Tests.Appointments
             }
         }
 
+        /// <summary>
+        /// An open ticket with one service line of the given price and tax.
+        /// </summary>
+        private Tai.Core.Domain.Orders.Order Ticket(decimal price, decimal tax)
+        {
+            var ticket = new Tai.Core.Domain.Orders.Order { Status = 1, FullName = "", Type = "", Tax = tax, Total = price + tax, CreatedDate = DateTime.Now };
+            _Di._orderService.Insert(ticket);
+            _Di._orderDetailService.Insert(new Tai.Core.Domain.Orders.OrderDetail
+            {
+                OID = ticket.Id, Type = "S", PID = _service.Id, Name = _service.Name, Price = price, Tax = tax, Qualtity = 1, CreatedDate = DateTime.Now
+            });
+            return ticket;
+        }
+
+        [Fact]
+        public void CombinedTicketsKeepTheTotalAndTaxOfAll()
+        {
+            var first = Ticket(20m, 1.5m);
+            var second = Ticket(35m, 2m);
+            var book = Open();
+            try
+            {
+                Do(() => Screen.Call(book, "CombineTicket", new List<int> { first.Id, second.Id }));
+
+                var combined = _Di._orderService.GetList(" WHERE [Id] > " + second.Id).Single();
+                Assert.Equal(2, _Di._orderDetailService.GetList(" WHERE [OID] = " + combined.Id).Count);
+                Assert.Equal(58.5m, combined.Total);
+                Assert.Equal(3.5m, combined.Tax);
+            }
+            finally
+            {
+                book.Close();
+            }
+        }
+
         [Fact]
         public void ASlotOutsideWorkingHoursIsBookedOnlyWhenConfirmed()
         {
