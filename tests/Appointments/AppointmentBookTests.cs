@@ -481,6 +481,41 @@ namespace LanviRix.Tests.Appointments
         }
 
         [Fact]
+        public void TickingASignInOfTheSortedWaitingListOpensThatSignIn()
+        {
+            var ids = new[] { "5552030001", "5552030002" }.Select(cell =>
+            {
+                var signIn = new Tai.Core.Domain.Appointments.SignIn
+                {
+                    CustomerID = Desk.Customer("Tam", "Waiting" + cell, cell).Id, EmployeeID = 0, TimeSignin = DateTime.Now,
+                    StartDate = DateTime.Now, EndDate = DateTime.Now.AddMinutes(15), ServiceIDs = ""
+                };
+                _Di._signInService.Insert(signIn);
+                return signIn.Id;
+            }).ToList();
+            var book = Open();
+            try
+            {
+                // Newest first: the top row is the second sign-in.
+                var list = Screen.Get<DevExpress.XtraGrid.Views.Grid.GridView>(book, "myGridView1");
+                list.SortInfo.AddRange(new[] { new DevExpress.XtraGrid.Columns.GridColumnSortInfo(list.Columns["Id"], DevExpress.Data.ColumnSortOrder.Descending) });
+                var opened = new List<int>();
+                Do(() => Desk.ClickCell(list, 0, "Choose"), dialog =>
+                {
+                    if (!(dialog is frmTurnList turns)) return false;
+                    if (Posted.Add(turns)) opened.Add(turns._checkSignInID);
+                    turns.Close();
+                    return true;
+                });
+                Assert.Equal(new[] { ids.Max() }, opened);
+            }
+            finally
+            {
+                book.Close();
+            }
+        }
+
+        [Fact]
         public void ASlotOutsideWorkingHoursIsBookedOnlyWhenConfirmed()
         {
             var technician = Technician("Giang");
