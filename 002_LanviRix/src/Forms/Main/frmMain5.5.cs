@@ -495,14 +495,13 @@ namespace LanviRix.Forms.Main
         private void ShowFormChangeStatus(int id)
         {
             // When changing a turn needs a pass code, a logged-in employee who is not a manager
-            // may change only their own turn. Any other choice shows the error and asks again.
+            // may change only their own turn. Any other choice shows the error and stops.
             if (Globals.RolesPassCode.Contains(CheckRoles.ChangeTurn.Value))
             {
                 if (Globals.IsEmployeeLogin != null && !Globals.IsEmployeeLogin.Manager &&
                     Globals.IsEmployeeLogin.Id != id)
                 {
                     new frmOK(Lang.role_wrong_pass, "Code Error").ShowDialog();
-                    ShowFormChangeStatus(id);
                     return;
                 }
             }
