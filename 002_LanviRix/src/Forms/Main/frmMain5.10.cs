@@ -481,6 +481,10 @@ namespace LanviRix.Forms.Main
                     // until they have all been removed.
                     _Di._orderService.Delete(o);
                 }
+                // The kept ticket now holds every ticket's lines, so its tax and total are summed.
+                _order.Tax = orders.Sum(i => i.Tax);
+                _order.Total = orders.Sum(i => i.Total);
+                _Di._orderService.Update(_order);
                 SplashScreenManager.CloseForm(false);
                 new frmOK("Combine ticket successfull!").ShowDialog();
             }
