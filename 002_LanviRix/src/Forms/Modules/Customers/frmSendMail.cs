@@ -137,7 +137,7 @@ namespace LanviRix.Forms.Modules.Customers
                         // customer with no order created in the last 14 days stays in the list.
                         if (cboLastVisit.SelectedIndex > -1)
                         {
-                            var month = cboLastVisit.SelectedText.ToInt();
+                            var month = cboLastVisit.Text.ToInt();
                             var lastVisit = System.DateTime.Today.AddMonths(month * -1);
                             // Customers are kept when they have no order since the cutoff, so
                             // customers with no orders at all are always included.
@@ -147,7 +147,7 @@ namespace LanviRix.Forms.Modules.Customers
                         }
                         else
                         {
-                            var week = cboLastVisitWeek.SelectedText.ToInt();
+                            var week = cboLastVisitWeek.Text.ToInt();
                             var day = week * 7;
                             var lastVisit = System.DateTime.Today.AddDays(day * -1);
                             var cusIDHasOrders = _Di._orderService.GetList($" WHERE [CustomerID] IS NOT NULL AND [CreatedDate] >= '{lastVisit.DateSQL()}' ")
@@ -207,7 +207,7 @@ namespace LanviRix.Forms.Modules.Customers
                     case "lastvisit":
                         // For a week-based filter the month picker is cleared, so this count shows
                         // the month number as 0.
-                        var month = cboLastVisit.SelectedText.ToInt();
+                        var month = cboLastVisit.Text.ToInt();
                         lblTotalRow.Text = string.Format(Lang.filter_by_lastvisit, models.Count, month);
                         break;
                 }
@@ -257,7 +257,7 @@ namespace LanviRix.Forms.Modules.Customers
 
         private void cboLastVisit_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            if (cboLastVisit.SelectedText.ToInt() > 0)
+            if (cboLastVisit.Text.ToInt() > 0)
             {
                 cboLastVisitWeek.SelectedIndex = -1;
                 txtCustomerName.Text = "(___) ___-____";
@@ -269,7 +269,7 @@ namespace LanviRix.Forms.Modules.Customers
 
         private void cboLastVisitWeek_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            if (cboLastVisitWeek.SelectedText.ToInt() > 0)
+            if (cboLastVisitWeek.Text.ToInt() > 0)
             {
                 cboLastVisit.SelectedIndex = -1;
                 txtCustomerName.Text = "(___) ___-____";
