@@ -116,7 +116,7 @@ namespace LanviRix.Forms.Main
         private void LoadTurn(bool isNav = false)
         {
             // Falls back to 15 rows when the combo text is empty or not a number.
-            int pageSizeTurn = ConversionExtensions.ToInt(cboTurnPageSize.SelectedText, 0);
+            int pageSizeTurn = ConversionExtensions.ToInt(cboTurnPageSize.Text, 0);
             if (pageSizeTurn == 0)
             {
                 pageSizeTurn = 15;
