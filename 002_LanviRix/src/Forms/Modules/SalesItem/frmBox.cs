@@ -426,6 +426,7 @@ namespace LanviRix.Forms.Modules.SalesItem
                     }
                     catch (Exception ex)
                     {
+                        SuspendUpdate.ResumeTN(tableLayoutService);
                         new frmOK(ex.ToAllMessages());
                     }
                 });
