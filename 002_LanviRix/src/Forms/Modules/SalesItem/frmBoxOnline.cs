@@ -331,6 +331,7 @@ namespace LanviRix.Forms.Modules.SalesItem
                     }
                     catch (Exception x)
                     {
+                        SuspendUpdate.ResumeTN(this.tableLayoutService);
                         new frmOK(x.ToAllMessages(), "");
                     }
                 }));
