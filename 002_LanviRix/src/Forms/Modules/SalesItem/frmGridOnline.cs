@@ -754,6 +754,7 @@ namespace LanviRix.Forms.Modules.SalesItem
             }
             catch (Exception ex)
             {
+                SuspendUpdate.ResumeTN(tableLayoutService);
                 // A failure is logged locally and through the message service, then shown to the
                 // user.
                 WriteLog("SaleItems/frmGridOnline", "LoadItem", ex.ToAllMessages());
