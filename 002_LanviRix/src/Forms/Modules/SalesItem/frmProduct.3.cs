@@ -243,6 +243,7 @@ namespace LanviRix.Forms.Modules.SalesItem
             }
             catch (Exception ex)
             {
+                SuspendUpdate.ResumeTN(tableLayoutService);
                 // Each failure is logged locally and through the message service, then shown to
                 // the user.
                 WriteLog("SaleItems/frmProduct", "LoadItem", ex.ToAllMessages());
