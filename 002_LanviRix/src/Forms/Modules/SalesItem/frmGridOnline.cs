@@ -197,11 +197,14 @@ namespace LanviRix.Forms.Modules.SalesItem
                                 // update goes through Invoke.
                                 Thread.Sleep(200);
                                 var sItem = _Di._productService.Find(lItem.Id.ToInt());
-                                sItem.StatusOnline = true;
-                                sItem.OrderOnline = order;
-                                sItem.RowOnline = rowIndex;
-                                sItem.ColOnline = colIndex;
-                                _Di._productService.Update(sItem);
+                                if (sItem != null)
+                                {
+                                    sItem.StatusOnline = true;
+                                    sItem.OrderOnline = order;
+                                    sItem.RowOnline = rowIndex;
+                                    sItem.ColOnline = colIndex;
+                                    _Di._productService.Update(sItem);
+                                }
                                 ReloadData();
 
                                 this.Invoke(new MethodInvoker(() =>
