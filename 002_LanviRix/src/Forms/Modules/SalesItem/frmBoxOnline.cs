@@ -126,9 +126,12 @@ namespace LanviRix.Forms.Modules.SalesItem
                         if (v.Id.IsNumeric())
                         {
                             Product item = _Di._productService.Find(v.Id.ToInt());
-                            item.StatusOnline = false;
-                            item.OrderOnline = n;
-                            _Di._productService.Update(item);
+                            if (item != null)
+                            {
+                                item.StatusOnline = false;
+                                item.OrderOnline = n;
+                                _Di._productService.Update(item);
+                            }
                         }
 
                         vId = v.Id;
