@@ -176,7 +176,7 @@ namespace LanviRix.Forms.Modules.SalesItem
                                         }
                                         else
                                         {
-                                            var products = _productPending.Where(i => i.CatID.Equals(catID)).OrderBy(i => i.Order);
+                                            var products = _productPending.Where(i => i.CatID.Equals(catID) && !ReferenceEquals(i, ProductPending)).OrderBy(i => i.Order);
                                             foreach (var item in products)
                                             {
                                                 if (item.Order != numPage)
