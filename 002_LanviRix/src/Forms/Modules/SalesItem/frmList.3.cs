@@ -606,6 +606,7 @@ namespace LanviRix.Forms.Modules.SalesItem
                     {
                         // Re-adds the selected category, now carrying its database id, so it stays
                         // selected after the reload.
+                        _categoryID = newCat.Id.GetString();
                         _categoryPending.Add(new CategoryView
                         {
                             Id = newCat.Id.GetString(),
