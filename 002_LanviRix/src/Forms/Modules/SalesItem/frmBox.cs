@@ -283,6 +283,8 @@ namespace LanviRix.Forms.Modules.SalesItem
             new Thread(() =>
             {
                 Thread.Sleep(200);
+                try
+                {
                 Invoke((MethodInvoker)delegate
                 {
                     try
@@ -430,6 +432,9 @@ namespace LanviRix.Forms.Modules.SalesItem
                         new frmOK(ex.ToAllMessages());
                     }
                 });
+                }
+                catch (ObjectDisposedException) { }
+                catch (InvalidOperationException) { }
             }).Start();
         }
 
