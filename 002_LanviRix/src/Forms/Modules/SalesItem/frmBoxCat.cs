@@ -188,6 +188,8 @@ namespace LanviRix.Forms.Modules.SalesItem
             new Thread(() =>
             {
                 Thread.Sleep(200);
+                try
+                {
                 Invoke((MethodInvoker)delegate
                 {
                     try
@@ -252,6 +254,9 @@ namespace LanviRix.Forms.Modules.SalesItem
                         new frmOK(ex.ToAllMessages());
                     }
                 });
+                }
+                catch (ObjectDisposedException) { }
+                catch (InvalidOperationException) { }
             }).Start();
         }
 
