@@ -59,10 +59,15 @@ namespace LanviRix.Forms.Modules.SalesItem
             new Thread(() =>
             {
                 Thread.Sleep(500);
-                Invoke(new MethodInvoker(delegate
+                try
                 {
-                    LoadItems();
-                }));
+                    Invoke(new MethodInvoker(delegate
+                    {
+                        LoadItems();
+                    }));
+                }
+                catch (ObjectDisposedException) { }
+                catch (InvalidOperationException) { }
             }).Start();
         }
 
@@ -208,6 +213,8 @@ namespace LanviRix.Forms.Modules.SalesItem
             new Thread(() =>
             {
                 Thread.Sleep(200);
+                try
+                {
                 Invoke(new MethodInvoker(delegate
                 {
                     try
@@ -338,6 +345,9 @@ namespace LanviRix.Forms.Modules.SalesItem
                         new frmOK(x.ToAllMessages(), "");
                     }
                 }));
+                }
+                catch (ObjectDisposedException) { }
+                catch (InvalidOperationException) { }
             }).Start();
         }
 
