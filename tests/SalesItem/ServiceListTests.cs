@@ -272,6 +272,57 @@ namespace LanviRix.Tests.SalesItem
         }
 
         [Fact]
+        public void ServiceWithNoOrderIsShownInTheBox()
+        {
+            // Once the Box has numbered the services, one added later has no Order. The flag is put
+            // back at the end, so the next Box numbers all services again.
+            var sort = _Di._configService.GetContent("sort_service_cat_deactive", Globals.Site, Globals.Lang);
+            _Di._configService.InsertOrUpdate("sort_service_cat_deactive", Globals.Site, Globals.Lang, "true");
+            using (var form = Screen.Show(new ServiceList()))
+            {
+                var service = NewService(NewCategory("Wax"), "Brow wax");
+                service.Order = 0;
+                _Di._productService.Update(service);
+                Screen.Click(form, "sbtnBox_Click");
+                var box = Application.OpenForms.OfType<frmBox>().Single();
+                Screen.Pump();
+                var shown = new List<string>();
+                // Every page of the box, first to last.
+                for (var page = 1; page <= Screen.Get<int>(box, "_pageItemTotal"); page++)
+                {
+                    shown.AddRange(Screen.Get<TableLayoutPanel>(box, "tableLayoutService").Controls.OfType<ItemProduct>().Select(i => i.Name));
+                    Screen.Click(box, "sbtnNext_Click");
+                    Screen.Pump();
+                }
+                box.Close();
+                _Di._configService.InsertOrUpdate("sort_service_cat_deactive", Globals.Site, Globals.Lang, sort ?? "");
+                Assert.Contains("SaleItem_" + service.Id, shown);
+            }
+        }
+
+        [Fact]
+        public void ServiceDroppedOnTheEleventhCellOfTheOnlineBoxStaysThere()
+        {
+            var category = NewCategory("Online");
+            var service = new Product { cID = category.Id, Name = "Online cut", Type = "Service", Price = 10, DisplayOnline = true, Status = Status.Active, Site = Globals.Site, Lang = Globals.Lang };
+            _Di._productService.Insert(service);
+            using (var box = Screen.Show(new frmBoxOnline("Service") { _cID = category.Id }))
+            {
+                Screen.Pump(1500);
+                var table = Screen.Get<TableLayoutPanel>(box, "tableLayoutService");
+                var tile = table.Controls.OfType<ItemProduct>().Single();
+                // The middle of the first cell of the third row of the 5 x 5 grid: order 11 on page 1.
+                var point = table.PointToScreen(new System.Drawing.Point(table.ClientSize.Width / 10, table.ClientSize.Height / 2));
+                Screen.Call(box, "tableLayoutService_DragDrop", table, new DragEventArgs(new DataObject("MyData", tile), 0, point.X, point.Y, DragDropEffects.All, DragDropEffects.Move));
+                Screen.Call(box, "LoadItems");
+                Screen.Pump();
+                var shown = table.Controls.OfType<ItemProduct>().Single(i => i.Name == "SaleItem_" + service.Id);
+                Assert.Equal(new TableLayoutPanelCellPosition(0, 2), table.GetPositionFromControl(shown));
+            }
+            Assert.Equal(11, _Di._productService.Find(service.Id).OrderOnline);
+        }
+
+        [Fact]
         public void ServiceLayoutEditedInTheTableIsSaved()
         {
             var service = NewService(NewCategory("Kids"), "Kids cut");
