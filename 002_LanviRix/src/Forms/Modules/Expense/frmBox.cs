@@ -63,10 +63,15 @@ namespace LanviRix.Forms.Modules.Expense
                 // The short delay lets the form finish showing before loading starts. Invoke then
                 // runs the load on the UI thread, which owns the controls.
                 Thread.Sleep(500);
-                Invoke(new MethodInvoker(delegate
+                try
                 {
-                    LoadItems();
-                }));
+                    Invoke(new MethodInvoker(delegate
+                    {
+                        LoadItems();
+                    }));
+                }
+                catch (ObjectDisposedException) { }
+                catch (InvalidOperationException) { }
             }).Start();
         }
 
