@@ -14,7 +14,7 @@ using Xunit;
 namespace LanviRix.Tests.Orders
 {
     /// <summary>
-    /// Checkout on the ticket screen (issue 15): a ticket built from the tiles, paid, and what the
+    /// Checkout on the ticket screen: a ticket built from the tiles, paid, and what the
     /// rest of the program reads from it.
     /// </summary>
     [Collection("Database")]

@@ -13,8 +13,8 @@ using Screen = LanviRix.Tests.SalesItem.Screen;
 namespace LanviRix.Tests.Orders
 {
     /// <summary>
-    /// Gift cards (issue 16): import from Excel, balance check, a card with nothing left, and a
-    /// walk-in ticket's payment changed to a card (issue 26).
+    /// Gift cards: import from Excel, balance check, a card with nothing left, and a
+    /// walk-in ticket's payment changed to a card.
     /// </summary>
     [Collection("Database")]
     public class GiftCardTests

@@ -14,9 +14,9 @@ using Screen = LanviRix.Tests.SalesItem.Screen;
 namespace LanviRix.Tests.Orders
 {
     /// <summary>
-    /// Refunds of a paid ticket (issue 16) on frmRefund, opened as the void/edit and recall
+    /// Refunds of a paid ticket on frmRefund, opened as the void/edit and recall
     /// screens open it: one of two services ticked for refund, then paid back; walk-in tickets and
-    /// the refund without a ticket (issue 26).
+    /// the refund without a ticket.
     /// </summary>
     [Collection("Database")]
     public class RefundTests
