@@ -135,21 +135,21 @@ namespace LanviRix.Forms.Modules.POSLinks {
 			paymentRequest.TenderType = paymentRequest.ParseTenderType(m_edcType);
 			paymentRequest.TransType = paymentRequest.ParseTransType(m_transType);
 			string m_strAmt = string.Format("{0:0.00}", TipPay);
-			string str2;
+			string transAmount;
 			// string.Format always yields digits for a decimal, so this branch cannot be taken and
 			// Amount is always set from TipPay.
 			if (m_strAmt == "") {
 				paymentRequest.Amount = "";
-				str2 = "";
+				transAmount = "";
 			} else {
 				// The tip is sent in cents as a whole-number string, e.g. 12.345 becomes 1234.5,
 				// rounds to 1234 and is sent as "1234".
 				double amt = Convert.ToDouble(TipPay);
 				amt = Math.Round(amt * 100);
-				str2 = Convert.ToString(amt);
-				paymentRequest.Amount = str2;
+				transAmount = Convert.ToString(amt);
+				paymentRequest.Amount = transAmount;
 			}
-			m_transAmount = str2;
+			m_transAmount = transAmount;
 			paymentRequest.TipAmt = "";
 			// OrigRefNum identifies the earlier sale being adjusted; when it is empty the request
 			// goes out without one.

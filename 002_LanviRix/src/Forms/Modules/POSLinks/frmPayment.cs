@@ -72,7 +72,7 @@ namespace LanviRix.Forms.Modules.POSLinks
 		/// <summary>
 		/// Reads "KEY=value" lines and copies the trimmed values into the terminal settings. Keys
 		/// must match exactly, including case. Lines with no '=', with nothing after it, or with an
-		/// unknown key are skipped. For example, "PORT=10009" gives num = 4 and num2 = 6, so the
+		/// unknown key are skipped. For example, "PORT=10009" gives nIndex = 4 and nLength = 6, so the
 		/// value is "10009".
 		/// </summary>
 		private void LoadComm()
@@ -85,57 +85,57 @@ namespace LanviRix.Forms.Modules.POSLinks
 			}
 
 			var commSetting = new POSLink.CommSetting();
-			string str;
+			string line;
 			var fileStream = new FileStream("commsetting.ini", FileMode.OpenOrCreate);
 			var streamReader = new StreamReader(fileStream);
-			string str2 = "";
-			string str3 = "";
-			str = streamReader.ReadLine();
-			while (str != null)
+			string item = "";
+			string strValue = "";
+			line = streamReader.ReadLine();
+			while (line != null)
 			{
-				int num = str.IndexOf("=", StringComparison.Ordinal);
-				if (num == -1)
+				int nIndex = line.IndexOf("=", StringComparison.Ordinal);
+				if (nIndex == -1)
 				{
-					str = streamReader.ReadLine();
+					line = streamReader.ReadLine();
 				}
 				else
 				{
-					str2 = str.Substring(0, num);
-					// num2 counts the '=' plus the value characters, so 1 means the value is
+					item = line.Substring(0, nIndex);
+					// nLength counts the '=' plus the value characters, so 1 means the value is
 					// empty.
-					int num2 = str.Length - num;
-					if (num2 == 1)
+					int nLength = line.Length - nIndex;
+					if (nLength == 1)
 					{
-						str = streamReader.ReadLine();
+						line = streamReader.ReadLine();
 					}
 					else
 					{
-						str3 = str.Substring(num + 1, num2 - 1);
-						if (str2 == "PORT")
+						strValue = line.Substring(nIndex + 1, nLength - 1);
+						if (item == "PORT")
 						{
-							commSetting.DestPort = str3.Trim();
+							commSetting.DestPort = strValue.Trim();
 						}
-						else if (str2 == "IP")
+						else if (item == "IP")
 						{
-							commSetting.DestIP = str3.Trim();
+							commSetting.DestIP = strValue.Trim();
 						}
-						else if (str2 == "SERIALPORT")
+						else if (item == "SERIALPORT")
 						{
-							commSetting.SerialPort = str3.Trim();
+							commSetting.SerialPort = strValue.Trim();
 						}
-						else if (str2 == "TIMEOUT")
+						else if (item == "TIMEOUT")
 						{
-							commSetting.TimeOut = str3.Trim();
+							commSetting.TimeOut = strValue.Trim();
 						}
-						else if (str2 == "CommType")
+						else if (item == "CommType")
 						{
-							commSetting.CommType = str3.Trim();
+							commSetting.CommType = strValue.Trim();
 						}
-						else if (str2 == "BAUDRATE")
+						else if (item == "BAUDRATE")
 						{
-							commSetting.BaudRate = str3.Trim();
+							commSetting.BaudRate = strValue.Trim();
 						}
-						str = streamReader.ReadLine();
+						line = streamReader.ReadLine();
 					}
 				}
 			}
@@ -193,26 +193,26 @@ namespace LanviRix.Forms.Modules.POSLinks
 			paymentRequest.TenderType = paymentRequest.ParseTenderType(m_edcType);
 			paymentRequest.TransType = paymentRequest.ParseTransType(m_transType);
 			// The terminal takes amounts as whole cents in a string, so 25.50 is sent as "2550".
-			string str = string.Format("{0:0.00}", TotalPay);
-			string str2;
-			if (str == "")
+			string strAmt = string.Format("{0:0.00}", TotalPay);
+			string transAmount;
+			if (strAmt == "")
 			{
 				paymentRequest.Amount = "";
-				str2 = "";
+				transAmount = "";
 			}
 			else
 			{
-				double num = Convert.ToDouble(TotalPay);
-				num = num * 100;
-				str2 = Convert.ToString(num);
-				paymentRequest.Amount = str2;
+				double amount = Convert.ToDouble(TotalPay);
+				amount = amount * 100;
+				transAmount = Convert.ToString(amount);
+				paymentRequest.Amount = transAmount;
 			}
 			// The tip is also sent in cents and rounded to a whole number, so 2.5 becomes "250". A
 			// zero or negative tip is sent as empty.
-			string str3 = string.Format("{0:0}", TipPay * 100);
-			if (TipPay > 0) paymentRequest.TipAmt = str3;
+			string tipAmt = string.Format("{0:0}", TipPay * 100);
+			if (TipPay > 0) paymentRequest.TipAmt = tipAmt;
 			else paymentRequest.TipAmt = "";
-			m_transAmount = str2;
+			m_transAmount = transAmount;
 			paymentRequest.OrigRefNum = "";
 			paymentRequest.InvNum = "";
 			paymentRequest.UserID = "";
@@ -238,12 +238,12 @@ namespace LanviRix.Forms.Modules.POSLinks
 			paymentRequest.PONum = "";
 			paymentRequest.CommercialCard = m_CommercialCard;
 			paymentRequest.ContinuousScreen = "";
-			string str4 = "";
-			if (str4.EndsWith(":"))
+			string sigSavePath = "";
+			if (sigSavePath.EndsWith(":"))
 			{
-				str4 = str4 + "\\";
+				sigSavePath = sigSavePath + "\\";
 			}
-			paymentRequest.SigSavePath = str4;
+			paymentRequest.SigSavePath = sigSavePath;
 			pg.PaymentRequest = paymentRequest;
 			// Run1 blocks on the transaction and Run2 reports the terminal's progress. Both are
 			// background threads, so neither one keeps the process alive.
@@ -317,42 +317,42 @@ namespace LanviRix.Forms.Modules.POSLinks
 		/// </summary>
 		private void Run2()
 		{
-			int num = 9;
+			int nStatus = 9;
 			while (true)
 			{
-				num = pg.GetReportedStatus();
+				nStatus = pg.GetReportedStatus();
 				var messageBoxTimeOut = new MessageBoxTimeOut();
-				if (num == 0)
+				if (nStatus == 0)
 				{
 					progressPanel1.Description = @"Ready for swipe card/input account";
 					messageBoxTimeOut.Show("Ready for swipe card/input account.", "Ready for swipe card/input account", 1500);
 				}
-				else if (num == 1)
+				else if (nStatus == 1)
 				{
 					progressPanel1.Description = @"Ready for PIN entry";
 					messageBoxTimeOut.Show("Ready for PIN entry.", "Ready for PIN entry", 1500);
 				}
-				else if (num == 2)
+				else if (nStatus == 2)
 				{
 					progressPanel1.Description = @"Ready for Signature";
 					messageBoxTimeOut.Show("Ready for Signature.", "Ready for Signature", 1500);
 				}
-				else if (num == 3)
+				else if (nStatus == 3)
 				{
 					progressPanel1.Description = @"Ready for Online Processing";
 					messageBoxTimeOut.Show("Ready for Online Processing.", "Ready for Online Processing", 1500);
 				}
-				else if (num == 4)
+				else if (nStatus == 4)
 				{
 					progressPanel1.Description = @"Ready for second card input";
 					messageBoxTimeOut.Show("Ready for second card input.", "Ready for second card input", 1500);
 				}
-				else if (num == 5)
+				else if (nStatus == 5)
 				{
 					progressPanel1.Description = @"Signature retry";
 					messageBoxTimeOut.Show("Signature retry.", "Signature retry", 1500);
 				}
-				else if (num == 6)
+				else if (nStatus == 6)
 				{
 					progressPanel1.Description = @"PIN retry";
 					messageBoxTimeOut.Show("PIN retry.", "PIN retry", 1500);
