@@ -226,24 +226,24 @@ namespace LanviRix.Forms.Modules.SalesItem
         private void BuildCellRects()
         {
             CellRects.Clear();
-            int num = 0;
-            int num2 = 0;
+            int row = 0;
+            int y1 = 0;
             int[] rowHeights = tableLayoutService.GetRowHeights();
-            foreach (int num3 in rowHeights)
+            foreach (int rowHeight in rowHeights)
             {
-                int num4 = 0;
-                int num5 = 0;
+                int column = 0;
+                int x1 = 0;
                 int[] columnWidths = tableLayoutService.GetColumnWidths();
-                foreach (int num6 in columnWidths)
+                foreach (int columnWidth in columnWidths)
                 {
-                    Rectangle value = new Rectangle(num5, num2, num6, num3);
-                    Point key = new Point(num4, num);
+                    Rectangle value = new Rectangle(x1, y1, columnWidth, rowHeight);
+                    Point key = new Point(column, row);
                     CellRects.Add(key, value);
-                    num5 += num6;
-                    num4++;
+                    x1 += columnWidth;
+                    column++;
                 }
-                num2 += num3;
-                num++;
+                y1 += rowHeight;
+                row++;
             }
         }
 
@@ -256,8 +256,8 @@ namespace LanviRix.Forms.Modules.SalesItem
             // "true", every loaded product gets a dense Order 1..n and is saved (to Globals.Services
             // too, as a drop is), the flag is set, and the method runs again. The recursion stops
             // because the second pass reads the flag as "true".
-            bool num1 = _Di._configService.GetContent("sort_" + _type.ToLower() + "_cat_deactive", Globals.Site, Globals.Lang).GetString().Equals("true");
-            if (!num1)
+            bool renumbered = _Di._configService.GetContent("sort_" + _type.ToLower() + "_cat_deactive", Globals.Site, Globals.Lang).GetString().Equals("true");
+            if (!renumbered)
             {
                 int current = 0;
                 foreach (var s in _productList)
