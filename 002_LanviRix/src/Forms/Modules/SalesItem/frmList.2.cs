@@ -187,7 +187,7 @@ namespace LanviRix.Forms.Modules.SalesItem
                 }
                 if (services.Count == 0)
                 {
-                    int to1c = 0, to1r = 0;
+                    int nextRow = 0, nextColumn = 0;
                     // Each empty page takes the next grid-full of candidates. Example: with a 5x4
                     // grid and _pageNotShow 3, page 3 skips 0 and takes 20, and page 4 skips 20.
                     foreach (var item in services1.Skip((_pageItemCurrent - _pageNotShow) * Globals.Grid_SaleItem_Column * Globals.Grid_SaleItem_Row).Take(Globals.Grid_SaleItem_Column * Globals.Grid_SaleItem_Row))
@@ -212,16 +212,14 @@ namespace LanviRix.Forms.Modules.SalesItem
                         btn.SetEvent(OnSelectedSaleItem);
                         btn.btnItem.AllowDrop = true;
                         btn.AllowDrop = true;
-                        // Fills row-major even though the names are swapped: to1r counts columns
-                        // and to1c counts rows. With 5 columns the sixth item lands on row 1,
-                        // column 0.
-                        row = to1c;
-                        column = to1r;
-                        to1r += 1;
-                        if (!(to1r < Globals.Grid_SaleItem_Column))
+                        // Fills row-major: with 5 columns the sixth item lands on row 1, column 0.
+                        row = nextRow;
+                        column = nextColumn;
+                        nextColumn += 1;
+                        if (!(nextColumn < Globals.Grid_SaleItem_Column))
                         {
-                            to1r = 0;
-                            to1c += 1;
+                            nextColumn = 0;
+                            nextRow += 1;
                         }
                         if (column >= Globals.Grid_SaleItem_Column || !(row < Globals.Grid_SaleItem_Row))
                         {
