@@ -292,12 +292,11 @@ namespace LanviRix.Forms.Modules.SalesItem
                         ButtonArrow(ref sbtnNext, _pageItemCurrent < _pageItemTotal);
                         ButtonArrow(ref sbtnPrev, _pageItemCurrent > 1);
 
-                        int take = (_pageItemCurrent - 1) * pageLimit;
-                        int skip = (_pageItemCurrent) * pageLimit;
-                        // Despite the names, take is the exclusive lower bound and skip the
-                        // inclusive upper bound of the Order range for this page: page 2 shows
-                        // orders 26 to 50.
-                        List<CategoryView> wCatOrderList = wCatList.Where(i => i.Order > take && i.Order <= skip).ToList();
+                        int fromOrder = (_pageItemCurrent - 1) * pageLimit;
+                        int toOrder = (_pageItemCurrent) * pageLimit;
+                        // fromOrder is the exclusive lower bound and toOrder the inclusive upper
+                        // bound of the Order range for this page: page 2 shows orders 26 to 50.
+                        List<CategoryView> wCatOrderList = wCatList.Where(i => i.Order > fromOrder && i.Order <= toOrder).ToList();
                         // A page with no ordered items falls back to categories whose Order is 0,
                         // nine at a time. _showOrderNone tracks how many of them earlier pages
                         // have used, moving forward or back depending on whether the page number

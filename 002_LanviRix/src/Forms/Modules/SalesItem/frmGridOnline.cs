@@ -529,11 +529,11 @@ namespace LanviRix.Forms.Modules.SalesItem
             // These update the item arrows from the item page state, not the category page state.
             this.ButtonArrow(ref sbtnNext, _pageItemCurrent < _pageItemTotal);
             this.ButtonArrow(ref sbtnPrev, _pageItemCurrent > 1);
-            // "take" is the exclusive lower bound and "skip" the inclusive upper bound of the
+            // "fromOrder" is the exclusive lower bound and "toOrder" the inclusive upper bound of the
             // orders on this page. Page 2 with 21 cells covers orders 22 to 42.
-            int take = (_pageCatCurrent - 1) * _pageSizeCat;
-            int skip = (_pageCatCurrent) * _pageSizeCat;
-            boxCategoryList = boxCategoryList.Where(i => i.Order > take && i.Order <= skip).ToList();
+            int fromOrder = (_pageCatCurrent - 1) * _pageSizeCat;
+            int toOrder = (_pageCatCurrent) * _pageSizeCat;
+            boxCategoryList = boxCategoryList.Where(i => i.Order > fromOrder && i.Order <= toOrder).ToList();
             int rowIndex = 0, colIndex = 0;
             SuspendUpdate.SuspendTN(tableLayoutCategory);
             tableLayoutCategory.Controls.Clear();
@@ -639,14 +639,14 @@ namespace LanviRix.Forms.Modules.SalesItem
                 if (_pageItemCurrent > _pageItemTotal) _pageItemCurrent = _pageItemTotal; else if (_pageItemCurrent < 1) { _pageItemCurrent = 1; }
                 this.ButtonArrow(ref sbtnNext, _pageItemCurrent < _pageItemTotal);
                 this.ButtonArrow(ref sbtnPrev, _pageItemCurrent > 1);
-                int take = (_pageItemCurrent - 1) * _pageSize;
-                int skip = (_pageItemCurrent) * _pageSize;
+                int fromOrder = (_pageItemCurrent - 1) * _pageSize;
+                int toOrder = (_pageItemCurrent) * _pageSize;
 
                 // Items whose stored row or column lies outside the grid are gathered before the
                 // page filter drops them. They are shown only on a page that would otherwise be
                 // empty.
                 var itmDragList = itemsList.Where(i => i.Row >= _rowGridSize || i.Col >= _colGridSize).ToList();
-                itemsList = itemsList.Where(i => i.Order > take && i.Order <= skip).ToList();
+                itemsList = itemsList.Where(i => i.Order > fromOrder && i.Order <= toOrder).ToList();
                 // The first empty page reached is remembered, so items that fall outside the grid
                 // fill that page and any later empty ones in sequence.
                 if (itemsList.Count == 0 && _pageNotShow == 0)

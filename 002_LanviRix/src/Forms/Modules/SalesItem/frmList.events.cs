@@ -321,12 +321,12 @@ namespace LanviRix.Forms.Modules.SalesItem
 
 
 
-            // Despite the names, take is the exclusive lower bound and skip the inclusive upper
-            // bound of Order on this page. Page 2 with _pageSizeCat 12 shows orders 13 to 24. An
+            // fromOrder is the exclusive lower bound and toOrder the inclusive upper bound of
+            // Order on this page. Page 2 with _pageSizeCat 12 shows orders 13 to 24. An
             // Order of 0 or less never appears on any page.
-            var take = (this._pageCatCurrent - 1) * this._pageSizeCat;
-            var skip = this._pageCatCurrent * this._pageSizeCat;
-            List = List.Where(i => i.Order > take && i.Order <= skip).ToList();
+            var fromOrder = (this._pageCatCurrent - 1) * this._pageSizeCat;
+            var toOrder = this._pageCatCurrent * this._pageSizeCat;
+            List = List.Where(i => i.Order > fromOrder && i.Order <= toOrder).ToList();
             int collRow = 0;
             int collCel = 0;
             // Layout is suspended while the grid is cleared and refilled, and resumed at the end.

@@ -95,12 +95,12 @@ namespace LanviRix.Forms.Modules.SalesItem
             ButtonArrow(ref sbtnCatNext, _pageCatCurrent < _pageCatTotal);
             ButtonArrow(ref sbtnCatPrev, _pageCatCurrent > 1);
 
-            // take is the exclusive lower Order bound and skip the inclusive upper bound. Page 2
+            // fromOrder is the exclusive lower Order bound and toOrder the inclusive upper bound. Page 2
             // with size 12 keeps Orders 13 to 24.
-            int take = (_pageCatCurrent - 1) * _pageSizeCat;
-            int skip = (_pageCatCurrent) * _pageSizeCat;
+            int fromOrder = (_pageCatCurrent - 1) * _pageSizeCat;
+            int toOrder = (_pageCatCurrent) * _pageSizeCat;
 
-            dataSource = dataSource.Where(i => i.Order > take && i.Order <= skip).ToList();
+            dataSource = dataSource.Where(i => i.Order > fromOrder && i.Order <= toOrder).ToList();
 
             int rowIndex = 0;
             int colIndex = 0;
