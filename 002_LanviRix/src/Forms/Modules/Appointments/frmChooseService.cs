@@ -360,13 +360,13 @@ namespace LanviRix.Forms.Modules.Appointments
             this.ButtonArrow(ref sbtnCatNext, this._pageCatCurrent < this._pageCatTotal);
             this.ButtonArrow(ref sbtnCatPrev, this._pageCatCurrent > 1);
 
-            // A category shows on the current page when its Order falls in (take, skip]. Example:
+            // A category shows on the current page when its Order falls in (fromOrder, toOrder]. Example:
             // page 2, page size 12 keeps Orders 13 to 24. Items with Order 0 never match, so they
             // are never shown.
-            int take = (this._pageCatCurrent - 1) * this._pageSizeCat;
-            int skip = this._pageCatCurrent * this._pageSizeCat;
+            int fromOrder = (this._pageCatCurrent - 1) * this._pageSizeCat;
+            int toOrder = this._pageCatCurrent * this._pageSizeCat;
 
-            list = list.Where(i => i.Order > take && !(i.Order > skip)).ToList();
+            list = list.Where(i => i.Order > fromOrder && !(i.Order > toOrder)).ToList();
 
             int row = 0;
             int col = 0;
@@ -560,12 +560,12 @@ namespace LanviRix.Forms.Modules.Appointments
             this.ButtonArrow(ref sbtnNext, this._pageItemCurrent < this._pageItemTotal);
             this.ButtonArrow(ref sbtnPrev, this._pageItemCurrent > 1);
 
-            int take = (this._pageItemCurrent - 1) * this._pageSize;
-            int skip = this._pageItemCurrent * this._pageSize;
+            int fromOrder = (this._pageItemCurrent - 1) * this._pageSize;
+            int toOrder = this._pageItemCurrent * this._pageSize;
 
-            // Items are filtered into a page by Order in (take, skip], but they are placed by
+            // Items are filtered into a page by Order in (fromOrder, toOrder], but they are placed by
             // their stored Col and Row below, not by Order.
-            list = list.Where(i => i.Order > take && !(i.Order > skip)).ToList();
+            list = list.Where(i => i.Order > fromOrder && !(i.Order > toOrder)).ToList();
 
             int row = 0;
             int col = 0;

@@ -336,12 +336,12 @@ namespace LanviRix.Forms.Modules.Expense
                         ButtonArrow(ref sbtnPrev, _pageItemCurrent > 1);
 
 
-                        int take = (_pageItemCurrent - 1) * rows;
-                        int skip = (_pageItemCurrent) * rows;
+                        int fromOrder = (_pageItemCurrent - 1) * rows;
+                        int toOrder = (_pageItemCurrent) * rows;
 
                         // Keeps only orders in the current page's range, (page-1)*9 exclusive to
                         // page*9 inclusive. Page 2 shows orders 10 through 18.
-                        itemProducts = itemProducts.Where(i => i.Order > take && i.Order <= skip).ToList();
+                        itemProducts = itemProducts.Where(i => i.Order > fromOrder && i.Order <= toOrder).ToList();
 
                         int row = 0;
                         int column = 0;

@@ -176,9 +176,9 @@ namespace LanviRix.Forms.Modules.Orders
             ButtonArrow(ref sbtnCatNext, _pageCatCurrent < _pageCatTotal);
             ButtonArrow(ref sbtnCatPrev, _pageCatCurrent > 1);
 
-            int take = (_pageCatCurrent - 1) * _pageSizeCat;
-            int skip = _pageCatCurrent * _pageSizeCat;
-            list = list.Where(i => i.Order > take && i.Order <= skip).ToList();
+            int fromOrder = (_pageCatCurrent - 1) * _pageSizeCat;
+            int toOrder = _pageCatCurrent * _pageSizeCat;
+            list = list.Where(i => i.Order > fromOrder && i.Order <= toOrder).ToList();
 
             if (list.Count == 0)
             {
@@ -203,8 +203,8 @@ namespace LanviRix.Forms.Modules.Orders
                 uc.btnItem.BackColor = GetColor(category.Path2, "");
                 uc.btnItem.ForeColor = GetColor(category.Path3, "fore");
                 uc.SetEvent(new EventHandler(OnSelectedCategory));
-                int column = (category.Order - 1 - take) % Globals.Grid_Category_Column;
-                int row = (category.Order - 1 - take) / Globals.Grid_Category_Column;
+                int column = (category.Order - 1 - fromOrder) % Globals.Grid_Category_Column;
+                int row = (category.Order - 1 - fromOrder) / Globals.Grid_Category_Column;
                 tableLayoutCategory.Controls.Add(uc, column, row);
                 uc.SetLocation();
                 if (index == 0)

@@ -368,9 +368,9 @@ namespace LanviRix.Forms.Modules.Orders
 
             // The current page shows the Orders in the range ((page-1)*size, page*size]. For
             // example, page 2 with 12 per page shows Orders 13 to 24.
-            int take = (_pageCatCurrent - 1) * _pageSizeCat;
-            int skip = _pageCatCurrent * _pageSizeCat;
-            c = c.Where(i => i.Order > take && i.Order <= skip )
+            int fromOrder = (_pageCatCurrent - 1) * _pageSizeCat;
+            int toOrder = _pageCatCurrent * _pageSizeCat;
+            c = c.Where(i => i.Order > fromOrder && i.Order <= toOrder )
                     .ToList();
 
             int row = 0;
