@@ -135,9 +135,9 @@ namespace LanviRix.Forms.Modules.Tracker
                 target = target.Where(i => i.OrderDetails.Any(d => employeeID.Contains(d.EmployeeID ?? 0)));
             
             flTicket.Controls.Clear();
-            // Despite its name, _rHeight tracks the strip width in pixels. It starts at the panel
-            // width so the strip never gets narrower than the visible area.
-            int _rWidth = 0, _rHeight = panel1.Width;
+            // _stripWidth is the strip width in pixels. It starts at the panel width so the strip
+            // never gets narrower than the visible area.
+            int _rWidth = 0, _stripWidth = panel1.Width;
 
             // Row 0 holds the numbered header labels, so staff rows start at y = 60 and step down
             // by 60.
@@ -154,8 +154,8 @@ namespace LanviRix.Forms.Modules.Tracker
                 // tickets, the TOTAL tile and one spare slot. For example, 5 tickets need (5 + 2)
                 // * 71 = 497 px.
                 _rWidthO = (lst.Count() + 2) * 71 ;
-                if (_rWidthO > _rHeight)
-                    _rHeight = _rWidthO;
+                if (_rWidthO > _stripWidth)
+                    _stripWidth = _rWidthO;
 
                 foreach (var item in lst)
                 {
@@ -226,7 +226,7 @@ namespace LanviRix.Forms.Modules.Tracker
 
             // There is one numbered header label per 71 px of strip width. For example, 1098 / 71
             // = 15 labels.
-            int _count = _rHeight / 71;
+            int _count = _stripWidth / 71;
 
             _rWidth = 0;
             _unit = 0;
@@ -248,7 +248,7 @@ namespace LanviRix.Forms.Modules.Tracker
                 _rWidth += 71;
             }
             // Widening the strip past panel1 lets panel1's AutoScroll scroll it sideways.
-            flTicket.Width = _rHeight;
+            flTicket.Width = _stripWidth;
         }
 
         void OnSelectedTicket(object sender, EventArgs e)
