@@ -227,8 +227,7 @@ namespace LanviRix.Forms.Main
                                 _perPageResourceCurrent = 50;
                                 _Di._configService.InsertOrUpdate("perPageResourceAppointment", Globals.Site, Globals.Lang, _perPageResourceCurrent.ToString(), "");
                             }
-                            int rowheight = (int)Globals.RowHeight;
-                            trackBarRowHeight.Value = rowheight;
+                            trackBarRowHeight.Value = Globals.RowHeight;
 
                             // Deleted and by-hour staff are left out of the scheduler's employee
                             // list.
