@@ -409,7 +409,7 @@ namespace LanviRix.Forms.Modules.Appointments
                 // A trailing " \n- " is appended first so that a description with no note still
                 // splits into at least two parts. For example, "Cut\nColor\n- Note: late" splits
                 // into ["Cut\nColor", "Note: late", " "], and "Cut" splits into ["Cut", " "].
-                var array = ((string)appT.Description.GetString() + " \n- ").SplitSafe("\n- ").ToList();
+                var array = (appT.Description.GetString() + " \n- ").SplitSafe("\n- ").ToList();
                 // Two empty entries are padded on so that reading index 0 and index 1 below can
                 // never go out of range, even when the description is empty.
                 array.Add("");

@@ -381,9 +381,9 @@ namespace LanviRix.Forms.Modules.Appointments
 
         private string GetStatus(Tai.Core.Domain.Employees.Employee item)
         {
-            // The cast throws if ByHour is null. Hourly staff with no turn in and no turn out get
-            // an empty status rather than "available".
-            if ((bool)item.ByHour)
+            // Hourly staff with no turn in and no turn out get an empty status rather than
+            // "available".
+            if (item.ByHour)
             {
                 string status = "";
                 if (item.TurnOut)
