@@ -137,8 +137,7 @@ namespace ELLATRA.RollBack.Helper
                             .Aggregate(jsonDetail,
                                 (current, obj) => current + @"\n---------------------------------------------\n" + (string.IsNullOrEmpty(obj) ? "null" : obj));
             }
-            var json = jsonResult + jsonDetail;
-            return json;
+            return jsonResult + jsonDetail;
         }
 
 
