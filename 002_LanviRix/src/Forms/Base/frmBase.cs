@@ -470,8 +470,7 @@ namespace LanviRix.Forms.Base
             string sql = string.Format(" SELECT [Key] FROM [ellatra_config] " +
                                             " WHERE [Key] LIKE '%data_change%' " +
                                             " AND [Content] NOT LIKE '%{0}%' ", Tai.Services.Globals.GuidCpuValue);
-            var result = _Di._configService.GetListTSql(sql).Select(i => i.Key).ToList();
-            return result;
+            return _Di._configService.GetListTSql(sql).Select(i => i.Key).ToList();
         }
 
         /// <summary>

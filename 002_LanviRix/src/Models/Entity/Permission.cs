@@ -85,8 +85,7 @@ namespace LanviRix.Models.Entity
             // The list is rebuilt on every call. The match is ordinal and case-sensitive, and
             // Take(1) keeps SingleOrDefault from throwing if a code is ever added twice. A null
             // key throws inside Equals.
-            var per = DropDownPermission().Where(i => i.Value.Equals(key)).Take(1).SingleOrDefault();
-            return per;
+            return DropDownPermission().Where(i => i.Value.Equals(key)).Take(1).SingleOrDefault();
         }
     }
     /// <summary>
