@@ -244,7 +244,7 @@ namespace LanviRix.Forms.Main
                     // WorkTime under 30, or one that cannot be read as a number, gives a
                     // zero-height band.
                     int v = service.WorkTime.ToInt(0);
-                    int increase = ((int)v / 30) * increase_1h;
+                    int increase = (v / 30) * increase_1h;
 
                     // rec_h tracks the height still unpainted. If services remain, the last one
                     // also takes whatever is left, so the bands reach the bottom.
@@ -341,10 +341,7 @@ namespace LanviRix.Forms.Main
                         // Handled is set before drawing, so the default drawing runs only where
                         // DrawDefault is called below.
                         e.Handled = true;
-                        int rs_id = (int)viewInfo.Resource.Id;
-                        TimeInterval interval = viewInfo.Interval;
-                        bool temp1 = CheckTimeWork((int)viewInfo.Resource.Id, viewInfo.Interval);
-                        if (!temp1)
+                        if (!CheckTimeWork((int)viewInfo.Resource.Id, viewInfo.Interval))
                         {
                             System.Drawing.Rectangle rect = new System.Drawing.Rectangle(viewInfo.Bounds.X, viewInfo.Bounds.Y, viewInfo.Bounds.Width, viewInfo.Bounds.Height);
                             HatchBrush hb = new HatchBrush(System.Drawing.Drawing2D.HatchStyle.OutlinedDiamond, System.Drawing.Color.SlateGray, Color.LightGray);
