@@ -912,11 +912,11 @@ namespace LanviRix
             // An empty time falls back to midnight. Only the time of day is meaningful. The date
             // part is the day LoadConfig ran, month-first, to match ToDateEn. Example: "09:30:00"
             // becomes today at 09:30.
-            string moon = timeOpenMon.HasValue() ? timeOpenMon : "00:00:00";
-            MonHourOpen = string.Format("{0:MM/dd/yyyy}", DateTime.Now).ToDateEn(moon).Value;
+            string monOpen = timeOpenMon.HasValue() ? timeOpenMon : "00:00:00";
+            MonHourOpen = string.Format("{0:MM/dd/yyyy}", DateTime.Now).ToDateEn(monOpen).Value;
 
-            string mcloon = timeCloseMon.HasValue() ? timeCloseMon : "00:00:00";
-            MonHourClose = string.Format("{0:MM/dd/yyyy}", DateTime.Now).ToDateEn(mcloon).Value;
+            string monClose = timeCloseMon.HasValue() ? timeCloseMon : "00:00:00";
+            MonHourClose = string.Format("{0:MM/dd/yyyy}", DateTime.Now).ToDateEn(monClose).Value;
 
             TueOpen = _Di._configService.GetContent("time_enable_tue", Site, Lang, dbConfigs).Equals("true");
             string tOpen = timeOpenTue.HasValue() ? timeOpenTue : "00:00:00";
