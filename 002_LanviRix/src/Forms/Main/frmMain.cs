@@ -514,8 +514,8 @@ namespace LanviRix.Forms.Main
             frm.ShowDialog();
             if (frm._IsOK)
             {
-                var xa = new Modules.Owner.frmConfig();
-                xa.ShowDialog();
+                var frmSetting = new Modules.Owner.frmConfig();
+                frmSetting.ShowDialog();
                 LoadEmployee();
             }
         }
