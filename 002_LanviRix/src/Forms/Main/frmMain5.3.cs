@@ -221,7 +221,7 @@ namespace LanviRix.Forms.Main
                                     // CustomerID is checked first because the cached customer is
                                     // only looked up meaningfully for a real id. CustomerType 1 is
                                     // tagged "BL".
-                                    if (_appointment.CustomerID != null && _CustomerFromCache.CustomerType.Equals(1))
+                                    if (_appointment.CustomerID != null && _CustomerFromCache.CustomerType.Equals(CustomerType.BL))
                                     {
                                         _statusApp.Add("BL");
                                     }

@@ -220,7 +220,7 @@ namespace LanviRix.Forms.Main
                                 d.StatusKey = 0;
                                 // "BL" is added only for a booking that has a customer whose
                                 // CustomerType equals 1.
-                                if (recurrence.CustomerID != null && customer.CustomerType.Equals(1))
+                                if (recurrence.CustomerID != null && customer.CustomerType.Equals(CustomerType.BL))
                                 {
                                     listStatusApp.Add(("BL"));
                                 }

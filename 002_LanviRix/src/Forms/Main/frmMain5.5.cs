@@ -77,7 +77,7 @@ namespace LanviRix.Forms.Main
                             // StatusKey resets to 0 for every rebuilt booking. Only Check In (2)
                             // and No Show (3) set it to anything else.
                             appointment4.StatusKey = 0;
-                            if (associatedAppointment.CustomerID != null && customer2.CustomerType.Equals(1))
+                            if (associatedAppointment.CustomerID != null && customer2.CustomerType.Equals(CustomerType.BL))
                                 list.Add("BL");
                             if (associatedAppointment.AppointmentDetails.Any(i => i.Request))
                                 list.Add("Request");

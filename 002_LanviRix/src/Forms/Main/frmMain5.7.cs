@@ -166,7 +166,7 @@ namespace LanviRix.Forms.Main {
                     i.StatusKey = 0;
                     // A customer id with no customer behind it gives an empty customer (not
                     // blacklisted).
-                    if (Bapp.CustomerID != null && customer.CustomerType.Equals(1))
+                    if (Bapp.CustomerID != null && customer.CustomerType.Equals(CustomerType.BL))
                     {
                         AppStatus.Add("BL");
                     }

@@ -139,7 +139,7 @@ namespace LanviRix.Forms.Main
 
                           List<string> statusApp = new List<string>();
                           // Any customer with CustomerType 1 is tagged "BL".
-                          if (app.CustomerID.HasValue && customer.CustomerType.Equals(1))
+                          if (app.CustomerID.HasValue && customer.CustomerType.Equals(CustomerType.BL))
                           {
                               statusApp.Add("BL");
                           }
