@@ -96,7 +96,7 @@ namespace LanviRix.Forms.Modules.Appointments
                                         // customer-type tag and the name/phone subject.
                                         if (ding.CustomerID != null)
                                         {
-                                            if (dingCustomer.CustomerType.Equals(1))
+                                            if (dingCustomer.CustomerType.Equals(CustomerType.BL))
                                             {
                                                 listStatus.Add("BL");
                                             }

@@ -181,7 +181,7 @@ namespace LanviRix.Forms.Modules.Appointments
 
                                 // The customer is used only when the booking has a CustomerID.
                                 // Type 1 adds the "BL" tag.
-                                if (newAp.CustomerID.HasValue && customer.CustomerType.Equals(1))
+                                if (newAp.CustomerID.HasValue && customer.CustomerType.Equals(CustomerType.BL))
                                 {
                                     statusApp.Add("BL");
                                 }

@@ -369,7 +369,7 @@ namespace LanviRix.Forms.Modules.Appointments
                         // earlier ones, so the order decides the colour shown.
                         apt.StatusKey = 0;
 
-                        if (a.CustomerID != null && a.Customer.CustomerType.Equals(1))
+                        if (a.CustomerID != null && a.Customer.CustomerType.Equals(CustomerType.BL))
                         {
                             et.Add("BL");
                         }

@@ -224,7 +224,7 @@ namespace LanviRix.Forms.Modules.Appointments
                                 // Labels are collected from flags in order. LabelKey is first set
                                 // from NewCustomer, then replaced by the first true status in this
                                 // order: Complete, Working, CheckIn, Confirm, NoShow.
-                                if (item.CustomerID != null && item.Customer.CustomerType.Equals(1))
+                                if (item.CustomerID != null && item.Customer.CustomerType.Equals(CustomerType.BL))
                                     label.Add("BL");
                                 if (item.AppointmentDetails.Any(i => i.Request))
                                     label.Add("Request");

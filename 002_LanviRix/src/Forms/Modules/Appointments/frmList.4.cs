@@ -102,7 +102,7 @@ namespace LanviRix.Forms.Modules.Appointments
                                     // The status keys set below are read back by
                                     // schedulerControl_CustomDrawAppointment through StatusApp, so
                                     // these labels must match the strings it checks for.
-                                    if (i.CustomerID != null && i.Customer.CustomerType.Equals(1))
+                                    if (i.CustomerID != null && i.Customer.CustomerType.Equals(CustomerType.BL))
                                     {
                                         statusApp.Add("BL");
                                     }

@@ -289,7 +289,7 @@ namespace LanviRix.Forms.Modules.Appointments
                     // Status tags can add up. The label is chosen by the last branch that applies:
                     // Complete beats Working, which beats No Show, then Check In, then Confirm. If
                     // none of these apply, the label comes from the New Customer flag.
-                    if (next.CustomerID.HasValue && next.Customer.CustomerType.Equals(1))
+                    if (next.CustomerID.HasValue && next.Customer.CustomerType.Equals(CustomerType.BL))
                     {
                         listStatus.Add("BL");
                     }

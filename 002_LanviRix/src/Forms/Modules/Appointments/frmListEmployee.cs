@@ -1421,7 +1421,7 @@ namespace LanviRix.Forms.Modules.Appointments
                         List<String> arr = new List<string>();
 
                         // CustomerType 1 adds the BL flag, drawn with the banned icon.
-                        if (ap.CustomerID.HasValue && customer.CustomerType.Equals(1))
+                        if (ap.CustomerID.HasValue && customer.CustomerType.Equals(CustomerType.BL))
                         {
                             arr.Add("BL");
                         }
