@@ -171,7 +171,7 @@ namespace LanviRix.Forms.Modules.Customers
                         LastVisited = $"{order.CreatedDate:d}",
                         Since = $"{item.CreatedDate:d}",
                         BirthDay = $"{item.DOB:MM/dd}",
-                        BlackList = item.CustomerType.Equals(1),
+                        BlackList = item.CustomerType.Equals(CustomerType.BL),
                         Money = orders.Count == 0 ? 0 : orders.Sum(o => o.OrderDetails.Sum(d => d.Price * d.Qualtity))
                     });
                 }
