@@ -19,7 +19,7 @@ namespace LanviRix.Tests.TaiCore
             _configService = database.Get<IConfigService>();
         }
 
-        // As Owner/frmConfig.2.cs ExecStore queues it.
+        // As Owner/frmConfig.LoadConfig.cs ExecStore queues it.
         private static StoreProcedueExecModel UpdateConfig(string key, string content)
         {
             var parameters = new DynamicParameters();
@@ -42,7 +42,7 @@ namespace LanviRix.Tests.TaiCore
             Assert.Single(rows);
             Assert.Equal("second", rows[0].Content);
 
-            // The ADO form of Owner/frmConfigMain.2.cs: one call per parameter list.
+            // The ADO form of Owner/frmConfigMain.SaveSettingsAndButtons.cs: one call per parameter list.
             var parameters = new List<List<SqlParameter>>
             {
                 new List<SqlParameter>

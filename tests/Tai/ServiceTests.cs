@@ -49,7 +49,7 @@ namespace LanviRix.Tests.TaiCore
             var newest = messages.GetList(" WHERE [Url] = 'sync_appointment_message' AND [IsRead] = 0 ", " ORDER BY [Id] DESC ", " TOP 2 ");
             Assert.Equal(new[] { "m3", "m2" }, newest.Select(i => i.Name));
 
-            // A batch of statements runs as written (frmAppointment.3.cs sends such batches).
+            // A batch of statements runs as written (frmAppointment.DropAndDates.cs sends such batches).
             messages.ExecuteSQL(string.Format(" UPDATE [{0}message] SET [IsRead] = 1 WHERE [Name] = 'm1'; UPDATE [{0}message] SET [IsRead] = 1 WHERE [Name] = 'm2'; ",
                                               Tai.TablePrefix.Key));
             Assert.Equal(new[] { "m3" }, messages.GetList(" WHERE [Url] = 'sync_appointment_message' AND [IsRead] = 0 ").Select(i => i.Name));

@@ -143,7 +143,7 @@ CREATE TABLE [ellatra_turn] (
   [CreatedDate] DATETIME(3) NOT NULL
 );
 
--- One imported technician (Employees/frmList.5.cs ExecStore): a new, unlocked-or-not row of
+-- One imported technician (Employees/frmList.RolesAndInput.cs ExecStore): a new, unlocked-or-not row of
 -- type '' with the given details, schedule and pay settings.
 DELIMITER //
 CREATE PROCEDURE [ImportEmployee](

@@ -107,7 +107,7 @@ CREATE TABLE [ellatra_product] (
   KEY [IX_product_Type] ([Type])
 );
 
--- SalesItem/frmList.5: one call a sheet row. The item is stored in the category @CID (and its
+-- SalesItem/frmList.Import: one call a sheet row. The item is stored in the category @CID (and its
 -- site and language); an item of that name and type already in the category takes the sheet's
 -- values, another one is added, active and not yet placed on a page (Page 0).
 DELIMITER //

@@ -123,7 +123,7 @@ namespace LanviRix.Tests.TaiSales
 
         private static StoreProcedueExecModel ImportProduct(string name, int cID, decimal price)
         {
-            // The parameters SalesItem/frmList.5.cs passes.
+            // The parameters SalesItem/frmList.Import.cs passes.
             var p = new DynamicParameters();
             p.Add("@Name", name);
             p.Add("@CID", cID);
