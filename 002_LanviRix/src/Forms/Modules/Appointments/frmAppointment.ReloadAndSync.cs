@@ -124,7 +124,7 @@ namespace LanviRix.Forms.Modules.Appointments
                         var statusApp = new List<string>();
                         // This dereferences the customer whenever CustomerID has a value, and
                         // relies on the cache returning a customer for that id.
-                        if (item.CustomerID.HasValue && customer.CustomerType.Equals(1))
+                        if (item.CustomerID.HasValue && customer.CustomerType.Equals(CustomerType.BL))
                         {
                             statusApp.Add("BL");
                         }
