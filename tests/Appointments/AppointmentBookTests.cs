@@ -311,20 +311,7 @@ namespace LanviRix.Tests.Appointments
             var book = Open();
             try
             {
-                var handled = new HashSet<Form>();
-                Do(() => Press(book, "sbtnOff_Click"), dialog =>
-                {
-                    if (dialog is frmAppoint picker) { Later(picker, () => Desk.ClickTile(picker, technician.Id)); return true; }
-                    if (!(dialog is CustomOff off)) return false;
-                    if (IsTop(dialog) && handled.Add(dialog)) Later(off, () =>
-                    {
-                        Press(off, "sbtnSelectEmployee_Click");
-                        Screen.Get<TextEdit>(off, "txtStartToday").Tag = "13:00:00";
-                        Screen.Get<TextEdit>(off, "txtEndToday").Tag = "15:00:00";
-                        Press(off, "OnBtnOkClick");
-                    });
-                    return true;
-                });
+                TakeTimeOff(book, technician, "13:00:00", "15:00:00");
                 var timeOff = _Di._appointmentService.GetList(" WHERE [EmployeeID] = " + technician.Id).Single();
                 Assert.Equal("off", timeOff.Company);
                 Assert.Equal(Today.AddHours(13), timeOff.StartDate);
@@ -350,27 +337,33 @@ namespace LanviRix.Tests.Appointments
             var book = Open();
             try
             {
-                var handled = new HashSet<Form>();
                 Messages.Clear();
-                Do(() => Press(book, "sbtnOff_Click"), dialog =>
-                {
-                    if (dialog is frmAppoint picker) { Later(picker, () => Desk.ClickTile(picker, technician.Id)); return true; }
-                    if (!(dialog is CustomOff off)) return false;
-                    if (IsTop(dialog) && handled.Add(dialog)) Later(off, () =>
-                    {
-                        Press(off, "sbtnSelectEmployee_Click");
-                        Screen.Get<TextEdit>(off, "txtStartToday").Tag = "13:00:00";
-                        Screen.Get<TextEdit>(off, "txtEndToday").Tag = "16:00:00";
-                        Press(off, "OnBtnOkClick");
-                    });
-                    return true;
-                });
+                TakeTimeOff(book, technician, "13:00:00", "16:00:00");
                 Assert.Contains(Messages, m => m.Contains("Lan Booked" + technician.Id));
             }
             finally
             {
                 book.Close();
             }
+        }
+
+        /// <summary>Takes the technician's time off today from start to end through the book's Off button.</summary>
+        private void TakeTimeOff(frmAppointment book, Employee technician, string start, string end)
+        {
+            var handled = new HashSet<Form>();
+            Do(() => Press(book, "sbtnOff_Click"), dialog =>
+            {
+                if (dialog is frmAppoint picker) { Later(picker, () => Desk.ClickTile(picker, technician.Id)); return true; }
+                if (!(dialog is CustomOff off)) return false;
+                if (IsTop(dialog) && handled.Add(dialog)) Later(off, () =>
+                {
+                    Press(off, "sbtnSelectEmployee_Click");
+                    Screen.Get<TextEdit>(off, "txtStartToday").Tag = start;
+                    Screen.Get<TextEdit>(off, "txtEndToday").Tag = end;
+                    Press(off, "OnBtnOkClick");
+                });
+                return true;
+            });
         }
 
         /// <summary>
