@@ -1297,7 +1297,7 @@ namespace LanviRix
         }
 
         /// <summary>
-        /// Returns true only when the named printer reports Status "error" or WorkOffline is true.
+        /// Returns true only when the named printer reports neither Status "error" nor WorkOffline.
         /// A printer that is not found, or any exception, returns false.
         /// </summary>
         public static bool IsPrinterReady(string printerName)
@@ -1311,7 +1311,7 @@ namespace LanviRix
                 {
                     // A null WorkOffline value throws inside the try and ends in false.
                     if (string.Compare(printer.Properties["Name"].Value.ToString(), printerName, true) == 0
-                                && (printer.Properties["Status"].Value.ToString().ToLower().Equals("error")
+                                && !(printer.Properties["Status"].Value.ToString().ToLower().Equals("error")
                                 || printer["WorkOffline"].ToString().ToLower().Equals("true")))
                     {
                         isSucceed = true;
