@@ -241,6 +241,25 @@ namespace LanviRix.Tests.MainScreens
         }
 
         [Fact]
+        public void AssignedSignInsAppointmentIsStoredUnderItsOwnNumber()
+        {
+            var service = Desk.Service("Main Buff", 25m);
+            var tech = Desk.Technician("Ngoc", DateTime.Now.AddMinutes(-15));
+            tech.PIDs = "," + service.Id + ",";
+            _Di._employeeService.Update(tech);
+            Desk.Reload();
+            var customer = Desk.Customer("Linh", "Numbered", "5552010013");
+            var screen = Screen.Show(new frmMain2());
+            Screen.Pump(1500);
+
+            Assign(screen, SignIn(screen, customer.Id), tech.Id, service.Id);
+
+            var appointment = _Di._appointmentService.GetList(string.Format(" WHERE [CustomerID] = {0} ", customer.Id)).Single();
+            Assert.Equal("AP" + appointment.Id, appointment.Subject);
+            screen.Close();
+        }
+
+        [Fact]
         public void SignInBecomesABookedAppointment()
         {
             var service = Desk.Service("Main Lashes", 45m);

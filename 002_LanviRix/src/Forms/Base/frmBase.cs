@@ -725,7 +725,6 @@ namespace LanviRix.Forms.Base
                     Description = "",
                     EmployeeID = employeeID
                 };
-                appointment.Subject = string.Format("AP{0}", appointment.Id);
 
                 if (signIn.CustomerID.HasValue)
                 {
@@ -752,9 +751,11 @@ namespace LanviRix.Forms.Base
                 {
                     appointment.FullName = Lang.customer_not_select;
                 }
-                // The appointment must be inserted first so its Id exists for the detail rows that
-                // follow.
+                // The appointment must be inserted first so its Id exists for the subject and the
+                // detail rows that follow.
                 _Di._appointmentService.Insert(appointment);
+                appointment.Subject = string.Format("AP{0}", appointment.Id);
+                _Di._appointmentService.Update(appointment);
 
                 foreach (AppointmentDetailView item in lstDetail)
                 {

@@ -653,9 +653,6 @@ namespace LanviRix.Forms.Base
                     Description = "",
                     EmployeeID = employeeID,
                 };
-                // Subject reads app.Id before Insert runs. It therefore carries whatever Id the
-                // new object holds at this point, not the one the insert produces.
-                app.Subject = string.Format("AP{0}", app.Id);
 
                 if (signIn.CustomerID.HasValue)
                 {
@@ -681,9 +678,11 @@ namespace LanviRix.Forms.Base
                     app.FullName = Lang.customer_not_select;
                 }
           
-                // The appointment must be inserted before its details, because each detail takes
-                // app.Id as its AppointID.
+                // The appointment must be inserted before its subject and details, because the
+                // subject is "AP" + app.Id and each detail takes app.Id as its AppointID.
                 _Di._appointmentService.Insert(app);
+                app.Subject = string.Format("AP{0}", app.Id);
+                _Di._appointmentService.Update(app);
                 foreach (AppointmentDetailView items in details)
                 {
                     var appoinmentDetail = new AppointmentDetail()

@@ -601,7 +601,6 @@ namespace LanviRix.Forms.Base
 
                     EmployeeID = employeeID
                 };
-                ap.Subject = string.Format("AP{0}", ap.Id);
 
                 // For a known customer, the name comes from the cache. A customer still flagged
                 // IsDefault is marked as new, and the flag is cleared and saved, so only their
@@ -628,9 +627,11 @@ namespace LanviRix.Forms.Base
                     ap.FullName = Lang.customer_not_select;
                 }
 
-                // The header is inserted before its details because each detail takes ap.Id as its
-                // AppointID.
+                // The header is inserted before its subject and details because each takes ap.Id
+                // (the subject as "AP" + Id, each detail as its AppointID).
                 _Di._appointmentService.Insert(ap);
+                ap.Subject = string.Format("AP{0}", ap.Id);
+                _Di._appointmentService.Update(ap);
 
                 foreach (var item in apDetail)
                 {

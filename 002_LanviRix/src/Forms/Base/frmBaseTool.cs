@@ -526,8 +526,6 @@ namespace LanviRix.Forms.Base
                     Description = "",
                     EmployeeID = employeeID
                 };
-                // The subject is built from Id as it stands before Insert.
-                newAppointment.Subject = "AP{0}".Fmt(newAppointment.Id);
 
                 if (signIn.CustomerID != null)
                 {
@@ -557,9 +555,11 @@ namespace LanviRix.Forms.Base
                     newAppointment.FullName = Lang.customer_not_select;
                 }
 
-                // The appointment is inserted first, so its Id exists for the AppointID of each
-                // detail row.
+                // The appointment is inserted first, so its Id exists for the subject and the
+                // AppointID of each detail row.
                 _Di._appointmentService.Insert(newAppointment);
+                newAppointment.Subject = "AP{0}".Fmt(newAppointment.Id);
+                _Di._appointmentService.Update(newAppointment);
 
                 foreach (var item in listAppObjec)
                 {
