@@ -173,6 +173,9 @@ namespace LanviRix.Forms.Modules.Appointments {
                     // above; Label still carries no-show or check-in.
                     app.Status = 1;
                     _Di._appointmentService.Insert(app);
+                    // A new appointment has its Id only now, so its subject is set and stored again.
+                    app.Subject = string.Format("AP{0}", app.Id);
+                    _Di._appointmentService.Update(app);
                 }
                 var listAppDetailAdd = new List<AppointmentDetail>();
                 // Runs after the appointment is saved, so app.Id is used as the parent key.
