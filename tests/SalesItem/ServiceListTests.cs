@@ -323,6 +323,27 @@ namespace LanviRix.Tests.SalesItem
         }
 
         [Fact]
+        public void ServicesOfACategoryDroppedOnTheOnlineGridAreBuiltOnTheScreensThread()
+        {
+            var category = new Category { Name = "Web nails", Alias = "Web nails", Type = "service", Order = 1, DisplayOnline = true, Status = Status.Active, Site = Globals.Site, Lang = Globals.Lang };
+            _Di._categoryService.Insert(category);
+            var service = new Product { cID = category.Id, Name = "Web gel", Type = "Service", Price = 30, DisplayOnline = true, StatusOnline = true, OrderOnline = 1, Status = Status.Active, Site = Globals.Site, Lang = Globals.Lang };
+            _Di._productService.Insert(service);
+            using (var grid = Screen.Show(new frmGridOnline()))
+            using (var box = Screen.Show(new frmBoxCatOnline("Service")))
+            {
+                Screen.Pump(1500);
+                var tile = Screen.Get<TableLayoutPanel>(box, "tableLayoutService").Controls.OfType<Button>().Single(i => ((Models.Entity.CategoryView)i.Tag).Id == category.Id.ToString());
+                var table = Screen.Get<TableLayoutPanel>(grid, "tableLayoutCategory");
+                var point = table.PointToScreen(new System.Drawing.Point(5, 5));
+                Screen.Call(grid, "tableLayoutCategory_DragDrop", table, new DragEventArgs(new DataObject("MyData", tile), 0, point.X, point.Y, DragDropEffects.All, DragDropEffects.Move));
+                for (var i = 0; i < 100 && !Screen.Get<Control>(grid, "sbtnClose").Enabled; i++) Screen.Pump(100);
+                var shown = Screen.Get<TableLayoutPanel>(grid, "tableLayoutService").Controls.OfType<ItemProduct>().Single(i => i.Name == "SaleItem_" + service.Id);
+                Assert.False(shown.InvokeRequired);
+            }
+        }
+
+        [Fact]
         public void ServiceLayoutEditedInTheTableIsSaved()
         {
             var service = NewService(NewCategory("Kids"), "Kids cut");

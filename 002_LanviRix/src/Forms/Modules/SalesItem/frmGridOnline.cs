@@ -378,15 +378,15 @@ namespace LanviRix.Forms.Modules.SalesItem
                                 sCategory.StatusOnline = true;
 
                                 _Di._categoryService.Update(sCategory);
-                                // This runs on the worker thread. LoadItems there rebuilds
-                                // controls off the UI thread.
+                                // This runs on the worker thread, so LoadItems, which rebuilds
+                                // controls, runs on the UI thread through Invoke below.
                                 this.ReloadData();
                                 // The dropped category becomes the selected one, so its items are
                                 // shown.
                                 _categoryID = lItem.Id.ToInt();
-                                LoadItems();
                                 this.Invoke(new MethodInvoker(() =>
                                 {
+                                    LoadItems();
                                     sbtnClose.Enabled = true;
                                 }));
                             }).Start();
