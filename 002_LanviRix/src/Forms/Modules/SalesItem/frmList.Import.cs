@@ -44,7 +44,7 @@ namespace LanviRix.Forms.Modules.SalesItem
             listColumn.Add("@Type", "Service");
             listColumn.Add("@WorkTime", worktime);
             listColumn.Add("@DiscountPreset", presetAmount);
-            listColumn.Add("@DiscountPresetDate", System.DBNull.Value);
+            listColumn.Add("@DiscountPresetDate", (object)presetDate ?? System.DBNull.Value);
             listColumn.Add("@DiscountPresetMon", presetMon);
             listColumn.Add("@DiscountPresetTues", presetTues);
             listColumn.Add("@DiscountPresetWeb", presetWeb);
