@@ -428,6 +428,14 @@ namespace LanviRix.Tests.SalesItem
         }
 
         [Fact]
+        public void ImportWritesTheOtherRowsWhenARowHasNoCategory()
+        {
+            NewCategory("Trims", 91);
+            ImportSheet(new[] { "", "Loose cut" }, new[] { "Trims", "Fringe trim" });
+            Assert.Contains(_Di._productService.GetList(" WHERE [Type] = 'service' ", ""), i => i.Name == "Fringe trim");
+        }
+
+        [Fact]
         public void ImportTakesOnlyExcelFiles()
         {
             Globals.LisenceRoleFunction = new List<string> { "service_import", "product_import" };

@@ -24,8 +24,8 @@ namespace LanviRix.Forms.Modules.SalesItem
     public partial class frmList :frmBaseSmall
     {
         /// <summary>
-        /// This queues one "ImportProduct" call per sheet row. Type is always "Service", barcode
-        /// and unit are always empty, and quantity is always zero.
+        /// This queues one "ImportProduct" call per sheet row that has a known category. Type is
+        /// always "Service", barcode and unit are always empty, and quantity is always zero.
         /// </summary>
         private void ExecStore(string name, int ciD, int order, decimal price, decimal cost, decimal tax, string worktime,
             decimal presetAmount, DateTime? presetDate, bool presetMon, bool presetTues, bool presetWeb, bool presetThur, bool presetFri, bool presetSat, bool presetSun,
@@ -185,6 +185,12 @@ namespace LanviRix.Forms.Modules.SalesItem
                                 // days, 16 background, 17 fore colour. Column 1 is not read.
                                 var catName = GetCellValue(row, 2);
                                 var cat = Globals.ServiceCats.Where(i => i.Name.Equals(catName)).Take(1).SingleOrDefault();
+                                // A row with a blank category, or one not found, is skipped, as
+                                // the product import does.
+                                if (cat == null)
+                                {
+                                    continue;
+                                }
                                 string proName = GetCellValue(row, 3);
                                 string note = GetCellValue(row, 4);
                                 int order = GetCellValue(row, 5).ToInt(0);
