@@ -126,6 +126,19 @@ namespace LanviRix.Tests.SalesItem
         }
 
         [Fact]
+        public void CopyOfAnUnsavedCategoryCopiesItsProducts()
+        {
+            using (var form = Screen.Show(new frmProduct()))
+            {
+                TypeProduct(form, 0, "Gift sets", "Candle", "15.00");
+                Screen.Click(form, "stmCopyCategory_Click");
+                Screen.Click(form, "sbtnSave_Click");
+            }
+            var copies = _Di._categoryService.GetList(" WHERE [Type] = 'product' ", "").Where(i => i.Name == "Gift sets");
+            Assert.Equal(new[] { "Candle", "Candle" }, copies.SelectMany(i => i.Products).Select(i => i.Name));
+        }
+
+        [Fact]
         public void ProductIsMovedOnlyAmongProductCategories()
         {
             var from = NewCategory("Shelf", "product");
