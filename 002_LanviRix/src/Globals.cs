@@ -771,6 +771,7 @@ namespace LanviRix
             PrinterReportEnable = dbConfig.PrinterReportEnable.Equals("true");
             CashDrawerDevice = dbConfig.Drawer;
             ScreenMain_Display = dbConfig.MainScreen;
+            if (!dbConfig.ButtonBackground.IsEmpty()) ButtonBackgroundImage = (Image)Properties.Resources.ResourceManager.GetObject(dbConfig.ButtonBackground);
 
             // The merged dbConfig is written back only when at least one fallback was applied. A
             // field that is still empty after its fallback keeps hasChange true, so the file is

@@ -478,6 +478,21 @@ namespace LanviRix.Tests.Owner
         }
 
         [Fact]
+        public void ChosenButtonStyleComesBackAfterARestart()
+        {
+            using (new KeepSettings())
+            {
+                var form = Screen.Show(new frmChangeButton());
+                Screen.Call(form, "ChooseButton_Click", Field<Control>(form, "buttonChoose7"), EventArgs.Empty);
+                // A restart: frmRun reads the client file, frmLoadData runs LoadConfig.
+                Globals.ButtonBackgroundImage = null;
+                Globals.dbConfig = Helpers.FileSerializer.Deserialize(Globals.currentFilePath);
+                Globals.LoadConfig();
+                Assert.NotNull(Globals.ButtonBackgroundImage);
+            }
+        }
+
+        [Fact]
         public void SwitchLanguageTogglesTheCultureKeepsItInTheClientFileAndOffersTheRestart()
         {
             Globals.Culture = new System.Globalization.CultureInfo("en-US");

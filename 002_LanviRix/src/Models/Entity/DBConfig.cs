@@ -21,5 +21,6 @@ namespace LanviRix.Models.Entity
         public string Drawer { get; set; }
         public string MainScreen { get; set; }
         public string SkinName { get; set; }
+        public string ButtonBackground { get; set; }
     }
 }

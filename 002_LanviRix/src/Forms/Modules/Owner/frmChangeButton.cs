@@ -37,6 +37,7 @@ namespace LanviRix.Forms.Modules.Owner
         void SaveButton(string buttonName)
         {
             
+            Globals.dbConfig.ButtonBackground = buttonName;
             // Close runs only after the write succeeds. If Serialize throws, the form stays open,
             // and with no control box it offers no other way out.
             FileSerializer.Serialize(Globals.currentFilePath, Globals.dbConfig);            
