@@ -138,6 +138,23 @@ namespace LanviRix.Tests.MainScreens
         }
 
         [Fact]
+        public void TurnSheetStillListsTechniciansWhenABiggerPageSizeLeavesFewerPages()
+        {
+            for (var i = 0; i < 11; i++)
+            {
+                var tech = Desk.Technician("Paged" + i, DateTime.Now);
+                _Di._salaryService.Insert(new Salary { EmployeeID = tech.Id, WorkDay = DateTime.Today, CheckIn = DateTime.Now, CreatedDate = DateTime.Now });
+            }
+            var screen = Show(new frmMain4());
+            var size = Screen.Get<DevExpress.XtraEditors.ComboBoxEdit>(screen, "cboTurnPageSize");
+            size.SelectedIndex = 0; // 10 a page
+            while (Screen.Get<Control>(screen, "sbtnTurnNext").Enabled) Screen.Click(screen, "sbtnTurnNext_Click");
+            size.SelectedIndex = 2; // 20 a page: the last page of 10 lies beyond the new page count
+            Assert.NotEqual(0, Screen.Get<GridView>(screen, "gridView2").DataRowCount);
+            screen.Close();
+        }
+
+        [Fact]
         public void AnotherStationsChangesReachThisOneOnce()
         {
             var screen = Show(new frmMain2());

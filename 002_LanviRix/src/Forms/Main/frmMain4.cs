@@ -162,7 +162,7 @@ namespace LanviRix.Forms.Main
                 // This is ceiling division. For example, 16 technicians at 15 per page give 2
                 // pages, 15 give 1, and 0 give 0.
                 _pageTurnTotal = total / pageSizeTurn + ((total % pageSizeTurn) > 0 ? 1 : 0);
-                _techGridView = resultEmployeeTurn.Skip((_pageTurnCurrent - 1) * pageSizeTurn).Take(pageSizeTurn).Select(i =>
+                _techGridView = resultEmployeeTurn.Skip((Math.Min(_pageTurnCurrent, _pageTurnTotal) - 1) * pageSizeTurn).Take(pageSizeTurn).Select(i =>
                 {
                     TechnicianGridView tech = new TechnicianGridView();
                     tech.Id = i.Id;
