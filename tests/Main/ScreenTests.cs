@@ -155,6 +155,19 @@ namespace LanviRix.Tests.MainScreens
         }
 
         [Fact]
+        public void TechnicianReloadDisposesTheTilesItTakesDown()
+        {
+            var tech = Desk.Technician("Tiled", DateTime.Now);
+            var screen = Show(new frmMain4());
+            var tile = Desk.Tile(screen, tech.Id);
+            Globals.RefreshEmployee++;
+            Screen.Call(screen, "timerRefresh_Tick", null, EventArgs.Empty);
+            Assert.NotSame(tile, Desk.Tile(screen, tech.Id));
+            Assert.True(tile.IsDisposed);
+            screen.Close();
+        }
+
+        [Fact]
         public void AnotherStationsChangesReachThisOneOnce()
         {
             var screen = Show(new frmMain2());

@@ -143,6 +143,11 @@ namespace LanviRix.Forms.Main
                                                                         AND [CreatedDate] <= '{timeNext.DateTimeSQL()}' ").ToList();
 
             SuspendUpdate.SuspendTN(tableLayoutTechnician);
+            foreach (Control item in tableLayoutTechnician.Controls.Cast<Control>().ToList())
+            {
+                (item as UControl.ItemEmployee)?.btnItem.BackgroundImage?.Dispose();
+                item.Dispose();
+            }
             tableLayoutTechnician.Controls.Clear();
             int rowIndex = 0;
             int colIndex = 0;

@@ -206,6 +206,11 @@ namespace LanviRix.Forms.Main
             // end; an exception between the two leaves it suspended.
             SuspendUpdate.SuspendTN(tableLayoutTechnician);
 
+            foreach (Control item in tableLayoutTechnician.Controls.Cast<Control>().ToList())
+            {
+                (item as UControl.ItemEmployee)?.btnItem.BackgroundImage?.Dispose();
+                item.Dispose();
+            }
             tableLayoutTechnician.Controls.Clear();
 
             int r = 0, cRow = 0;

@@ -384,6 +384,11 @@ namespace LanviRix.Forms.Main
                                                                         AND [CreatedDate] <= '{twoMinsAfter.DateTimeSQL()}' ").ToList();
 
             SuspendUpdate.SuspendTN(tableLayoutTechnician);
+            foreach (Control item in tableLayoutTechnician.Controls.Cast<Control>().ToList())
+            {
+                (item as ItemEmployee)?.btnItem.BackgroundImage?.Dispose();
+                item.Dispose();
+            }
             tableLayoutTechnician.Controls.Clear();
 
             int column = 0;
