@@ -206,6 +206,25 @@ namespace LanviRix.Tests.Orders
         }
 
         [Fact]
+        public void RefundWithoutATicket_ShowsCategoriesThatHaveNoOrder()
+        {
+            Screen.Start(_database);
+            Assert.Equal(DialogResult.OK, new frmLoadData().ShowDialog());
+            using (var till = Till.Open(_database, "NoOrder"))
+            {
+                // The store's one product category was saved without an Order.
+                Globals.ProductCats = Globals.ProductCats.Where(i => i.Id == till.Product.cID).ToList();
+                Globals.ProductCats[0].Order = 0;
+                Globals.RefundOnOwner = true;
+                var frm = Screen.Show(new frmRefundNoTicket());
+                Screen.Click(frm, "sbtnProducts_Click");
+
+                Assert.Single(Screen.Get<TableLayoutPanel>(frm, "tableLayoutCategory").Controls.OfType<ItemCategory>());
+                Screen.Click(frm, "sbtnExit_Click");
+            }
+        }
+
+        [Fact]
         public void RefundMoreThanPaid_IsRefused()
         {
             using (var till = Till.Open(_database, "Over"))

@@ -345,6 +345,8 @@ namespace LanviRix.Forms.Modules.Appointments
             List<Category> list = this._categoryListByEmployee.Where(i => i.Status == Tai.Core.Status.Active).ToList();
 
             int totalOrder = list.Count > 0 ? list.Max(i => i.Order) : 0;
+            // Categories with no Order (0) are numbered after the highest Order.
+            var orderOf = list.ToDictionary(i => i.Id, i => i.Order == 0 ? ++totalOrder : i.Order);
             this._pageCatTotal = totalOrder == 0 ? list.Count : totalOrder;
 
             // Total category pages is the ceiling of the highest Order (or the count when every
@@ -361,12 +363,11 @@ namespace LanviRix.Forms.Modules.Appointments
             this.ButtonArrow(ref sbtnCatPrev, this._pageCatCurrent > 1);
 
             // A category shows on the current page when its Order falls in (fromOrder, toOrder]. Example:
-            // page 2, page size 12 keeps Orders 13 to 24. Items with Order 0 never match, so they
-            // are never shown.
+            // page 2, page size 12 keeps Orders 13 to 24.
             int fromOrder = (this._pageCatCurrent - 1) * this._pageSizeCat;
             int toOrder = this._pageCatCurrent * this._pageSizeCat;
 
-            list = list.Where(i => i.Order > fromOrder && !(i.Order > toOrder)).ToList();
+            list = list.Where(i => orderOf[i.Id] > fromOrder && !(orderOf[i.Id] > toOrder)).ToList();
 
             int row = 0;
             int col = 0;
@@ -398,8 +399,8 @@ namespace LanviRix.Forms.Modules.Appointments
 
                 // Cell position comes from the Order relative to the page start. Example: Order 14
                 // on page 2, page size 12, 4 columns gives offset 1, so column 1, row 0.
-                col = (category.Order - 1 - (this._pageCatCurrent - 1) * this._pageSizeCat) % Globals.Grid_Category_Column;
-                row = (category.Order - 1 - (this._pageCatCurrent - 1) * this._pageSizeCat) / Globals.Grid_Category_Column;
+                col = (orderOf[category.Id] - 1 - (this._pageCatCurrent - 1) * this._pageSizeCat) % Globals.Grid_Category_Column;
+                row = (orderOf[category.Id] - 1 - (this._pageCatCurrent - 1) * this._pageSizeCat) / Globals.Grid_Category_Column;
                 this.tableLayoutCategory.Controls.Add(category_local, col, row);
                 category_local.SetLocation();
                 // The first category placed is selected automatically, which also reloads the

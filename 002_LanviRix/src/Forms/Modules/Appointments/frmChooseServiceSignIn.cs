@@ -246,6 +246,8 @@ namespace LanviRix.Forms.Modules.Appointments
                             .ToList();
 
             var maxOrder = categories.Count > 0 ? categories.Max(i => i.Order) : 0;
+            // Categories with no Order (0) are numbered after the highest Order.
+            var orderOf = categories.ToDictionary(i => i.Id, i => i.Order == 0 ? ++maxOrder : i.Order);
             // Tiles are placed by their Order value, so the page count follows the highest Order
             // rather than the number of categories. Gaps in Order leave empty cells.
             _pageCatTotal = maxOrder == 0 ? categories.Count : maxOrder;
@@ -271,7 +273,7 @@ namespace LanviRix.Forms.Modules.Appointments
 
             // The current page takes Order values in the range (skip, take]. On page 2 with 12 per
             // page, that is Order 13 through 24.
-            categories = categories.Where(i => i.Order > skip && i.Order <= take).ToList();
+            categories = categories.Where(i => orderOf[i.Id] > skip && orderOf[i.Id] <= take).ToList();
 
             int rowIndex = 0;
             int colIndex = 0;
@@ -300,8 +302,8 @@ namespace LanviRix.Forms.Modules.Appointments
 
                 // The cell comes from the Order value's offset within the page. For example, Order
                 // 14 on page 2 with 4 columns has offset 1, so it goes to column 1, row 0.
-                colIndex = (i.Order - 1 - (_pageCatCurrent - 1) * _pageSizeCat) % Globals.Grid_Category_Column;
-                rowIndex = (i.Order - 1 - (_pageCatCurrent - 1) * _pageSizeCat) / Globals.Grid_Category_Column;
+                colIndex = (orderOf[i.Id] - 1 - (_pageCatCurrent - 1) * _pageSizeCat) % Globals.Grid_Category_Column;
+                rowIndex = (orderOf[i.Id] - 1 - (_pageCatCurrent - 1) * _pageSizeCat) / Globals.Grid_Category_Column;
                 tableLayoutCategory.Controls.Add(control, colIndex, rowIndex);
 
                 control.SetLocation();

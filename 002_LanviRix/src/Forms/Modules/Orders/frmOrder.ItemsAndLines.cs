@@ -166,6 +166,8 @@ namespace LanviRix.Forms.Modules.Orders
             list = list.Where(i => i.Status == Tai.Core.Status.Active).ToList();
 
             int max = list.Count > 0 ? list.Max(i => i.Order) : 0;
+            // Categories with no Order (0) are numbered after the highest Order.
+            var orderOf = list.ToDictionary(i => i.Id, i => i.Order == 0 ? ++max : i.Order);
             _pageCatTotal = max == 0 ? list.Count : max;
             if (_pageCatTotal > 0)
             {
@@ -178,7 +180,7 @@ namespace LanviRix.Forms.Modules.Orders
 
             int fromOrder = (_pageCatCurrent - 1) * _pageSizeCat;
             int toOrder = _pageCatCurrent * _pageSizeCat;
-            list = list.Where(i => i.Order > fromOrder && i.Order <= toOrder).ToList();
+            list = list.Where(i => orderOf[i.Id] > fromOrder && orderOf[i.Id] <= toOrder).ToList();
 
             if (list.Count == 0)
             {
@@ -203,8 +205,8 @@ namespace LanviRix.Forms.Modules.Orders
                 uc.btnItem.BackColor = GetColor(category.Path2, "");
                 uc.btnItem.ForeColor = GetColor(category.Path3, "fore");
                 uc.SetEvent(new EventHandler(OnSelectedCategory));
-                int column = (category.Order - 1 - fromOrder) % Globals.Grid_Category_Column;
-                int row = (category.Order - 1 - fromOrder) / Globals.Grid_Category_Column;
+                int column = (orderOf[category.Id] - 1 - fromOrder) % Globals.Grid_Category_Column;
+                int row = (orderOf[category.Id] - 1 - fromOrder) / Globals.Grid_Category_Column;
                 tableLayoutCategory.Controls.Add(uc, column, row);
                 uc.SetLocation();
                 if (index == 0)

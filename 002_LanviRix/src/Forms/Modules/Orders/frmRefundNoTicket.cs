@@ -345,8 +345,9 @@ namespace LanviRix.Forms.Modules.Orders
             var c = (_typeService == "service" ? Globals.ServiceCats : Globals.ProductCats).Where(i => (i.Status == Tai.Core.Status.Actived)).ToList();
             // Categories sit in grid slots by their Order value, so the page count follows the
             // highest Order rather than the number of categories. Gaps in Order leave empty cells.
-            // When every Order is 0, the count is used instead.
+            // Categories with no Order (0) are numbered after the highest Order.
             int max = c.Count> 0? c.Max(i => i.Order) : 0;
+            var orderOf = c.ToDictionary(i => i.Id, i => i.Order == 0 ? ++max : i.Order);
             _pageCatTotal = max == 0 ? c.Count : max;
             
             if (_pageCatTotal > 0)
@@ -370,7 +371,7 @@ namespace LanviRix.Forms.Modules.Orders
             // example, page 2 with 12 per page shows Orders 13 to 24.
             int fromOrder = (_pageCatCurrent - 1) * _pageSizeCat;
             int toOrder = _pageCatCurrent * _pageSizeCat;
-            c = c.Where(i => i.Order > fromOrder && i.Order <= toOrder )
+            c = c.Where(i => orderOf[i.Id] > fromOrder && orderOf[i.Id] <= toOrder )
                     .ToList();
 
             int row = 0;
@@ -404,8 +405,8 @@ namespace LanviRix.Forms.Modules.Orders
                 #region Add cell to tableLayoutPanel
                 // The cell comes from the Order's offset within the page. For example, page 2, 12
                 // per page and 4 columns puts Order 17 at offset 4, which is column 0, row 1.
-                column = (item.Order-1 - ((_pageCatCurrent-1) * _pageSizeCat)) % LanviRix.Globals.Grid_Category_Column;
-                row = (item.Order-1 - ((_pageCatCurrent - 1) * _pageSizeCat)) / LanviRix.Globals.Grid_Category_Column;
+                column = (orderOf[item.Id]-1 - ((_pageCatCurrent-1) * _pageSizeCat)) % LanviRix.Globals.Grid_Category_Column;
+                row = (orderOf[item.Id]-1 - ((_pageCatCurrent - 1) * _pageSizeCat)) / LanviRix.Globals.Grid_Category_Column;
                 tableLayoutCategory.Controls.Add(uc, column, row);
                 uc.SetLocation();
                 // The first category placed on the page is selected automatically, which also
