@@ -229,7 +229,12 @@ namespace LanviRix.Forms.Modules.POSLinks {
 				}
 				this.Focus();
 				})));
-			} catch { }
+			} catch (Exception ex) {
+				this.EndInvoke(this.BeginInvoke((MethodInvoker)(() => {
+					new frmOK("Error Processing Payment: \n" + ex.Message, "").ShowDialog();
+					DialogResult = DialogResult.Cancel;
+				})));
+			}
 			// Run2 never ends on its own, so Run1 stops it once the transaction finishes, whatever
 			// the outcome.
 			process2.Abort();

@@ -304,8 +304,13 @@ namespace LanviRix.Forms.Modules.POSLinks
 					Focus();
 				})));
 			}
-			catch
+			catch (Exception ex)
 			{
+				EndInvoke(BeginInvoke((MethodInvoker)(() =>
+				{
+					new frmOK("Error Processing Payment: \n" + ex.Message, "").ShowDialog();
+					DialogResult = DialogResult.Cancel;
+				})));
 			}
 			process2.Abort();
 		}
