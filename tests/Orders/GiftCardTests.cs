@@ -93,6 +93,30 @@ namespace LanviRix.Tests.Orders
         }
 
         [Fact]
+        public void GiftPaymentSavedAgain_TakesBackItsSpendButKeepsTheCardSoldOnTheTicket()
+        {
+            using (var till = Till.Open(_database, "Again"))
+            {
+                var order = till.PaidTicket(walkIn: true);
+                var card = Card("AGAIN-60", 200, 0);
+                var sold = Card("SOLD-25", 25, 0);
+                sold.OrderID = order.Id;
+                _Di._giftCardService.Update(sold);
+                for (var pass = 0; pass < 2; pass++)
+                {
+                    var frm = Screen.Show(new frmChangePaymentType { OrderID = order.Id });
+                    till.Answer<frmPayGiftCard>(f => Till.Type(f, "txtCode", "AGAIN-60", "sbtnEnter"));
+                    Screen.Click(frm, "sbtnPayGift_Click");
+                    Screen.Click(frm, "sbtnOK_Click");
+                }
+
+                Assert.Equal(60m, _Di._giftCardService.Find(card.Id).Used);
+                Assert.NotNull(_Di._giftCardService.Find(sold.Id));
+                Assert.Equal(60m, Assert.Single(_Di._giftCardHistoryService.GetList($" WHERE [OrderID] = {order.Id} ")).Spent);
+            }
+        }
+
+        [Fact]
         public void CardWithNothingLeft_IsRefused()
         {
             using (var till = Till.Open(_database, "Empty"))

@@ -72,12 +72,12 @@ namespace LanviRix.Forms.Modules.Orders
 					giftcard.Used -= item.Value;
 					giftcard.LastUsed = DateTime.Now;
 					_Di._giftCardService.Update(giftcard);
-					// Only one gift card record per order is deleted here, the first one matching
-					// the order id, even when the loop handles several gift payments.
-					var giftTemp = _Di._giftCardService.GetList($" WHERE [OrderID] = {_order.Id} ", "", " TOP 1").Take(1).SingleOrDefault();
+					// The history row of this earlier spend is taken back with it; a card sold
+					// on this ticket (its OrderID) is left alone.
+					var giftTemp = _Di._giftCardHistoryService.GetList($" WHERE [OrderID] = {_order.Id} ").Where(h => h.GiftID == giftcard.Id && h.Spent > 0).Take(1).SingleOrDefault();
 					if (giftTemp != null)
 					{
-						_Di._giftCardService.Delete(giftTemp);
+						_Di._giftCardHistoryService.Delete(giftTemp);
 					}
 
 				}
