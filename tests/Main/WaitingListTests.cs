@@ -88,6 +88,7 @@ namespace LanviRix.Tests.MainScreens
             var appointment = _Di._appointmentService.GetList(string.Format(" WHERE [CustomerID] = {0} ", customer.Id)).Single();
             Assert.Equal(tech.Id, appointment.EmployeeID);
             Assert.True(appointment.Working);
+            Assert.Equal("AP" + appointment.Id, appointment.Subject);
             Assert.Empty(_Di._messageService.GetList(string.Format(" WHERE [Url] = 'signin' AND [LinkID] = {0} ", signInID)));
             Assert.True(Desk.Stored(tech.Id).TurnWork);
             screen.Close();
@@ -237,25 +238,6 @@ namespace LanviRix.Tests.MainScreens
                 Screen.Click(screen, "sbtnRemoveSignIn_Click");
             Assert.False(Waiting(screen, signInID));
             Assert.Null(_Di._signInService.Find(signInID));
-            screen.Close();
-        }
-
-        [Fact]
-        public void AssignedSignInsAppointmentIsStoredUnderItsOwnNumber()
-        {
-            var service = Desk.Service("Main Buff", 25m);
-            var tech = Desk.Technician("Ngoc", DateTime.Now.AddMinutes(-15));
-            tech.PIDs = "," + service.Id + ",";
-            _Di._employeeService.Update(tech);
-            Desk.Reload();
-            var customer = Desk.Customer("Linh", "Numbered", "5552010013");
-            var screen = Screen.Show(new frmMain2());
-            Screen.Pump(1500);
-
-            Assign(screen, SignIn(screen, customer.Id), tech.Id, service.Id);
-
-            var appointment = _Di._appointmentService.GetList(string.Format(" WHERE [CustomerID] = {0} ", customer.Id)).Single();
-            Assert.Equal("AP" + appointment.Id, appointment.Subject);
             screen.Close();
         }
 
