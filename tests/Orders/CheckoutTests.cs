@@ -149,7 +149,7 @@ namespace LanviRix.Tests.Orders
         }
 
         /// <summary>Add Services' Excel import of a "Services" sheet that fill writes below its heading row.</summary>
-        private static void ImportServices(Action<ClosedXML.Excel.IXLWorksheet> fill)
+        internal static void ImportServices(Action<ClosedXML.Excel.IXLWorksheet> fill)
         {
             Globals.LisenceRoleFunction = new List<string> { "product_import" };
             Screen.FileName = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "import-" + Guid.NewGuid().ToString("N") + ".xlsx");

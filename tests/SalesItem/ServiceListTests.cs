@@ -7,6 +7,7 @@ using Tai.Core;
 using Tai.Core.Domain.Categories;
 using Tai.Core.Domain.Products;
 using LanviRix.Forms.Modules.Orders;
+using LanviRix.Tests.Orders;
 using LanviRix.Tests.TaiCore;
 using LanviRix.UControl;
 using LanviRix.Forms.Modules.SalesItem;
@@ -389,40 +390,18 @@ namespace LanviRix.Tests.SalesItem
             Assert.DoesNotContain(_Di._productService.GetList("", ""), i => i.Name == "Nameless");
         }
 
-        /// <summary>
-        /// Writes the rows (from column 2: category, name, work time, order, price, cost, tax,
-        /// preset amount, preset date) under a header into a sheet and imports it on the screen.
-        /// </summary>
-        private static void ImportSheet(params string[][] rows)
-        {
-            Screen.ReloadLists();
-            Globals.LisenceRoleFunction = new List<string> { "service_import", "product_import" };
-            Screen.FileName = Path.Combine(Path.GetTempPath(), "services-" + Guid.NewGuid().ToString("N") + ".xlsx");
-            try
-            {
-                using (var book = new ClosedXML.Excel.XLWorkbook())
-                {
-                    var sheet = book.AddWorksheet("Services");
-                    sheet.Cell(1, 1).Value = "No.";
-                    for (var r = 0; r < rows.Length; r++)
-                        for (var c = 0; c < rows[r].Length; c++) sheet.Cell(r + 2, c + 2).Value = rows[r][c];
-                    book.SaveAs(Screen.FileName);
-                }
-                using (var form = Screen.Show(new ServiceList()))
-                    Screen.Click(form, "sbtnImport_Click");
-            }
-            finally
-            {
-                File.Delete(Screen.FileName);
-                Screen.FileName = null;
-            }
-        }
-
         [Fact]
         public void ImportStoresThePresetDiscountDate()
         {
             NewCategory("Promo", 90);
-            ImportSheet(new[] { "Promo", "Promo cut", "30", "1", "20", "0", "0", "5", "12/31/2030" });
+            Screen.ReloadLists();
+            CheckoutTests.ImportServices(sheet =>
+            {
+                // Columns 2 category, 3 name, 10 preset date.
+                sheet.Cell(2, 2).Value = "Promo";
+                sheet.Cell(2, 3).Value = "Promo cut";
+                sheet.Cell(2, 10).Value = "12/31/2030";
+            });
             var stored = _Di._productService.GetList(" WHERE [Type] = 'service' ", "").Single(i => i.Name == "Promo cut");
             Assert.Equal(new DateTime(2030, 12, 31), stored.DiscountPresetDate);
         }
@@ -431,7 +410,13 @@ namespace LanviRix.Tests.SalesItem
         public void ImportWritesTheOtherRowsWhenARowHasNoCategory()
         {
             NewCategory("Trims", 91);
-            ImportSheet(new[] { "", "Loose cut" }, new[] { "Trims", "Fringe trim" });
+            Screen.ReloadLists();
+            CheckoutTests.ImportServices(sheet =>
+            {
+                sheet.Cell(2, 3).Value = "Loose cut";
+                sheet.Cell(3, 2).Value = "Trims";
+                sheet.Cell(3, 3).Value = "Fringe trim";
+            });
             Assert.Contains(_Di._productService.GetList(" WHERE [Type] = 'service' ", ""), i => i.Name == "Fringe trim");
         }
 
