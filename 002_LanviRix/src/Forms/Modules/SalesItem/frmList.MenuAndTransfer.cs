@@ -472,7 +472,7 @@ namespace LanviRix.Forms.Modules.SalesItem
             }
         }
 
-        private static T CloneView<T>(T source)
+        internal static T CloneView<T>(T source)
         {
             return JsonConvert.DeserializeObject<T>(JsonConvert.SerializeObject(source));
         }

@@ -295,14 +295,14 @@ namespace LanviRix.Forms.Modules.SalesItem
                 }
                 else
                 {
-                    var category = CloneView(entCat);
+                    var category = frmList.CloneView(entCat);
                     category.Id = Guid.NewGuid().GetString().Replace("-", "");
                     _categoryID = category.Id;
                     _categoryPending.Add(category);
                     var listService = _productPending.Where(i => i.CatID.Equals(catID)).ToList();
                     foreach (var source in listService)
                     {
-                        var item = CloneView(source);
+                        var item = frmList.CloneView(source);
                         item.Id = Guid.NewGuid().GetString().Replace("-", "");
                         item.CatID = category.Id;
                         _productPending.Add(item);
@@ -317,11 +317,6 @@ namespace LanviRix.Forms.Modules.SalesItem
                 ReloadData();
                 LoadCategory(false);
             }
-        }
-
-        private static T CloneView<T>(T source)
-        {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<T>(Newtonsoft.Json.JsonConvert.SerializeObject(source));
         }
 
         private void tsmenuRemoveItem_Click(object sender, EventArgs e)
