@@ -391,33 +391,20 @@ namespace LanviRix.Tests.SalesItem
         }
 
         [Fact]
-        public void ImportStoresThePresetDiscountDate()
+        public void ImportSkipsARowWithNoCategoryAndStoresThePresetDateOfTheOthers()
         {
             NewCategory("Promo", 90);
             Screen.ReloadLists();
             CheckoutTests.ImportServices(sheet =>
             {
-                // Columns 2 category, 3 name, 10 preset date.
-                sheet.Cell(2, 2).Value = "Promo";
-                sheet.Cell(2, 3).Value = "Promo cut";
-                sheet.Cell(2, 10).Value = "12/31/2030";
+                // Columns 2 category, 3 name, 10 preset date; row 2 has no category.
+                sheet.Cell(2, 3).Value = "Loose cut";
+                sheet.Cell(3, 2).Value = "Promo";
+                sheet.Cell(3, 3).Value = "Promo cut";
+                sheet.Cell(3, 10).Value = "12/31/2030";
             });
             var stored = _Di._productService.GetList(" WHERE [Type] = 'service' ", "").Single(i => i.Name == "Promo cut");
             Assert.Equal(new DateTime(2030, 12, 31), stored.DiscountPresetDate);
-        }
-
-        [Fact]
-        public void ImportWritesTheOtherRowsWhenARowHasNoCategory()
-        {
-            NewCategory("Trims", 91);
-            Screen.ReloadLists();
-            CheckoutTests.ImportServices(sheet =>
-            {
-                sheet.Cell(2, 3).Value = "Loose cut";
-                sheet.Cell(3, 2).Value = "Trims";
-                sheet.Cell(3, 3).Value = "Fringe trim";
-            });
-            Assert.Contains(_Di._productService.GetList(" WHERE [Type] = 'service' ", ""), i => i.Name == "Fringe trim");
         }
 
         [Fact]
