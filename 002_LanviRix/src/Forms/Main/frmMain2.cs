@@ -272,7 +272,7 @@ namespace LanviRix.Forms.Main
                 Customer = i.FullName,
                 Employee = string.Join(", ", employees.Where(e => i.OrderDetails.Where(o => (o.EmployeeID ?? 0) == e.Id).Any()).Select(e => DisplayName(e, true))),
                 Status = i.Status == 4 ? "Complete" : "Pending"
-            });
+            }).ToList();
             gridView2.ClearSelection();
 
         }

@@ -194,7 +194,7 @@ namespace LanviRix.Forms.Main
                 result.Status = i.Status == 4 ? "Complete" : "Pending";
 
                 return result;
-            });
+            }).ToList();
         }
 
         private void LoadTurn()
