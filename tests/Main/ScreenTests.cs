@@ -138,6 +138,25 @@ namespace LanviRix.Tests.MainScreens
         }
 
         [Fact]
+        public void RemoveTurnTakesOnlyTodaysTurnsOfTheTechnician()
+        {
+            var tech = Desk.Technician("Removed", DateTime.Now);
+            _Di._salaryService.Insert(new Salary { EmployeeID = tech.Id, WorkDay = DateTime.Today, CheckIn = DateTime.Now, CreatedDate = DateTime.Now });
+            var yesterday = DateTime.Today.AddDays(-1).AddHours(10);
+            _Di._turnService.Insert(new Turn { EmployeeID = tech.Id, ToTurn = 1, TurnValue = 1, CheckIn = yesterday, CreatedDate = yesterday });
+            _Di._turnService.Insert(new Turn { EmployeeID = tech.Id, ToTurn = 1, TurnValue = 1, CheckIn = DateTime.Now, CreatedDate = DateTime.Now });
+            var screen = Show(new frmMain4());
+            var sheet = Screen.Get<GridView>(screen, "gridView2");
+            Desk.ClickCell(sheet, Enumerable.Range(0, sheet.DataRowCount).First(i => Equals(sheet.GetRowCellValue(i, "ID"), tech.Id)), "EmployeeName");
+
+            using (Desk.Answer<frmPassword>(pad => Desk.Type(pad, Desk.OwnerPassword)))
+                Screen.Click(screen, "sbtnRemoveTurn_Click");
+
+            Assert.Equal(yesterday, _Di._turnService.GetList(string.Format(" WHERE [EmployeeID] = {0} ", tech.Id)).Single().CheckIn);
+            screen.Close();
+        }
+
+        [Fact]
         public void TurnSheetStillListsTechniciansWhenABiggerPageSizeLeavesFewerPages()
         {
             for (var i = 0; i < 11; i++)

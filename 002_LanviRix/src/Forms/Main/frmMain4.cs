@@ -1142,11 +1142,12 @@ namespace LanviRix.Forms.Main
                         {
                             var date = DateTime.Today;
                             // Today's check-in salary records go first, which takes the technician
-                            // off the turn list on reload. Then their turn rows are removed.
+                            // off the turn list on reload. Then their turn rows of today are removed.
                             _Di._salaryService.RemoveBySQL($@" WHERE [EmployeeID] = {_employeeSelected} AND
                                                         {date.DateSQL("CheckIn")} ");
 
-                            _Di._turnService.RemoveBySQL($@" WHERE [EmployeeID] = {_employeeSelected} ");
+                            _Di._turnService.RemoveBySQL($@" WHERE [EmployeeID] = {_employeeSelected} AND
+                                                        {date.DateSQL("CheckIn")} ");
                             new frmOK(Localization.Lang.delete_complete).ShowDialog();
                             LoadTurn();
                         }
