@@ -236,6 +236,31 @@ namespace LanviRix.Tests.Orders
         }
 
         [Fact]
+        public void TerminalSettingFileMissing_TheCardTheTipAndTheBatchCloseStopAtItsMessage()
+        {
+            using (var till = Till.Open(_database, "NoComm"))
+            {
+                Till.UseTerminal();
+                var frm = till.Ticket();
+                till.Tap(frm, till.Service);
+                till.ChooseCustomer(frm);
+                till.PayCard(frm, "10.00");
+                System.IO.File.Delete("commsetting.ini");
+                var shown = Screen.Messages.Count;
+                till.PayCard(frm, "20.00");
+                till.Answer<frmMoney>(f => Till.Type(f, "txtValue", "3.00", "sbtnEnter"));
+                Screen.Click(frm, "sbtnTip_Click");
+                Screen.Pump(500);
+                using (var batch = Screen.Show(new Forms.Modules.Owner.frmBatchRequest())) Screen.Click(batch, "sbtnAddTicket_Click");
+
+                const string missing = "Please establish a connection to the device!";
+                Assert.Equal(new[] { missing, missing, missing }, Screen.Messages.Skip(shown));
+                Assert.Equal("10.00", Screen.Get<Control>(frm, "lblPaid").Text);
+                frm.Close();
+            }
+        }
+
+        [Fact]
         public void GiftCardSoldThenUsedToPay_ChangesItsBalance()
         {
             using (var till = Till.Open(_database, "Gift"))

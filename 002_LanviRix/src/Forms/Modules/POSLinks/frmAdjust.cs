@@ -32,7 +32,7 @@ namespace LanviRix.Forms.Modules.POSLinks {
 		/// terminal yet, then the adjustment.
 		/// </summary>
 		void frmPayment_Load(object sender, EventArgs e) {
-			this.LoadComm();
+			if (!this.LoadComm()) return;
 			if (!Globals.PaxDevice.Init) this.InitPOS();
 			if (Globals.PaxDevice.Init) {
 				this.ProcessCreditCard();
@@ -47,10 +47,11 @@ namespace LanviRix.Forms.Modules.POSLinks {
 		/// Reads KEY=VALUE lines from commsetting.ini in the working directory; keys are matched
 		/// case-sensitively and unknown keys are skipped.
 		/// </summary>
-		void LoadComm() {
+		bool LoadComm() {
 			if (!(File.Exists("commsetting.ini"))) {
 				new frmOK("Please establish a connection to the device!", "").ShowDialog();
 				this.Close();
+				return false;
 			} else {
 				CommSetting commForm = new CommSetting();
 				string line;
@@ -92,6 +93,7 @@ namespace LanviRix.Forms.Modules.POSLinks {
 				fs.Close();
 				sr.Close();
 				pg.CommSetting = commForm;
+				return true;
 			}
 		}
 		/// <summary>

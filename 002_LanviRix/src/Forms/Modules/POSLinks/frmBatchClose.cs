@@ -23,7 +23,7 @@ namespace LanviRix.Forms.Modules.POSLinks {
 				// everything after it runs back on the UI thread.
 				Thread.Sleep(1000);
 				this.Invoke((MethodInvoker)(() => {
-					LoadComm();
+					if (!LoadComm()) return;
 					// Setup order matches the adjust screen: settings, INIT only if not yet done,
 					// then the batch close.
 					if (!Globals.PaxDevice.Init) this.InitPOS();
@@ -43,10 +43,11 @@ namespace LanviRix.Forms.Modules.POSLinks {
 		/// Same KEY=VALUE parsing as the adjust screen; keys are case-sensitive and a line ending
 		/// in "=" is ignored.
 		/// </summary>
-		void LoadComm() {
+		bool LoadComm() {
 			if (!(File.Exists("commsetting.ini"))) {
 				new frmOK("Please establish a connection to the device!", "").ShowDialog();
 				this.Close();
+				return false;
 			} else {
 				CommSetting commForm = new CommSetting();
 				string line;
@@ -87,6 +88,7 @@ namespace LanviRix.Forms.Modules.POSLinks {
 				fs.Close();
 				sr.Close();
 				pg.CommSetting = commForm;
+				return true;
 			}
 		}
 		/// <summary>

@@ -53,7 +53,7 @@ namespace LanviRix.Forms.Modules.POSLinks
 		/// </summary>
 		private void frmPayment_Load(object sender, EventArgs e)
 		{
-			LoadComm();
+			if (!LoadComm()) return;
 			if (!Globals.PaxDevice.Init)
 			{
 				InitPOS();
@@ -75,13 +75,13 @@ namespace LanviRix.Forms.Modules.POSLinks
 		/// unknown key are skipped. For example, "PORT=10009" gives nIndex = 4 and nLength = 6, so the
 		/// value is "10009".
 		/// </summary>
-		private void LoadComm()
+		private bool LoadComm()
 		{
 			if (!File.Exists("commsetting.ini"))
 			{
 				new frmOK("Please establish a connection to the device!", "").ShowDialog();
 				Close();
-				return;
+				return false;
 			}
 
 			var commSetting = new POSLink.CommSetting();
@@ -142,6 +142,7 @@ namespace LanviRix.Forms.Modules.POSLinks
 			fileStream.Close();
 			streamReader.Close();
 			pg.CommSetting = commSetting;
+			return true;
 		}
 
 		/// <summary>
