@@ -203,9 +203,9 @@ namespace LanviRix.Forms.Modules.POSLinks
 			}
 			else
 			{
-				double amount = Convert.ToDouble(TotalPay);
+				decimal amount = TotalPay;
 				amount = amount * 100;
-				transAmount = Convert.ToString(amount);
+				transAmount = string.Format("{0:0}", amount);
 				paymentRequest.Amount = transAmount;
 			}
 			// The tip is also sent in cents and rounded to a whole number, so 2.5 becomes "250". A
