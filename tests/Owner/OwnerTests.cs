@@ -291,6 +291,49 @@ namespace LanviRix.Tests.Owner
         }
 
         [Fact]
+        public void SyncWhoseCustomerUploadTheWebApiRefusesIsNotReportedAsDone()
+        {
+            var port = FreePort();
+            // A web API that takes every upload but the customers'.
+            var api = new HttpListener();
+            api.Prefixes.Add($"http://127.0.0.1:{port}/");
+            api.Start();
+            AsyncCallback answer = null;
+            answer = result =>
+            {
+                try
+                {
+                    var context = api.EndGetContext(result);
+                    api.BeginGetContext(answer, null);
+                    context.Response.StatusCode = context.Request.Url.AbsolutePath.Contains("/customer/") ? 500 : 200;
+                    context.Response.Close();
+                }
+                catch (Exception) { }   // the listener stopped
+            };
+            api.BeginGetContext(answer, null);
+            using (new KeepSettings())
+            {
+                try
+                {
+                    Globals.Customers = _Di._customerService.GetList("", "", "");
+                    _Di._configService.InsertOrUpdate("web_url_api", Globals.Site, Globals.Lang, $"http://127.0.0.1:{port}/");
+                    Globals.LoadConfig();
+                    using (var form = Screen.Show(new frmConfig()))
+                    {
+                        var shown = Screen.Messages.Count;
+                        Screen.Click(form, "sbtnSyncData_Click");
+                        Until(() => !Field<System.ComponentModel.BackgroundWorker>(form, "bWorkerSync").IsBusy);
+                        Assert.DoesNotContain("Synchronized successfully.", Screen.Messages.Skip(shown));
+                    }
+                }
+                finally
+                {
+                    api.Stop();
+                }
+            }
+        }
+
+        [Fact]
         public void TurnValueAddedIsOfferedToTheTurnScreens()
         {
             using (var form = Screen.Show(new frmTurnValue()))

@@ -720,11 +720,11 @@ namespace LanviRix.Forms.Modules.Owner
                     {
                         if (response.IsSuccessStatusCode)
                         {
-                            SyncCustomer();
-                            SyncEmployee();
-                            SyncCategory();
-                            SyncService();
-                            new frmOK(LanviRix.Localization.Lang.sync_success, "").ShowDialog();
+                            var synced = SyncCustomer().Result;
+                            synced &= SyncEmployee();
+                            synced &= SyncCategory();
+                            synced &= SyncService();
+                            if (synced) new frmOK(LanviRix.Localization.Lang.sync_success, "").ShowDialog();
                         }
                         SplashScreenManager.CloseForm(false);
                         this.Invoke(new Action(() =>

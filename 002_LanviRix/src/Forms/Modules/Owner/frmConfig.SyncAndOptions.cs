@@ -13,7 +13,7 @@ namespace LanviRix.Forms.Modules.Owner
         /// Pushes every cached employee, including pay, schedule and turn fields, to the backend as
         /// one JSON array. The call blocks the calling thread until the server answers.
         /// </summary>
-        private void SyncEmployee()
+        private bool SyncEmployee()
         {
             try
             {
@@ -109,9 +109,8 @@ namespace LanviRix.Forms.Modules.Owner
                         {
                             // Clock records are sent only after the employee post succeeds, so the
                             // backend receives employees before the time entries that refer to
-                            // them by EmpId. A non-success status ends the sync silently, with no
-                            // dialog.
-                            SyncEmployeeTime();
+                            // them by EmpId. A non-success status returns false, with no dialog.
+                            return SyncEmployeeTime().Result;
                         }
                     }
                 }
@@ -127,9 +126,10 @@ namespace LanviRix.Forms.Modules.Owner
                 Invoke(new Action(() => { sbtnSyncData.Enabled = sbtnClose.Enabled = sbtnSave.Enabled = true; }));
                 new frmOK(ex.ToAllMessages(), "").ShowDialog();
             }
+            return false;
         }
 
-        private void SyncCategory()
+        private bool SyncCategory()
         {
             try
             {
@@ -180,6 +180,7 @@ namespace LanviRix.Forms.Modules.Owner
                         response.EnsureSuccessStatusCode();
                         if (response.IsSuccessStatusCode)
                         {
+                            return true;
                         }
                     }
                 }
@@ -191,9 +192,10 @@ namespace LanviRix.Forms.Modules.Owner
                 Invoke(new Action(() => { sbtnSyncData.Enabled = sbtnClose.Enabled = sbtnSave.Enabled = true; }));
                 new frmOK(ex.ToAllMessages(), "").ShowDialog();
             }
+            return false;
         }
 
-        private void SyncService()
+        private bool SyncService()
         {
             try
             {
@@ -253,6 +255,7 @@ namespace LanviRix.Forms.Modules.Owner
                         response.EnsureSuccessStatusCode();
                         if (response.IsSuccessStatusCode)
                         {
+                            return true;
                         }
                     }
                 }
@@ -264,6 +267,7 @@ namespace LanviRix.Forms.Modules.Owner
                 Invoke(new Action(() => { sbtnSyncData.Enabled = sbtnClose.Enabled = sbtnSave.Enabled = true; }));
                 new frmOK(ex.ToAllMessages(), "").ShowDialog();
             }
+            return false;
         }
 
         private void sbtnLog_Click(object sender, EventArgs e)

@@ -7,16 +7,17 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
 using System.Net.Http.Formatting;
+using System.Threading.Tasks;
 
 namespace LanviRix.Forms.Modules.Owner
 {
     public partial class frmConfig : frmBaseSmall
     {
         /// <summary>
-        /// async void means callers cannot await this or catch its errors, so every failure must be
-        /// handled inside.
+        /// Every failure is handled inside; the result tells the caller whether the customers were
+        /// taken.
         /// </summary>
-        private async void SyncCustomer()
+        private async Task<bool> SyncCustomer()
         {
             try
             {
@@ -57,11 +58,10 @@ namespace LanviRix.Forms.Modules.Owner
                     string url = Globals.UrlAPI + "api/soft/customer/";
                     client.BaseAddress = new Uri(url);
                     // PostAsJsonAsync takes an absolute Uri, so BaseAddress is not used for this
-                    // request. The response is disposed without checking its status, so a
-                    // non-success reply raises no error here and the buttons are not re-enabled by
-                    // this method.
+                    // request. A non-success reply raises no error here: it is returned as false.
                     using (HttpResponseMessage response = await client.PostAsJsonAsync(new Uri(url), customers))
                     {
+                        return response.IsSuccessStatusCode;
                     }
                 }
             }
@@ -73,9 +73,10 @@ namespace LanviRix.Forms.Modules.Owner
                 this.Invoke(new Action(() => { sbtnClose.Enabled = sbtnSave.Enabled = sbtnSyncData.Enabled = true; }));
                 new frmOK(ex.ToAllMessages(), "").ShowDialog();
             }
+            return false;
         }
 
-        private async void SyncEmployeeTime()
+        private async Task<bool> SyncEmployeeTime()
         {
             try
             {
@@ -98,9 +99,11 @@ namespace LanviRix.Forms.Modules.Owner
                         client.BaseAddress = new Uri(url);
                         using (HttpResponseMessage response = await client.PostAsJsonAsync(new Uri(url), groupTime))
                         {
+                            return response.IsSuccessStatusCode;
                         }
                     }
                 }
+                return true;
             }
             catch (Exception ex)
             {
@@ -109,6 +112,7 @@ namespace LanviRix.Forms.Modules.Owner
                 this.Invoke(new Action(() => { sbtnClose.Enabled = sbtnSave.Enabled = sbtnSyncData.Enabled = true; }));
                 new frmOK(ex.ToAllMessages(), "").ShowDialog();
             }
+            return false;
         }
     }
 }
