@@ -10,6 +10,7 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 
 using LanviRix.Forms.Base;
@@ -302,12 +303,12 @@ namespace LanviRix.Forms.Modules.Owner
                     {
                         if (response.IsSuccessStatusCode)
                         {
-                            SyncCustomer();
-                            SyncEmployee();
-                            SyncCategory();
-                            SyncService();
+                            var synced = SyncCustomer().Result;
+                            synced &= SyncEmployee();
+                            synced &= SyncCategory();
+                            synced &= SyncService();
 
-                            new frmOK(LanviRix.Localization.Lang.sync_success, "").ShowDialog();
+                            if (synced) new frmOK(LanviRix.Localization.Lang.sync_success, "").ShowDialog();
                         }
                     }
                     
@@ -331,7 +332,7 @@ namespace LanviRix.Forms.Modules.Owner
            
         }
 
-        private async void SyncCustomer()
+        private async Task<bool> SyncCustomer()
         {
             try
             {
@@ -374,7 +375,7 @@ namespace LanviRix.Forms.Modules.Owner
                     {
                         if (response.IsSuccessStatusCode)
                         {
-                            
+                            return true;
                         }
                     }
                 }
@@ -388,10 +389,10 @@ namespace LanviRix.Forms.Modules.Owner
                 }));
                 new frmOK(ex.ToAllMessages(), "").ShowDialog();
             }
-            
+            return false;
         }
 
-        private void SyncEmployee()
+        private bool SyncEmployee()
         {
             try
             {
@@ -484,7 +485,7 @@ namespace LanviRix.Forms.Modules.Owner
                     {
                         if (response.IsSuccessStatusCode)
                         {
-                            SyncEmployeeTime();
+                            return SyncEmployeeTime().Result;
                         }
                     }
                 }
@@ -498,10 +499,10 @@ namespace LanviRix.Forms.Modules.Owner
                 }));
                 new frmOK(ex.ToAllMessages(), "").ShowDialog();
             }
-            
+            return false;
         }
 
-        private async void SyncEmployeeTime()
+        private async Task<bool> SyncEmployeeTime()
         {
             try
             {
@@ -519,11 +520,13 @@ namespace LanviRix.Forms.Modules.Owner
                         {
                             if (response.IsSuccessStatusCode)
                             {
-                                
+                                return true;
                             }
                         }
                     }   
                 }
+                // Reached with nothing to send (no appointments ahead) or with the upload refused.
+                return apponts.Count() == 0;
             } catch (Exception ex)
             {
                 WriteLog("Owner/frmConfigMain", "SyncEmployeeTime", ex.ToAllMessages());
@@ -534,7 +537,7 @@ namespace LanviRix.Forms.Modules.Owner
                 }));
                 new frmOK(ex.ToAllMessages(), "").ShowDialog();
             }
-            
+            return false;
         }
     }
 }

@@ -30,7 +30,7 @@ namespace LanviRix.Forms.Modules.Owner
         /// back office as one JSON list. A failed response status is raised as an exception, which
         /// is logged and reported.
         /// </summary>
-        private void SyncCategory()
+        private bool SyncCategory()
         {
             try
             {
@@ -78,6 +78,7 @@ namespace LanviRix.Forms.Modules.Owner
                         responseMessage.EnsureSuccessStatusCode();
                         if (responseMessage.IsSuccessStatusCode)
                         {
+                            return true;
                         }
                     }
                 }
@@ -99,6 +100,7 @@ namespace LanviRix.Forms.Modules.Owner
                 // entries are written.
                 new frmOK(ex.ToAllMessages(),"").ShowDialog();
             }
+            return false;
         }
 
 
@@ -108,7 +110,7 @@ namespace LanviRix.Forms.Modules.Owner
         /// its price, tax and the discount presets for each day, for students and for seniors.
         /// Errors are handled the same way as in SyncCategory.
         /// </summary>
-        private void SyncService()
+        private bool SyncService()
         {
             try
             {
@@ -164,6 +166,7 @@ namespace LanviRix.Forms.Modules.Owner
                         responseMessage.EnsureSuccessStatusCode();
                         if (responseMessage.IsSuccessStatusCode)
                         {
+                            return true;
                         }
                     }
                 }
@@ -180,6 +183,7 @@ namespace LanviRix.Forms.Modules.Owner
 
                 new frmOK(ex.ToAllMessages(), "").ShowDialog();
             }
+            return false;
         }
 
         #endregion
