@@ -170,6 +170,27 @@ namespace LanviRix.Tests.Orders
         }
 
         [Fact]
+        public void RefundWithoutATicket_ClearAll_KeepsACardRefundDoneOnTheTerminal()
+        {
+            Screen.Start(_database);
+            Assert.Equal(DialogResult.OK, new frmLoadData().ShowDialog());
+            using (var till = Till.Open(_database, "ClearAll"))
+            {
+                Globals.RefundOnOwner = true;
+                Till.UseTerminal();
+                var frm = Screen.Show(new frmRefundNoTicket());
+                till.Tap(frm, till.Product);
+                till.PayCard(frm, "5.00");
+                Screen.Click(frm, "sbtnClearAll_Click");
+                till.Tap(frm, till.Product);
+                till.PayCash(frm, "6.00");
+
+                var detail = Assert.Single(_Di._refundDetailService.GetList($" WHERE [PID] = {till.Product.Id} "));
+                Assert.Equal(5m, _Di._refundPaymentService.GetList($" WHERE [RID] = {detail.RID} ").Single(i => i.Type == "credit").Value);
+            }
+        }
+
+        [Fact]
         public void RefundWithoutATicket_OnceClosed_LeavesAServiceEditToTheTicketScreen()
         {
             Screen.Start(_database);

@@ -175,10 +175,10 @@ namespace LanviRix.Forms.Modules.Orders
 
         private void sbtnClearAll_Click(object sender, EventArgs e)
         {
-            // Clear All drops all payments and items together, including card refunds already done
-            // on the terminal.
+            // Clear All drops the payments and items together. Card refunds already done on the
+            // terminal stay, as they do on an overrun, so exit stays blocked.
             _cashPayment = new List<RefundPayment>();
-            _creditPayment = new List<RefundPayment>();
+            _creditPayment = _creditPayment.Where(c => c.Complete).ToList();
             _checkPayment = new List<RefundPayment>();
             _giftCardPayment = new List<RefundPayment>();
 
