@@ -114,6 +114,28 @@ namespace LanviRix.Tests.Orders
             }
         }
 
+        [Fact]
+        public void CardRefundDoneOnTheTerminal_StaysWhenTheLineIsUntickedAndTickedAgain()
+        {
+            using (var till = Till.Open(_database, "Untick"))
+            {
+                var order = till.PaidTicket();
+                Till.UseTerminal();
+                var frm = RefundOne(till, order);
+                till.PayCard(frm, "10.00");
+                Func<bool, Forms.Controls.RefundItem.Item> line = ticked => Screen.Get<FlowLayoutPanel>(frm, "flowLayoutReceipt").Controls.OfType<Forms.Controls.RefundItem.Item>().First(i => i.chkRefund.Checked == ticked);
+                Screen.Call(line(true).chkRefund, "set_Checked", false);
+                till.Answer<Forms.Tools.frmNumber>(f => Till.Type(f, "txtValue", "1", "sbtnEnter"));
+                Screen.Call(line(false).chkRefund, "set_Checked", true);
+                Screen.Click(frm, "sbtnRefund_Click");
+                till.PayCash(frm, "20.00");
+
+                var payments = _Di._refundService.FindByKey("OID", order.Id.ToString()).RefundPayments;
+                Assert.Equal(10m, payments.Single(i => i.Type == "credit").Value);
+                Assert.Equal(20m, payments.Single(i => i.Type == "cash").Value);
+            }
+        }
+
         /// <summary>The tile of an employee on a technician picker.</summary>
         private static ItemEmployee Tile(Form picker, int employeeID)
         {

@@ -412,13 +412,14 @@ namespace LanviRix.Forms.Modules.Orders
                 }
 
                 // This runs for every sender. Once no unsaved refund line remains, pending cash,
-                // check and credit payments are cleared and the buttons are turned off.
+                // check and credit payments are cleared and the buttons are turned off. Card
+                // refunds already done on the terminal stay, as they do on an overrun.
                 var isDataRefund = _productPending.Where(i => !i.IsRefund && i.Status.Equals("refund")).Any();
                 if (!isDataRefund)
                 {
                     _cashPayment.Clear();
                     _checkPayment.Clear();
-                    _creditPayment.Clear();
+                    _creditPayment.RemoveAll(i => !i.Complete);
                     ToggleButton(false);
                     Calculator();
                 }
