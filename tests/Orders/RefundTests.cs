@@ -115,6 +115,25 @@ namespace LanviRix.Tests.Orders
         }
 
         [Fact]
+        public void RefundPaidAgainAfterASaveThatFailedAtTheDrawer_StoresItsPaymentOnce()
+        {
+            using (var till = Till.Open(_database, "Resave"))
+            {
+                var order = till.PaidTicket();
+                var frm = RefundOne(till, order);
+                // The drawer of a receipt printer that is not there fails after the refund is written.
+                Globals.PrinterReceipt = "Resave Printer";
+                Globals.CashDrawerDevice = "Enable";
+                till.PayCash(frm, "30.00");
+                Globals.PrinterReceipt = Globals.CashDrawerDevice = "";
+                till.PayCash(frm, "30.00");
+
+                Assert.True(frm._isOK);
+                Assert.Single(_Di._refundService.FindByKey("OID", order.Id.ToString()).RefundPayments);
+            }
+        }
+
+        [Fact]
         public void CardRefundDoneOnTheTerminal_StaysWhenTheLineIsUntickedAndTickedAgain()
         {
             using (var till = Till.Open(_database, "Untick"))

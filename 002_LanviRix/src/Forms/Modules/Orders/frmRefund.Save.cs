@@ -80,6 +80,9 @@ namespace LanviRix.Forms.Modules.Orders
                 // Existing detail rows for this refund are deleted first, so saving the same
                 // refund again rebuilds its lines rather than adding a second copy of each.
                 _Di._refundDetailService.RemoveByKey("RID", _refundSave.Id.ToString());
+                // Payment rows an earlier save of this form wrote before it failed go the same
+                // way; the rows the refund had when the form opened (RefundPayments) stay.
+                _Di._refundPaymentService.Deletes(_Di._refundPaymentService.GetList(i => i.RID == _refundSave.Id && !_refundSave.RefundPayments.Any(p => p.Id == i.Id)));
 
                 ///payment
                 if (_cashPayment.Count > 0 || _creditPayment.Count > 0 || _giftCardPayment.Count > 0 || _checkPayment.Count > 0)
