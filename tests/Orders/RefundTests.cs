@@ -115,6 +115,21 @@ namespace LanviRix.Tests.Orders
         }
 
         [Fact]
+        public void RefundWithAReceiptPrinterSet_IsSavedAndTheScreenClosed()
+        {
+            using (var till = Till.Open(_database, "Printer"))
+            {
+                var order = till.PaidTicket();
+                var frm = RefundOne(till, order);
+                Globals.PrinterReceipt = "Refund Printer";
+                till.PayCash(frm, "30.00");
+                Globals.PrinterReceipt = "";
+
+                Assert.True(frm._isOK);
+            }
+        }
+
+        [Fact]
         public void RefundPaidAgainAfterASaveThatFailedAtTheDrawer_StoresItsPaymentOnce()
         {
             using (var till = Till.Open(_database, "Resave"))

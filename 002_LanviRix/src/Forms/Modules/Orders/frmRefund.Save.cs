@@ -305,8 +305,16 @@ namespace LanviRix.Forms.Modules.Orders
                 if (Globals.PrinterReceipt.HasValue() && print)
                 {
                     // A new PrintDocument prints to the system default printer, so the receipt
-                    // printer is made the default first.
-                    myPrinters.SetDefaultPrinter(Globals.PrinterReceipt);
+                    // printer is made the default first. Where that fails (no Windows spooler) it
+                    // is logged, as on the ticket screen, and the refund still finishes.
+                    try
+                    {
+                        myPrinters.SetDefaultPrinter(Globals.PrinterReceipt);
+                    }
+                    catch (Exception ex)
+                    {
+                        WriteLog("Order/frmRefund", "SetDefaultPrinter", ex.ToAllMessages());
+                    }
                     var _pr = new PrintDocument();
                     _pr.PrintPage += new PrintPageEventHandler(this.PrintReceipt);
                     if (Globals.PrinterReceiptEnable)
