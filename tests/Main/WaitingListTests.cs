@@ -126,6 +126,34 @@ namespace LanviRix.Tests.MainScreens
         }
 
         [Fact]
+        public void TheServicePickerDisposesTheTilesItRedraws()
+        {
+            Globals.QuickSignInNoService = false;
+            var service = Desk.Service("Main Tile", 20m);
+            // Placed in the first cell, as the service list saves a tile.
+            service.Order = 1;
+            _Di._productService.Update(service);
+            var customer = Desk.Customer("Nga", "Tiles", "5552010007");
+            var screen = Screen.Show(new frmMain2());
+            Screen.Pump(1500);
+            var tiles = new List<Control>();
+            using (Desk.Answer<frmChooseServiceSignIn>(picker =>
+            {
+                Screen.Pump(1000);
+                Screen.Call(picker, "SelectCategory", service.cID.ToString());
+                tiles.AddRange(Screen.Get<TableLayoutPanel>(picker, "tableLayoutCategory").Controls.Cast<Control>());
+                tiles.AddRange(Screen.Get<TableLayoutPanel>(picker, "tableLayoutService").Controls.Cast<Control>());
+                Screen.Click(picker, "sbtnServiceItems_Click");
+                Screen.Click(picker, "sbtnExit_Click");
+            }))
+                SignIn(screen, customer.Id);
+
+            Assert.Contains(tiles, tile => tile is LanviRix.UControl.ItemProduct);
+            Assert.All(tiles, tile => Assert.True(tile.IsDisposed));
+            screen.Close();
+        }
+
+        [Fact]
         public void UndoPutsTheCustomerBackAndTheTechnicianBackInTurn()
         {
             var service = Desk.Service("Main Dip", 35m);

@@ -112,6 +112,8 @@ namespace LanviRix.Forms.Modules.Appointments
             this.lblTotal.Text = string.Format("$ {0:#,#0.00}", 0);
 
             SuspendUpdate.SuspendTN(this.flowLayoutReceipt);
+            foreach (Control item in this.flowLayoutReceipt.Controls.Cast<Control>().ToList())
+                item.Dispose();
             this.flowLayoutReceipt.Controls.Clear();
             SuspendUpdate.ResumeTN(this.flowLayoutReceipt);
 
@@ -377,11 +379,18 @@ namespace LanviRix.Forms.Modules.Appointments
             if (list.Count == 0)
             {
                 SuspendUpdate.SuspendTN(tableLayoutService);
+                foreach (Control item in this.tableLayoutService.Controls.Cast<Control>().ToList())
+                {
+                    (item as ItemProduct)?.btnItem.BackgroundImage?.Dispose();
+                    item.Dispose();
+                }
                 this.tableLayoutService.Controls.Clear();
                 SuspendUpdate.ResumeTN(tableLayoutService);
             }
 
             SuspendUpdate.SuspendTN(this.tableLayoutCategory);
+            foreach (Control item in this.tableLayoutCategory.Controls.Cast<Control>().ToList())
+                item.Dispose();
             this.tableLayoutCategory.Controls.Clear();
 
             int index = 0;
@@ -572,6 +581,11 @@ namespace LanviRix.Forms.Modules.Appointments
             int col = 0;
 
             SuspendUpdate.SuspendTN(tableLayoutService);
+            foreach (Control item in this.tableLayoutService.Controls.Cast<Control>().ToList())
+            {
+                (item as ItemProduct)?.btnItem.BackgroundImage?.Dispose();
+                item.Dispose();
+            }
             this.tableLayoutService.Controls.Clear();
 
             foreach (var service in list)
@@ -713,6 +727,8 @@ namespace LanviRix.Forms.Modules.Appointments
             var employeeGroup = productList.GroupBy(i => new { i.EmployeeID, i.EmployeeName });
 
             SuspendUpdate.SuspendTN(flowLayoutReceipt);
+            foreach (Control item in this.flowLayoutReceipt.Controls.Cast<Control>().ToList())
+                item.Dispose();
             this.flowLayoutReceipt.Controls.Clear();
 
             TableHeader head = new TableHeader()

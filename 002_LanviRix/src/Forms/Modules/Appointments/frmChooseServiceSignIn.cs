@@ -108,6 +108,8 @@ namespace LanviRix.Forms.Modules.Appointments
             lblTotal.Text = string.Format("$ {0:#,#0.00}", 0);
 
             SuspendUpdate.SuspendTN(flowLayoutReceipt);
+            foreach (Control item in flowLayoutReceipt.Controls.Cast<Control>().ToList())
+                item.Dispose();
             flowLayoutReceipt.Controls.Clear();
             SuspendUpdate.ResumeTN(flowLayoutReceipt);
 
@@ -282,10 +284,17 @@ namespace LanviRix.Forms.Modules.Appointments
             if (categories.Count == 0)
             {
                 SuspendUpdate.SuspendTN(tableLayoutService);
+                foreach (Control item in tableLayoutService.Controls.Cast<Control>().ToList())
+                {
+                    (item as LanviRix.UControl.ItemProduct)?.btnItem.BackgroundImage?.Dispose();
+                    item.Dispose();
+                }
                 tableLayoutService.Controls.Clear();
                 SuspendUpdate.ResumeTN(tableLayoutService);
             }
             SuspendUpdate.SuspendTN(tableLayoutCategory);
+            foreach (Control item in tableLayoutCategory.Controls.Cast<Control>().ToList())
+                item.Dispose();
             tableLayoutCategory.Controls.Clear();
             int index = 0;
             foreach (var i in categories)
@@ -464,6 +473,11 @@ namespace LanviRix.Forms.Modules.Appointments
             int colIndex = 0;
 
             SuspendUpdate.SuspendTN(tableLayoutService);
+            foreach (Control item in tableLayoutService.Controls.Cast<Control>().ToList())
+            {
+                (item as LanviRix.UControl.ItemProduct)?.btnItem.BackgroundImage?.Dispose();
+                item.Dispose();
+            }
             tableLayoutService.Controls.Clear();
             foreach (var i in Services)
             {
@@ -582,6 +596,8 @@ namespace LanviRix.Forms.Modules.Appointments
                                                                                             endDate.DateTimeSQL())).ToList();
 
             SuspendUpdate.SuspendTN(flowLayoutReceipt);
+            foreach (Control item in flowLayoutReceipt.Controls.Cast<Control>().ToList())
+                item.Dispose();
             flowLayoutReceipt.Controls.Clear();
             var controlHeader = new Forms.Controls.ReceiptItem.TableHeader();
             controlHeader.Margin = new Padding(0);
