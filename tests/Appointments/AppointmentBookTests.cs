@@ -305,6 +305,31 @@ namespace LanviRix.Tests.Appointments
         }
 
         [Fact]
+        public void ABookingDeletedFromThePhoneSearchLeavesTheBook()
+        {
+            var booked = Booked(Technician("Duong"), Today.AddHours(12));
+            var book = Open();
+            try
+            {
+                Do(() => Press(book, "sbtnSearchPhone_Click"), dialog =>
+                {
+                    if (dialog is frmPassword pad) { Later(pad, () => Desk.Type(pad, Desk.OwnerPassword)); return true; }
+                    if (dialog is frmCustomer picker) Later(picker, () => { Screen.Call(picker, "ShowCustomer", booked.CustomerID.Value); Press(picker, "sbtnSelect_Click"); });
+                    else if (dialog is frmFilterAppointment filter) Later(filter, () => { Press(filter, "sbtnDelete_Click"); filter.Close(); });
+                    else return false;
+                    return true;
+                });
+
+                Assert.Null(_Di._appointmentService.Find(booked.Id));
+                Assert.Null(Scheduler(book).Storage.Appointments.GetAppointmentById(booked.Id));
+            }
+            finally
+            {
+                book.Close();
+            }
+        }
+
+        [Fact]
         public void TimeOffBlocksTheTechniciansSlot()
         {
             var technician = Technician("Em");

@@ -193,10 +193,22 @@ namespace LanviRix.Forms.Main
                 return;
             var customer =
                 Globals.Customers.Where(i => i.Id == frmCus._IdCurrent).Take(1).SingleOrDefault();
-            // This search only shows the customer's bookings. Edits and deletions made here are
-            // not applied back to the scheduler.
             if (customer != null)
-                new frmFilterAppointment {_customerID = customer.Id, _type = "filter"}.ShowDialog();
+            {
+                var frm = new frmFilterAppointment {_customerID = customer.Id, _type = "filter"};
+                frm.ShowDialog();
+                // As in the name search, bookings deleted in the filter form leave the scheduler, and its
+                // Edit opens the chosen booking as a double-click on it does.
+                foreach (var appRm in frm._appRemove)
+                {
+                    var app = schedulerControlV7.Storage.Appointments.GetAppointmentById(appRm);
+                    if (app != null)
+                        schedulerControlV7.Storage.Appointments.Remove(app);
+                }
+                schedulerControlV7.Refresh();
+                if (frm._type == "Edit")
+                    schedulerControlV7.ShowEditAppointmentForm(schedulerControlV7.DataStorage.Appointments.GetAppointmentById(frm._appID));
+            }
             else
                 new frmOK(Lang.appointment_notfound, "Appointments").ShowDialog();
         }

@@ -242,6 +242,17 @@ namespace LanviRix.Forms.Modules.Appointments
                         _type = "filter"
                     };
                     frm.ShowDialog();
+                    // As in the name search, bookings deleted in the filter form leave the scheduler, and its
+                    // Edit opens the chosen booking as a double-click on it does.
+                    foreach (var appRm in frm._appRemove)
+                    {
+                        var app = schedulerControlV7.Storage.Appointments.GetAppointmentById(appRm);
+                        if (app != null)
+                            schedulerControlV7.Storage.Appointments.Remove(app);
+                    }
+                    schedulerControlV7.Refresh();
+                    if (frm._type == "Edit")
+                        schedulerControlV7.ShowEditAppointmentForm(schedulerControlV7.DataStorage.Appointments.GetAppointmentById(frm._appID));
                 }
                 else
                 {
