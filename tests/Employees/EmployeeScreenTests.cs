@@ -179,7 +179,7 @@ namespace LanviRix.Tests.Employees
         [Fact]
         public void DeletedEmployeeLeavesTheListUntilRecovered()
         {
-            var list = AddEmployee("Zung", "Recover", "739109");
+            var list = AddEmployee("Ai", "Recover", "739109");
             var employee = Stored("Recover");
             Staff.ClickTile(list, employee.Id);
             Screen.Click(list, "sbtnDelete_Click");

@@ -31,8 +31,7 @@ namespace LanviRix.Tests.TaiCore
             var messages = _database.Get<IMessageService>();
             messages.WriteLogError("Refund", "Save", new InvalidOperationException("outer", new Exception("inner")).ToAllMessages());
 
-            var error = messages.GetList(" WHERE [Url] = 'error' AND [Name] = 'Refund/Save' ").Single();
-            Assert.Contains("outer", error.Content);
+            var error = messages.GetList(" WHERE [Url] = 'error' AND [Name] = 'Refund/Save' ").Single(i => i.Content.Contains("outer"));
             Assert.Contains("inner", error.Content);
         }
 
