@@ -8,6 +8,7 @@ using LanviRix.Tests.TaiCore;
 using LanviRix.UControl;
 using Xunit;
 using ExpenseList = LanviRix.Forms.Modules.Expense.frmList;
+using ExpenseBox = LanviRix.Forms.Modules.Expense.frmBox;
 
 namespace LanviRix.Tests.SalesItem
 {
@@ -75,6 +76,31 @@ namespace LanviRix.Tests.SalesItem
                 Screen.Click(form, "sbtnEnter_Click");
             }
             Assert.Equal(before, _Di._expenseService.GetList("", "").Count);
+        }
+
+        [Fact]
+        public void ExpenseDroppedOnAnotherInTheBoxTradesOrdersWithIt()
+        {
+            var category = new Tai.Core.Domain.Categories.Category { Name = "Shop", Alias = "Shop", Type = "expense", Order = 1, Status = Tai.Core.Status.Active, Site = Globals.Site, Lang = Globals.Lang };
+            _Di._categoryService.Insert(category);
+            _Di._productService.Insert(new Tai.Core.Domain.Products.Product { cID = category.Id, Name = "Soap", Type = "expense", Order = 1, Status = Tai.Core.Status.Active });
+            _Di._productService.Insert(new Tai.Core.Domain.Products.Product { cID = category.Id, Name = "Foil", Type = "expense", Order = 2, Status = Tai.Core.Status.Active });
+            // Without the flag the box numbers every expense 1, 2, 3 ... so the first page is full from its first cell.
+            var sort = _Di._configService.GetContent("sort_expense_cat_deactive", Globals.Site, Globals.Lang);
+            _Di._configService.InsertOrUpdate("sort_expense_cat_deactive", Globals.Site, Globals.Lang, "");
+            using (var box = Screen.Show(new ExpenseBox()))
+            {
+                Screen.Pump();
+                var table = Screen.Get<TableLayoutPanel>(box, "tableLayoutService");
+                var first = (ItemProduct)table.GetControlFromPosition(0, 0);
+                var second = (ItemProduct)table.GetControlFromPosition(1, 0);
+                // The middle of the second cell of the first row of the 3 x 3 grid: order 2.
+                var point = table.PointToScreen(new System.Drawing.Point(table.ClientSize.Width / 2, table.ClientSize.Height / 6));
+                Screen.Call(box, "tableLayoutService_DragDrop", table, new DragEventArgs(new DataObject("MyData", first), 0, point.X, point.Y, DragDropEffects.All, DragDropEffects.Move));
+                _Di._configService.InsertOrUpdate("sort_expense_cat_deactive", Globals.Site, Globals.Lang, sort ?? "");
+                Assert.Equal("2 1", _Di._productService.Find(int.Parse(first.Id)).Order + " " + _Di._productService.Find(int.Parse(second.Id)).Order);
+                Assert.Same(second, table.GetControlFromPosition(0, 0));
+            }
         }
     }
 }

@@ -116,6 +116,30 @@ namespace LanviRix.Forms.Modules.Expense
                         int orderID = (_pageItemCurrent - 1) * 9 + (y1 * 3 + x1 + 1);
                         var tempData = (UControl.ItemProduct)e.Data.GetData("MyData");
                         var mapData = (ProductView)tempData.Tag;
+                        // A tile already in the drop cell trades places with the dropped tile: it
+                        // takes the dropped tile's former order, and that order's cell when it is
+                        // on this page, so no two tiles share one order.
+                        var occupant = tableLayoutService.GetControlFromPosition(x1, y1) as UControl.ItemProduct;
+                        if (occupant != null && occupant != tempData)
+                        {
+                            var occupantData = (ProductView)occupant.Tag;
+                            occupantData.Order = mapData.Order;
+                            if (occupantData.Id.IsNumeric())
+                            {
+                                Product moved = _Di._productService.Find(occupantData.Id.ToInt());
+                                moved.Order = occupantData.Order;
+                                _Di._productService.Update(moved);
+                            }
+                            int offset = occupantData.Order - 1 - (_pageItemCurrent - 1) * 9;
+                            if (offset >= 0 && offset < 9)
+                            {
+                                tableLayoutService.SetCellPosition(occupant, new TableLayoutPanelCellPosition(offset % 3, offset / 3));
+                            }
+                            else
+                            {
+                                tableLayoutService.Controls.Remove(occupant);
+                            }
+                        }
                         // A tile already on the grid is taken out of its old cell before it is
                         // re-added at the drop cell. A tile coming from the list is marked as now
                         // on the grid.
