@@ -436,17 +436,21 @@ namespace LanviRix.Tests.SalesItem
             var from = NewCategory("Feet");
             var to = NewCategory("Hands", 2);
             var service = NewService(from, "Pedicure");
+            var selected = NewService(from, "Heel", 1);
             Screen.ReloadLists();
             using (var form = Screen.Show(new ServiceList()))
             {
                 Screen.Call(form, "SelectCategory", from.Id.ToString(), false);
-                var tile = Screen.Get<TableLayoutPanel>(form, "tableLayoutService").Controls.OfType<ItemProduct>().Single();
+                var tiles = Screen.Get<TableLayoutPanel>(form, "tableLayoutService").Controls.OfType<ItemProduct>().ToList();
+                var tile = tiles.Single(i => i.Id == service.Id.ToString());
+                // The service dragged is not the one selected last.
                 Screen.Call(form, "OnSelectedSaleItem", tile.btnItem, EventArgs.Empty);
+                Screen.Call(form, "OnSelectedSaleItem", tiles.Single(i => i != tile).btnItem, EventArgs.Empty);
                 var categories = Screen.Get<TableLayoutPanel>(form, "tableLayoutCategory");
                 var point = categories.PointToScreen(new System.Drawing.Point(categories.GetColumnWidths()[0] + 5, 5));
                 Screen.Call(form, "tableLayoutCategory_DragDrop", categories, new DragEventArgs(new DataObject("MyData", tile), 0, point.X, point.Y, DragDropEffects.All, DragDropEffects.Move));
             }
-            Assert.Equal(to.Id, _Di._productService.Find(service.Id).cID);
+            Assert.Equal(to.Id + " " + from.Id, _Di._productService.Find(service.Id).cID + " " + _Di._productService.Find(selected.Id).cID);
         }
     }
 }

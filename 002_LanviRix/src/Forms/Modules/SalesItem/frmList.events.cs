@@ -26,7 +26,7 @@ namespace LanviRix.Forms.Modules.SalesItem
         #region [ Global ]
         /// <summary>
         /// This handles two kinds of drop on the category grid. A category button moves to the drop
-        /// cell and takes its Order from it. An item control moves the selected item into the
+        /// cell and takes its Order from it. An item control moves that item into the
         /// category under the pointer.
         /// </summary>
         void tableLayoutCategory_DragDrop(object sender, DragEventArgs e)
@@ -121,10 +121,9 @@ namespace LanviRix.Forms.Modules.SalesItem
                             {
                                 var catID = btnCat.Tag.GetString();
                                 ItemProduct btnSelected = (ItemProduct)e.Data.GetData("MyData");
-                                // The pending entry is looked up by _productID, the selected item,
-                                // not by the dragged control. Nothing moves unless that item is
-                                // already in _productPending.
-                                var ProductPending = _productPending.Where(i => i.Id.Equals(_productID)).Take(1).SingleOrDefault();
+                                // The pending entry is the dragged item's, which pb_MouseMove put in
+                                // _productPending when the drag began.
+                                var ProductPending = _productPending.Where(i => i.Id.Equals(btnSelected.Id)).Take(1).SingleOrDefault();
                                 if (ProductPending != null)
                                 {
                                     // Dropping on the item's own category changes nothing.
