@@ -171,5 +171,34 @@ namespace LanviRix.Tests.SalesItem
             Assert.DoesNotContain("Massage", offered);
             Assert.Equal(to.Id, _Di._productService.Find(product.Id).cID);
         }
+
+        [Fact]
+        public void ProductDroppedOnAnotherCategoryMovesThereThoughAnotherIsSelected()
+        {
+            var from = NewCategory("Drawer", "product");
+            var to = NewCategory("Window", "product");
+            // The last cell of the first row, a cell of its own.
+            to.Order = Globals.Grid_Category_Column;
+            _Di._categoryService.Update(to);
+            var product = NewProduct(from, "Comb");
+            var selected = NewProduct(from, "Clip");
+            Screen.ReloadLists();
+            // With the flag the screen keeps these orders instead of numbering every category 1, 2, 3 ...
+            var sort = _Di._configService.GetContent("sort_product_cat_active", Globals.Site, Globals.Lang);
+            _Di._configService.InsertOrUpdate("sort_product_cat_active", Globals.Site, Globals.Lang, "true");
+            using (var form = Screen.Show(new frmProduct()))
+            {
+                Screen.Call(form, "SelectCategory", from.Id.ToString());
+                var tiles = Screen.Get<TableLayoutPanel>(form, "tableLayoutService").Controls.OfType<ItemProduct>().ToList();
+                var tile = tiles.Single(i => i.Id == product.Id.ToString());
+                Screen.Call(form, "OnSelectedSaleItem", tile.btnItem, EventArgs.Empty);
+                Screen.Call(form, "OnSelectedSaleItem", tiles.Single(i => i != tile).btnItem, EventArgs.Empty);
+                var categories = Screen.Get<TableLayoutPanel>(form, "tableLayoutCategory");
+                var point = categories.PointToScreen(new System.Drawing.Point(categories.GetColumnWidths().Sum() - 5, 5));
+                Screen.Call(form, "tableLayoutCategory_DragDrop", categories, new DragEventArgs(new DataObject("MyData", tile), 0, point.X, point.Y, DragDropEffects.All, DragDropEffects.Move));
+                _Di._configService.InsertOrUpdate("sort_product_cat_active", Globals.Site, Globals.Lang, sort ?? "");
+            }
+            Assert.Equal(to.Id + " " + from.Id, _Di._productService.Find(product.Id).cID + " " + _Di._productService.Find(selected.Id).cID);
+        }
     }
 }

@@ -567,10 +567,9 @@ namespace LanviRix.Forms.Modules.SalesItem {
                         if (btnCategory != null) {
                             string catID = btnCategory.Tag.GetString();
                             ItemProduct btn = (ItemProduct)e.Data.GetData("MyData");
-                            // The entry to move is looked up by the currently selected product id,
-                            // not taken from the dragged control. If no pending entry matches,
-                            // nothing changes.
-                            ProductView item = this._productPending.Where(i => i.Id.Equals(this._productID)).Take(1).SingleOrDefault();
+                            // The entry to move is the dragged product's, which pb_MouseMove put in
+                            // _productPending when the drag began.
+                            ProductView item = this._productPending.Where(i => i.Id.Equals(btn.Id)).Take(1).SingleOrDefault();
                             if (item != null) {
                                 // Dropping onto the product's own category changes nothing.
                                 if (item.CatID != catID) {
