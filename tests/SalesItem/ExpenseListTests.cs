@@ -102,5 +102,35 @@ namespace LanviRix.Tests.SalesItem
                 Assert.Same(second, table.GetControlFromPosition(0, 0));
             }
         }
+
+        [Fact]
+        public void ExpenseDroppedOnAnotherCategoryMovesThereThoughAnotherIsSelected()
+        {
+            var from = new Tai.Core.Domain.Categories.Category { Name = "Office", Alias = "Office", Type = "expense", Order = 1, Status = Tai.Core.Status.Active, Site = Globals.Site, Lang = Globals.Lang };
+            // The last cell of the first row, a cell of its own.
+            var to = new Tai.Core.Domain.Categories.Category { Name = "Travel", Alias = "Travel", Type = "expense", Order = 6, Status = Tai.Core.Status.Active, Site = Globals.Site, Lang = Globals.Lang };
+            _Di._categoryService.Insert(from);
+            _Di._categoryService.Insert(to);
+            var expense = new Tai.Core.Domain.Products.Product { cID = from.Id, Name = "Paper", Type = "expense", Order = 1, Status = Tai.Core.Status.Active };
+            var selected = new Tai.Core.Domain.Products.Product { cID = from.Id, Name = "Pens", Type = "expense", Order = 2, Status = Tai.Core.Status.Active };
+            _Di._productService.Insert(expense);
+            _Di._productService.Insert(selected);
+            // With the flag the screen keeps these orders instead of numbering every category 1, 2, 3 ...
+            var sort = _Di._configService.GetContent("sort_expense_cat_active", Globals.Site, Globals.Lang);
+            _Di._configService.InsertOrUpdate("sort_expense_cat_active", Globals.Site, Globals.Lang, "true");
+            using (var form = Screen.Show(new ExpenseList()))
+            {
+                Screen.Call(form, "SelectCategory", from.Id.ToString(), false);
+                var tiles = Screen.Get<TableLayoutPanel>(form, "tableLayoutService").Controls.OfType<ItemProduct>().ToList();
+                var tile = tiles.Single(i => i.Id == expense.Id.ToString());
+                Screen.Call(form, "OnSelectedSaleItem", tile.btnItem, EventArgs.Empty);
+                Screen.Call(form, "OnSelectedSaleItem", tiles.Single(i => i != tile).btnItem, EventArgs.Empty);
+                var categories = Screen.Get<TableLayoutPanel>(form, "tableLayoutCategory");
+                var point = categories.PointToScreen(new System.Drawing.Point(categories.GetColumnWidths().Sum() - 5, 5));
+                Screen.Call(form, "tableLayoutCategory_DragDrop", categories, new DragEventArgs(new DataObject("MyData", tile), 0, point.X, point.Y, DragDropEffects.All, DragDropEffects.Move));
+                _Di._configService.InsertOrUpdate("sort_expense_cat_active", Globals.Site, Globals.Lang, sort ?? "");
+            }
+            Assert.Equal(to.Id + " " + from.Id, _Di._productService.Find(expense.Id).cID + " " + _Di._productService.Find(selected.Id).cID);
+        }
     }
 }

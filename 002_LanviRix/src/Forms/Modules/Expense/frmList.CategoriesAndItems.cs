@@ -233,7 +233,7 @@ namespace LanviRix.Forms.Modules.Expense
 
         /// <summary>
         /// A category tile dropped on a cell takes that cell's order (saved with the other pending
-        /// categories). An item tile dropped on a category moves the selected item there, into
+        /// categories). An item tile dropped on a category moves that item there, into
         /// the first free order of that category.
         /// </summary>
         private void tableLayoutCategory_DragDrop(object sender, DragEventArgs e)
@@ -274,7 +274,7 @@ namespace LanviRix.Forms.Modules.Expense
                     else if (data is ItemProduct)
                     {
                         var target = tableLayoutCategory.GetControlFromPosition(col, row) as ItemCategory;
-                        var item = _productPending.Where(i => i.Id.Equals(_productID)).Take(1).SingleOrDefault();
+                        var item = _productPending.Where(i => i.Id.Equals(((ItemProduct)data).Id)).Take(1).SingleOrDefault();
                         if (target == null || item == null) break;
                         var catID = ((CategoryView)target.Tag).Id;
                         if (item.CatID == catID) break;
