@@ -177,8 +177,9 @@ namespace LanviRix.Tests.SalesItem
         {
             var from = NewCategory("Drawer", "product");
             var to = NewCategory("Window", "product");
-            // The last cell of the first row, a cell of its own.
-            to.Order = Globals.Grid_Category_Column;
+            // A cell of its own, whatever categories other tests left.
+            var taken = _Di._categoryService.GetList(" WHERE [Type] = 'product' ").Select(i => i.Order).ToList();
+            to.Order = Enumerable.Range(2, 100).First(i => !taken.Contains(i));
             _Di._categoryService.Update(to);
             var product = NewProduct(from, "Comb");
             var selected = NewProduct(from, "Clip");
@@ -193,8 +194,12 @@ namespace LanviRix.Tests.SalesItem
                 var tile = tiles.Single(i => i.Id == product.Id.ToString());
                 Screen.Call(form, "OnSelectedSaleItem", tile.btnItem, EventArgs.Empty);
                 Screen.Call(form, "OnSelectedSaleItem", tiles.Single(i => i != tile).btnItem, EventArgs.Empty);
+                // The page and the cell of the target category.
+                var pageSize = Globals.Grid_Category_Column * Globals.Grid_Category_Row;
+                for (var page = 1; page <= (to.Order - 1) / pageSize; page++) Screen.Click(form, "sbtnCatNext_Click");
+                var cell = (to.Order - 1) % pageSize;
                 var categories = Screen.Get<TableLayoutPanel>(form, "tableLayoutCategory");
-                var point = categories.PointToScreen(new System.Drawing.Point(categories.GetColumnWidths().Sum() - 5, 5));
+                var point = categories.PointToScreen(new System.Drawing.Point(categories.GetColumnWidths().Take(cell % Globals.Grid_Category_Column).Sum() + 5, categories.GetRowHeights().Take(cell / Globals.Grid_Category_Column).Sum() + 5));
                 Screen.Call(form, "tableLayoutCategory_DragDrop", categories, new DragEventArgs(new DataObject("MyData", tile), 0, point.X, point.Y, DragDropEffects.All, DragDropEffects.Move));
                 _Di._configService.InsertOrUpdate("sort_product_cat_active", Globals.Site, Globals.Lang, sort ?? "");
             }
